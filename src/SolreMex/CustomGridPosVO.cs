@@ -11,7 +11,7 @@ namespace SolreMex
         public int x, y;
         public int width, height;
         public int index;
-        public Table luaTable;
+        public SLua.LuaTable luaTable;
 
         /// <summary>
         /// Init

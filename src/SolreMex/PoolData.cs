@@ -26,6 +26,10 @@ namespace SolreMex
 		{
 		}
 
+		public virtual void InitTable()
+		{
+		}
+
 		//设置个属性表示自己已经标记为not use，在放入pool时需要检验这个属性
 		public virtual void RemoveFromMemory()
 		{

@@ -1,0 +1,27 @@
+// The host's part of the example: it builds what the boot scene holds, sets the engine's paths,
+// starts the game from GameManager and runs a bounded number of frames.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        int frames = args.Length > 0 ? int.Parse(args[0]) : 90;
+        Application.streamingAssetsPath = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-example", "persistent");
+        Directory.CreateDirectory(Application.persistentDataPath);
+
+        var uiRoot = new GameObject("UI Root");
+        var uiCamera = new GameObject("Camera");
+        uiCamera.transform.SetParent(uiRoot.transform, false);
+        var mainCamera = new GameObject("Main Camera");
+        mainCamera.tag = "MainCamera";
+        new GameObject("GameManager").AddComponent<GameManager>();
+
+        EngineLoop.Run(frames, 1f / 30f);
+        Console.WriteLine("ran " + Time.frameCount + " frames");
+        return 0;
+    }
+}

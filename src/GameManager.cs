@@ -1,0 +1,42 @@
+using UnityEngine;
+using SolreMex;
+
+/// <summary>
+/// The boot component that the engine starts: it makes itself the instance, starts Lua and then
+/// drives the Lua update functions every frame.
+/// </summary>
+public class GameManager : MonoBehaviour
+{
+	public static GameManager instance;
+
+	void Awake()
+	{
+		instance=this;
+		LuaManager.InitLua(null);
+	}
+
+	void Update()
+	{
+		if(LuaManager.mainUpdate!=null)
+		{
+			LuaManager.mainUpdate.call();
+		}
+	}
+
+	void FixedUpdate()
+	{
+		if(LuaManager.mainFixUpdate!=null)
+		{
+			LuaManager.mainFixUpdate.call();
+		}
+	}
+
+	void OnDestroy()
+	{
+		if(instance==this)
+		{
+			LuaManager.DestoryLua();
+			instance=null;
+		}
+	}
+}

@@ -1,0 +1,78 @@
+// Stand-in for the UnityEngine engine: Time, Screen, Application and Debug. The paths and the
+// screen size are settings that the host sets.
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static class Time
+    {
+        static readonly Stopwatch clock = Stopwatch.StartNew();
+        public static float deltaTime { get; private set; }
+        public static float unscaledDeltaTime { get; private set; }
+        public static float time { get; private set; }
+        public static float unscaledTime { get; private set; }
+        public static int frameCount { get; private set; }
+        public static float timeScale { get; set; } = 1f;
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+
+        internal static void Advance(float dt)
+        {
+            unscaledDeltaTime = dt;
+            deltaTime = dt * timeScale;
+            unscaledTime += dt;
+            time += deltaTime;
+            frameCount++;
+        }
+        internal static void Reset()
+        {
+            deltaTime = unscaledDeltaTime = time = unscaledTime = 0f;
+            frameCount = 0;
+            timeScale = 1f;
+        }
+    }
+
+    public static class Screen
+    {
+        public static int width { get; set; } = 1920;
+        public static int height { get; set; } = 1080;
+    }
+
+    public enum RuntimePlatform
+    {
+        OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8,
+        Android = 11, LinuxPlayer = 13, LinuxEditor = 16
+    }
+
+    public static class Application
+    {
+        static string Beside(string folder) { return Path.Combine(AppContext.BaseDirectory, folder); }
+        public static string streamingAssetsPath { get; set; } = Beside("StreamingAssets");
+        public static string persistentDataPath { get; set; } = Beside("PersistentData");
+        public static string dataPath { get; set; } = Beside("Data");
+        public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
+        public static string identifier { get; set; } = "";
+        public static bool isPlaying { get { return true; } }
+    }
+
+    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+
+    public static class Debug
+    {
+        public static void Log(object message) { Write(LogType.Log, message); }
+        public static void LogWarning(object message) { Write(LogType.Warning, message); }
+        public static void LogError(object message) { Write(LogType.Error, message); }
+        public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
+        public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
+        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
+
+        static void Write(LogType type, object message)
+        {
+            string text = message == null ? "Null" : message.ToString();
+            if (type == LogType.Log) Console.Out.WriteLine(text);
+            else Console.Out.WriteLine(type + ": " + text);
+        }
+    }
+}

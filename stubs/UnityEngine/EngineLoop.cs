@@ -1,0 +1,185 @@
+// Stand-in for the UnityEngine engine: the scene and the frame loop that the host drives. The
+// life-cycle messages (Awake, OnEnable, Start, FixedUpdate, Update, LateUpdate, OnDisable,
+// OnDestroy) are called by name, private methods included, as the engine does.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public static class EngineLoop
+    {
+        static readonly List<GameObject> roots = new List<GameObject>();
+        static readonly HashSet<GameObject> rootSet = new HashSet<GameObject>();
+        static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
+        static readonly List<Invocation> invokes = new List<Invocation>();
+        static readonly Dictionary<KeyValuePair<Type, string>, MethodInfo> methods = new Dictionary<KeyValuePair<Type, string>, MethodInfo>();
+        static float fixedTime;
+
+        class Invocation { public MonoBehaviour target; public string method; public float at, repeat; }
+
+        internal static void AddRoot(GameObject go) { if (rootSet.Add(go)) roots.Add(go); }
+        internal static void RemoveRoot(GameObject go) { if (rootSet.Remove(go)) roots.Remove(go); }
+        internal static bool IsLive(GameObject go) { return rootSet.Contains(go); }
+        internal static List<GameObject> Roots() { return new List<GameObject>(roots); }
+
+        internal static List<GameObject> AllObjects(bool includeInactive)
+        {
+            var list = new List<GameObject>();
+            foreach (var r in Roots()) Walk(r, includeInactive, list);
+            return list;
+        }
+        static void Walk(GameObject go, bool includeInactive, List<GameObject> list)
+        {
+            if (!includeInactive && !go.activeSelf) return;
+            list.Add(go);
+            foreach (var c in go.transform.children) Walk(c.gameObject, includeInactive, list);
+        }
+
+        internal static void Awaken(Component c)
+        {
+            var b = c as Behaviour;
+            if (b == null || c.destroyed) return;
+            if (!b.awoken)
+            {
+                b.awoken = true;
+                Call(b, "Awake");
+            }
+            if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Enable(b);
+        }
+        internal static void Activate(GameObject go)
+        {
+            if (!go.activeSelf) return;
+            foreach (var c in go.components.ToArray()) Awaken(c);
+            foreach (var t in go.transform.children.ToArray()) Activate(t.gameObject);
+        }
+        internal static void Deactivate(GameObject go)
+        {
+            foreach (var c in go.components.ToArray())
+                if (c is Behaviour b) Disable(b);
+            foreach (var t in go.transform.children.ToArray()) Deactivate(t.gameObject);
+        }
+        internal static void Enable(Behaviour b)
+        {
+            if (b.live) return;
+            b.live = true;
+            Call(b, "OnEnable");
+        }
+        internal static void Disable(Behaviour b)
+        {
+            if (!b.live) return;
+            b.live = false;
+            Call(b, "OnDisable");
+        }
+
+        internal static void ScheduleDestroy(Object obj, float at)
+        {
+            foreach (var p in pendingDestroy) if (ReferenceEquals(p.Key, obj)) return;
+            pendingDestroy.Add(new KeyValuePair<Object, float>(obj, at));
+        }
+
+        internal static void DestroyNow(Object obj)
+        {
+            if (obj.destroyed) return;
+            if (obj is GameObject go)
+            {
+                Deactivate(go);
+                Finish(go);
+                var t = go.transform;
+                if (t.parent != null) t.parent.children.Remove(t);
+                RemoveRoot(go);
+            }
+            else if (obj is Component c)
+            {
+                if (c is Behaviour b)
+                {
+                    Disable(b);
+                    if (b.awoken) Call(b, "OnDestroy");
+                }
+                c.gameObject.components.Remove(c);
+                c.destroyed = true;
+            }
+            else obj.destroyed = true;
+        }
+        static void Finish(GameObject go)
+        {
+            foreach (var t in go.transform.children.ToArray()) Finish(t.gameObject);
+            foreach (var c in go.components.ToArray())
+            {
+                if (c is Behaviour b && b.awoken) Call(b, "OnDestroy");
+                c.destroyed = true;
+            }
+            go.destroyed = true;
+        }
+
+        internal static void Invoke(MonoBehaviour target, string method, float delay, float repeat)
+        {
+            invokes.Add(new Invocation { target = target, method = method, at = Time.time + delay, repeat = repeat });
+        }
+        internal static void CancelInvoke(MonoBehaviour target, string method)
+        {
+            invokes.RemoveAll(i => ReferenceEquals(i.target, target) && (method == null || i.method == method));
+        }
+
+        /// <summary>Runs one frame of the given length: fixed steps, Start, Update, invokes, LateUpdate, then the destroys that are due.</summary>
+        public static void Frame(float deltaTime)
+        {
+            Time.Advance(deltaTime);
+            var all = new List<Behaviour>();
+            foreach (var go in AllObjects(false))
+                foreach (var c in go.components)
+                    if (c is Behaviour b) all.Add(b);
+            foreach (var b in all)
+                if (!b.started && Runs(b)) { b.started = true; Call(b, "Start"); }
+            for (fixedTime += deltaTime * Time.timeScale; fixedTime >= Time.fixedDeltaTime; fixedTime -= Time.fixedDeltaTime)
+                foreach (var b in all) if (b.started && Runs(b)) Call(b, "FixedUpdate");
+            foreach (var b in all) if (b.started && Runs(b)) Call(b, "Update");
+            foreach (var i in invokes.ToArray())
+            {
+                if (i.at > Time.time || !invokes.Contains(i)) continue;
+                if (i.repeat >= 0f) i.at += Math.Max(i.repeat, 0.0001f); else invokes.Remove(i);
+                if (i.target) Call(i.target, i.method);
+                else invokes.Remove(i);
+            }
+            foreach (var b in all) if (b.started && Runs(b)) Call(b, "LateUpdate");
+            foreach (var p in pendingDestroy.ToArray())
+                if (p.Value <= Time.time)
+                {
+                    pendingDestroy.Remove(p);
+                    DestroyNow(p.Key);
+                }
+        }
+
+        /// <summary>Runs the given number of frames of the given length.</summary>
+        public static void Run(int frames, float deltaTime)
+        {
+            for (int i = 0; i < frames; i++) Frame(deltaTime);
+        }
+
+        /// <summary>Destroys every object of the scene at once and starts the clock again.</summary>
+        public static void Reset()
+        {
+            foreach (var go in Roots()) DestroyNow(go);
+            pendingDestroy.Clear();
+            invokes.Clear();
+            fixedTime = 0f;
+            Time.Reset();
+        }
+
+        static bool Runs(Behaviour b) { return !b.destroyed && b.isActiveAndEnabled; }
+
+        static void Call(Behaviour b, string name)
+        {
+            var key = new KeyValuePair<Type, string>(b.GetType(), name);
+            if (!methods.TryGetValue(key, out var m))
+            {
+                for (var t = b.GetType(); t != null && m == null; t = t.BaseType)
+                    m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                methods[key] = m;
+            }
+            if (m == null) return;
+            try { m.Invoke(b, null); }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
+        }
+    }
+}

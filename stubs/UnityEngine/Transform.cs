@@ -1,0 +1,124 @@
+// Stand-in for the UnityEngine engine: the Transform tree with local and world space.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Transform : Component, IEnumerable
+    {
+        Transform _parent;
+        internal readonly List<Transform> children = new List<Transform>();
+        public Vector3 localPosition { get; set; }
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
+
+        public Transform parent
+        {
+            get { return _parent; }
+            set { SetParent(value, true); }
+        }
+        public Transform root { get { var t = this; while (t._parent != null) t = t._parent; return t; } }
+        public int childCount { get { return children.Count; } }
+        public Transform GetChild(int index) { return children[index]; }
+        public IEnumerator GetEnumerator() { return new List<Transform>(children).GetEnumerator(); }
+
+        public void SetParent(Transform p) { SetParent(p, true); }
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            Vector3 pos = position, scale = lossyScale;
+            Quaternion rot = rotation;
+            bool was = gameObject.activeInHierarchy;
+            SetParentRaw(p);
+            if (worldPositionStays)
+            {
+                position = pos;
+                rotation = rot;
+                var ps = p == null ? Vector3.one : p.lossyScale;
+                localScale = new Vector3(Div(scale.x, ps.x), Div(scale.y, ps.y), Div(scale.z, ps.z));
+            }
+            bool now = gameObject.activeInHierarchy;
+            if (was && !now) EngineLoop.Deactivate(gameObject);
+            else if (!was && now) EngineLoop.Activate(gameObject);
+        }
+        internal void SetParentRaw(Transform p)
+        {
+            if (_parent != null) _parent.children.Remove(this);
+            else EngineLoop.RemoveRoot(gameObject);
+            _parent = p;
+            if (p != null) p.children.Add(this);
+            else EngineLoop.AddRoot(gameObject);
+        }
+
+        /// <summary>A descendant by name or by a path of names ("a/b").</summary>
+        public Transform Find(string path)
+        {
+            Transform t = this;
+            foreach (var part in path.Split('/'))
+            {
+                Transform next = null;
+                foreach (var c in t.children)
+                    if (c.name == part && !c.destroyed) { next = c; break; }
+                if (next == null) return null;
+                t = next;
+            }
+            return t;
+        }
+        public Transform FindChild(string path) { return Find(path); }
+        public bool IsChildOf(Transform p)
+        {
+            for (var t = this; t != null; t = t._parent) if (t == p) return true;
+            return false;
+        }
+        public int GetSiblingIndex() { return _parent == null ? 0 : _parent.children.IndexOf(this); }
+        public void SetSiblingIndex(int index)
+        {
+            if (_parent == null) return;
+            _parent.children.Remove(this);
+            _parent.children.Insert(Mathf.Clamp(index, 0, _parent.children.Count), this);
+        }
+        public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
+        public void SetAsFirstSibling() { SetSiblingIndex(0); }
+
+        public Vector3 position
+        {
+            get { return _parent == null ? localPosition : _parent.TransformPoint(localPosition); }
+            set { localPosition = _parent == null ? value : _parent.InverseTransformPoint(value); }
+        }
+        public Quaternion rotation
+        {
+            get { return _parent == null ? localRotation : _parent.rotation * localRotation; }
+            set { localRotation = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value; }
+        }
+        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
+        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
+        public Vector3 lossyScale { get { return _parent == null ? localScale : Vector3.Scale(_parent.lossyScale, localScale); } }
+        public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
+        public Vector3 right { get { return rotation * Vector3.right; } }
+        public Vector3 up { get { return rotation * Vector3.up; } }
+
+        public Vector3 TransformPoint(Vector3 p)
+        {
+            var v = localPosition + localRotation * Vector3.Scale(localScale, p);
+            return _parent == null ? v : _parent.TransformPoint(v);
+        }
+        public Vector3 InverseTransformPoint(Vector3 p)
+        {
+            var v = _parent == null ? p : _parent.InverseTransformPoint(p);
+            v = Quaternion.Inverse(localRotation) * (v - localPosition);
+            return new Vector3(Div(v.x, localScale.x), Div(v.y, localScale.y), Div(v.z, localScale.z));
+        }
+        public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
+        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
+
+        public void Translate(Vector3 d) { localPosition += localRotation * d; }
+        public void Rotate(Vector3 euler) { localRotation = localRotation * Quaternion.Euler(euler); }
+        public void LookAt(Vector3 worldPosition)
+        {
+            var d = worldPosition - position;
+            if (d.sqrMagnitude > 0f) rotation = Quaternion.LookRotation(d);
+        }
+        public void LookAt(Transform target) { LookAt(target.position); }
+
+        static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
+    }
+}
