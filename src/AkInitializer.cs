@@ -129,6 +129,7 @@ public partial class AkInitializer : MonoBehaviour
 
 	void OnDestroy()
 	{
-		ms_Instance = null;
+		if (ms_Instance == this)
+			ms_Instance = null;
 	}
 }

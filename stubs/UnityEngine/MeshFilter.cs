@@ -1,0 +1,7 @@
+// Stand-in for the UnityEngine engine: MeshFilter, the component that holds a mesh.
+namespace UnityEngine
+{
+    public class MeshFilter : Component
+    {
+    }
+}
