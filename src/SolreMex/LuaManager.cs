@@ -1,4 +1,12 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using SLua;
 
@@ -23,6 +31,21 @@ namespace SolreMex
 		public static int initLuaProgress=0;
 		public static float startupTime=0f;
 		public static bool isLuaDisposed=false;
+		public static LuaTable gamePublicManger;
+		// set by the scripts: frees the common resources before the state is closed
+		public static LuaFunction destoryCommonRes;
+		public static string CSVersion="1.0.0";
+		public static bool USE_CJSON=false;
+		public static bool isOutNetwork=false;
+		public static bool isDebugDevelop=false;
+		public static bool isShowLog=false;
+		public static bool isGuid=false;
+		public static bool isWorldNetwork=false;
+		public static float bgTimeout=0f;
+		public static float maxBgTimeout=0f;
+		public static int socketResponseCount=0;
+
+		static readonly JsonSerializerOptions _fieldJson=new JsonSerializerOptions { IncludeFields=true };
 
 		private static bool _isInitLua=false;
 		public static bool isInitLua
@@ -68,13 +91,399 @@ namespace SolreMex
 		{
 			_isInitLua=false;
 			isLuaDisposed=true;
-			mainTable=null;
+			if(destoryCommonRes!=null)
+			{
+				destoryCommonRes.call();
+			}
+			mainTable=gamePublicManger=null;
+			destoryCommonRes=null;
+			GameGlobalData.instance.DisposeLuaData();
 			addLuaUpdate=removeLuaUpdate=addLuaFixedUpdate=removeLuaFixedUpdate=mainUpdate=mainFixUpdate=null;
 			if(luaSvr!=null)
 			{
 				luaSvr.luaState.Dispose();
 				luaSvr=null;
 			}
+		}
+
+		public static bool IsLuaDebug()
+		{
+			return isDebugDevelop;
+		}
+
+		/// <summary> C# objects by Equals; an engine object that is destroyed equals nil </summary>
+		public static bool isEqual(object obj1,object obj2)
+		{
+			UnityEngine.Object u1=obj1 as UnityEngine.Object;
+			UnityEngine.Object u2=obj2 as UnityEngine.Object;
+			if(!ReferenceEquals(u1,null)||!ReferenceEquals(u2,null))
+			{
+				return u1==u2;
+			}
+			return Equals(obj1,obj2);
+		}
+
+		/// <summary> JSON text to plain data: Hashtable, ArrayList, string, int/long/double, bool </summary>
+		public static object GetJsonData(string jsonStr)
+		{
+			using(JsonDocument doc=JsonDocument.Parse(jsonStr))
+			{
+				return ToPlain(doc.RootElement);
+			}
+		}
+
+		/// <summary> JSON text to Lua tables (arrays from index 1) </summary>
+		public static object GetLuaJsonData(string jsonStr)
+		{
+			using(JsonDocument doc=JsonDocument.Parse(jsonStr))
+			{
+				return ToLua(doc.RootElement);
+			}
+		}
+
+		public static object GetJsonDataByLuaByteAry(ArrayList ary)
+		{
+			return GetJsonData(BytesText(ary));
+		}
+
+		public static object GetLuaJsonDataByLuaByteAry(ArrayList ary)
+		{
+			return GetLuaJsonData(BytesText(ary));
+		}
+
+		/// <summary> only the top level properties of a JSON object that are no object or array, as a Hashtable </summary>
+		public static object GetSinplePropertyByLuaByteAry(ArrayList ary)
+		{
+			Hashtable ht=new Hashtable();
+			using(JsonDocument doc=JsonDocument.Parse(BytesText(ary)))
+			{
+				foreach(JsonProperty p in doc.RootElement.EnumerateObject())
+				{
+					if(p.Value.ValueKind!=JsonValueKind.Object&&p.Value.ValueKind!=JsonValueKind.Array)
+					{
+						ht[p.Name]=ToSimple(p.Value);
+					}
+				}
+			}
+			return ht;
+		}
+
+		/// <summary> cjson.decode when the state has the cjson library (USE_CJSON), else null </summary>
+		public static LuaFunction GetParseJsonByCJson()
+		{
+			return LuaState.main["cjson.decode"] as LuaFunction;
+		}
+
+		/// <summary> Lua tables (a table with keys 1..n is an array), Hashtable, lists and values to JSON text </summary>
+		public static string ObjectToJsonString(object obj)
+		{
+			using(MemoryStream stream=new MemoryStream())
+			{
+				using(Utf8JsonWriter writer=new Utf8JsonWriter(stream,new JsonWriterOptions { Encoder=JavaScriptEncoder.UnsafeRelaxedJsonEscaping }))
+				{
+					WriteJson(writer,obj);
+				}
+				return Encoding.UTF8.GetString(stream.ToArray());
+			}
+		}
+
+		static string BytesText(ArrayList ary)
+		{
+			byte[] bytes=new byte[ary.Count];
+			for(int i=0;i<bytes.Length;i++)
+			{
+				bytes[i]=Convert.ToByte(ary[i]);
+			}
+			return Encoding.UTF8.GetString(bytes);
+		}
+
+		static object ToSimple(JsonElement e)
+		{
+			switch(e.ValueKind)
+			{
+				case JsonValueKind.String: return e.GetString();
+				case JsonValueKind.True: return true;
+				case JsonValueKind.False: return false;
+				case JsonValueKind.Number:
+					int i;
+					long n;
+					if(e.TryGetInt32(out i)) return i;
+					if(e.TryGetInt64(out n)) return n;
+					return e.GetDouble();
+				default: return null;
+			}
+		}
+
+		static object ToPlain(JsonElement e)
+		{
+			if(e.ValueKind==JsonValueKind.Object)
+			{
+				Hashtable ht=new Hashtable();
+				foreach(JsonProperty p in e.EnumerateObject()) ht[p.Name]=ToPlain(p.Value);
+				return ht;
+			}
+			if(e.ValueKind==JsonValueKind.Array)
+			{
+				ArrayList list=new ArrayList();
+				foreach(JsonElement v in e.EnumerateArray()) list.Add(ToPlain(v));
+				return list;
+			}
+			return ToSimple(e);
+		}
+
+		static object ToLua(JsonElement e)
+		{
+			if(e.ValueKind==JsonValueKind.Object)
+			{
+				LuaTable table=CreatLuaTable();
+				foreach(JsonProperty p in e.EnumerateObject()) table[p.Name]=ToLua(p.Value);
+				return table;
+			}
+			if(e.ValueKind==JsonValueKind.Array)
+			{
+				LuaTable table=CreatLuaArray();
+				int i=1;
+				foreach(JsonElement v in e.EnumerateArray()) table[i++]=ToLua(v);
+				return table;
+			}
+			return ToSimple(e);
+		}
+
+		static void WriteJson(Utf8JsonWriter writer,object obj)
+		{
+			switch(obj)
+			{
+				case null: writer.WriteNullValue(); return;
+				case bool b: writer.WriteBooleanValue(b); return;
+				case string str: writer.WriteStringValue(str); return;
+				case double d: writer.WriteNumberValue(d); return;
+				case float f: writer.WriteNumberValue(f); return;
+				case LuaTable table:
+					List<KeyValuePair<object,object>> entries=new List<KeyValuePair<object,object>>(table);
+					int n=table.length();
+					if(n>0&&n==entries.Count)
+					{
+						writer.WriteStartArray();
+						for(int i=1;i<=n;i++) WriteJson(writer,table[i]);
+						writer.WriteEndArray();
+						return;
+					}
+					writer.WriteStartObject();
+					foreach(KeyValuePair<object,object> entry in entries)
+					{
+						writer.WritePropertyName(entry.Key.ToString());
+						WriteJson(writer,entry.Value);
+					}
+					writer.WriteEndObject();
+					return;
+				case IDictionary dic:
+					writer.WriteStartObject();
+					foreach(DictionaryEntry entry in dic)
+					{
+						writer.WritePropertyName(entry.Key.ToString());
+						WriteJson(writer,entry.Value);
+					}
+					writer.WriteEndObject();
+					return;
+				case IList list:
+					writer.WriteStartArray();
+					foreach(object item in list) WriteJson(writer,item);
+					writer.WriteEndArray();
+					return;
+			}
+			if(obj.GetType().IsPrimitive)
+			{
+				writer.WriteNumberValue(Convert.ToInt64(obj));
+				return;
+			}
+			JsonSerializer.Serialize(writer,obj,obj.GetType(),_fieldJson);
+		}
+
+		/// <summary> empty text gives an empty list; the parts between the splitters, empty ones kept </summary>
+		public static ArrayList StringSplit(string str,string splitter)
+		{
+			if(string.IsNullOrEmpty(str))
+			{
+				return new ArrayList();
+			}
+			return new ArrayList(str.Split(splitter));
+		}
+
+		/// <summary> by characters, not by bytes as Lua's string.sub: from begin (0 based) up to end (not included) </summary>
+		public static string StringSub(string str,int begin,int end)
+		{
+			return str.Substring(begin,Math.Min(end,str.Length)-begin);
+		}
+
+		public static string ToUnicodeString(string str)
+		{
+			StringBuilder sb=new StringBuilder();
+			foreach(char c in str)
+			{
+				sb.Append("\\u").Append(((int)c).ToString("x4"));
+			}
+			return sb.ToString();
+		}
+
+		public static string FromUnicodeString(string str)
+		{
+			return Regex.Replace(str,@"\\u([0-9a-fA-F]{4})",m => ((char)Convert.ToInt32(m.Groups[1].Value,16)).ToString());
+		}
+
+		/// <summary> lower case hex of the MD5 of the UTF-8 text </summary>
+		public static string GetMD5Value(string str)
+		{
+			return Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(str)));
+		}
+
+		/// <summary> position text "k,x,y", or "x,y" when withX is not 0 (k is then the one given), to {k=,x=,y=} </summary>
+		public static LuaTable FormatKXY(string str,int k,int withX)
+		{
+			return FormatPos(str,k,withX,true);
+		}
+
+		/// <summary> as FormatKXY, without k: {x=,y=} </summary>
+		public static LuaTable FormatXAndY(string str,int k,int withX)
+		{
+			return FormatPos(str,k,withX,false);
+		}
+
+		// parts missing from the text stay nil; empty text gives an empty table
+		static LuaTable FormatPos(string str,int k,int withX,bool withK)
+		{
+			LuaTable table=CreatLuaTable();
+			if(string.IsNullOrEmpty(str))
+			{
+				return table;
+			}
+			string[] parts=str.Split(',');
+			int i=0;
+			if(withX==0)
+			{
+				k=int.Parse(parts[i++]);
+			}
+			if(withK) table["k"]=k;
+			if(i<parts.Length) table["x"]=int.Parse(parts[i]);
+			if(i+1<parts.Length) table["y"]=int.Parse(parts[i+1]);
+			return table;
+		}
+
+		/// <summary> -1, 0 or 1 </summary>
+		public static int CompareLong(string val1,string val2)
+		{
+			return long.Parse(val1).CompareTo(long.Parse(val2));
+		}
+
+		/// <summary> exact long arithmetic on numbers as text: oper is + - * / or % </summary>
+		public static string LongOperation(string first,string second,string oper)
+		{
+			return Operate(long.Parse(first),long.Parse(second),oper);
+		}
+
+		public static string LongOperation2(string first,double second,string oper)
+		{
+			return Operate(long.Parse(first),(long)second,oper);
+		}
+
+		static string Operate(long a,long b,string oper)
+		{
+			switch(oper)
+			{
+				case "+": return (a+b).ToString();
+				case "-": return (a-b).ToString();
+				case "*": return (a*b).ToString();
+				case "/": return (a/b).ToString();
+				case "%": return (a%b).ToString();
+			}
+			throw new ArgumentException("LongOperation: unknown operator "+oper);
+		}
+
+		public static void AddLongToArrayList(string longVal,ArrayList ary)
+		{
+			ary.Add(long.Parse(longVal));
+		}
+
+		public static void AddNumParmToAry(ArrayList ary,double num)
+		{
+			ary.Add(num);
+		}
+
+		/// <summary> the numbers of the list, three by three (x, y, z), as vectors </summary>
+		public static Vector3[] GetVectorArray(ArrayList ary)
+		{
+			Vector3[] vectors=new Vector3[ary.Count/3];
+			for(int i=0;i<vectors.Length;i++)
+			{
+				vectors[i]=new Vector3(Convert.ToSingle(ary[i*3]),Convert.ToSingle(ary[i*3+1]),Convert.ToSingle(ary[i*3+2]));
+			}
+			return vectors;
+		}
+
+		/// <summary> the item at the (0 based) index </summary>
+		public static object GetArrayItem(Array ary,int index)
+		{
+			return ary.GetValue(index);
+		}
+
+		public static LuaTable CreatLuaTable()
+		{
+			return new LuaTable(LuaState.main);
+		}
+
+		public static LuaTable CreatLuaArray()
+		{
+			return new LuaTable(LuaState.main);
+		}
+
+		/// <summary> the scripts' GamePublicManager, which they put in gamePublicManger </summary>
+		public static LuaTable GetLuaGamePublicManager()
+		{
+			return gamePublicManger;
+		}
+
+		/// <summary> the same keys with the same values, nested tables compared by their content </summary>
+		public static bool CheckLuaTableSame(LuaTable table1,LuaTable table2)
+		{
+			Dictionary<object,object> others=new Dictionary<object,object>();
+			foreach(KeyValuePair<object,object> entry in table2) others[entry.Key]=entry.Value;
+			int count=0;
+			foreach(KeyValuePair<object,object> entry in table1)
+			{
+				object other;
+				if(!others.TryGetValue(entry.Key,out other))
+				{
+					return false;
+				}
+				LuaTable sub=entry.Value as LuaTable;
+				if(sub!=null ? !(other is LuaTable)||!CheckLuaTableSame(sub,(LuaTable)other) : !Equals(entry.Value,other))
+				{
+					return false;
+				}
+				count++;
+			}
+			return count==others.Count;
+		}
+
+		public static Component[] Test1(GameObject go)
+		{
+			return go.GetComponents<Component>();
+		}
+
+		public static void CreateDirectory(string path)
+		{
+			Directory.CreateDirectory(path);
+		}
+
+		/// <summary> the files of the Lua script folder, as paths relative to it with / </summary>
+		public static string[] GetFileData()
+		{
+			string folder=Path.Combine(Application.streamingAssetsPath,"lua");
+			string[] files=Directory.GetFiles(folder,"*",SearchOption.AllDirectories);
+			for(int i=0;i<files.Length;i++)
+			{
+				files[i]=Path.GetRelativePath(folder,files[i]).Replace('\\','/');
+			}
+			return files;
 		}
 	}
 }
