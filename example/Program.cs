@@ -1,5 +1,6 @@
 // The host's part of the example: it builds what the boot scene holds, sets the engine's paths,
-// starts the game from GameManager and runs a bounded number of frames.
+// starts the game server stand-in and points the server settings at it, starts the game from
+// GameManager and runs a bounded number of frames.
 using System;
 using System.IO;
 using UnityEngine;
@@ -12,6 +13,9 @@ public static class Program
         Application.streamingAssetsPath = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-example", "persistent");
         Directory.CreateDirectory(Application.persistentDataPath);
+        using var server = new GameServer();
+        PredefineUtil.LOG_URL = server.httpUrl + "log";
+        PredefineUtil.BIG_DATA_URL = server.httpUrl + "bigdata";
 
         var uiRoot = new GameObject("UI Root");
         var uiCamera = new GameObject("Camera");

@@ -1,0 +1,61 @@
+// Stand-in for the game's servers (not the servers themselves): an HTTP receiver on loopback at a
+// free port that answers every request with 200 and records it, so that what the client sends
+// (log uploads, big data) can be checked.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Web;
+
+public class GameServer : IDisposable
+{
+    /// <summary>A request as it came: method, path, body, and the fields of a url-encoded form (else null).</summary>
+    public class Request
+    {
+        public string method;
+        public string path;
+        public string body;
+        public NameValueCollection form;
+    }
+
+    /// <summary>The requests received, in order; take them as they come.</summary>
+    public readonly BlockingCollection<Request> requests = new BlockingCollection<Request>();
+    /// <summary>The address to point the client's server settings at, ending in "/".</summary>
+    public readonly string httpUrl;
+    readonly HttpListener http = new HttpListener();
+
+    public GameServer()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        httpUrl = "http://" + IPAddress.Loopback + ":" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+        probe.Stop();
+        http.Prefixes.Add(httpUrl);
+        http.Start();
+        new Thread(ServeHttp) { IsBackground = true }.Start();
+    }
+
+    void ServeHttp()
+    {
+        while (true)
+        {
+            HttpListenerContext c;
+            try { c = http.GetContext(); }
+            catch (Exception) { return; }
+            var r = new Request { method = c.Request.HttpMethod, path = c.Request.Url.AbsolutePath };
+            using (var reader = new StreamReader(c.Request.InputStream)) r.body = reader.ReadToEnd();
+            if (c.Request.ContentType != null && c.Request.ContentType.StartsWith("application/x-www-form-urlencoded"))
+                r.form = HttpUtility.ParseQueryString(r.body);
+            requests.Add(r);
+            c.Response.Close();
+        }
+    }
+
+    public void Dispose()
+    {
+        http.Close();
+    }
+}
