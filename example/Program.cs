@@ -14,10 +14,18 @@ public static class Program
         Directory.CreateDirectory(Application.persistentDataPath);
 
         var uiRoot = new GameObject("UI Root");
+        var root = uiRoot.AddComponent<UIRoot>();
+        root.manualWidth = 1136;
+        root.manualHeight = 640;
         var uiCamera = new GameObject("Camera");
         uiCamera.transform.SetParent(uiRoot.transform, false);
+        var camera = uiCamera.AddComponent<Camera>();
+        camera.orthographic = true;
+        camera.orthographicSize = 1f;
+        uiCamera.AddComponent<UICamera>();
         var mainCamera = new GameObject("Main Camera");
         mainCamera.tag = "MainCamera";
+        mainCamera.AddComponent<Camera>();
         new GameObject("GameManager").AddComponent<GameManager>();
 
         EngineLoop.Run(frames, 1f / 30f);

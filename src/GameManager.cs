@@ -2,8 +2,8 @@ using UnityEngine;
 using SolreMex;
 
 /// <summary>
-/// The boot component that the engine starts: it makes itself the instance, starts Lua and then
-/// drives the Lua update functions every frame.
+/// The boot component that the engine starts: it makes itself the instance, initialises the
+/// cameras, starts Lua and then drives the Lua update functions every frame.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -12,6 +12,7 @@ public class GameManager : MonoBehaviour
 	void Awake()
 	{
 		instance=this;
+		CameraManager.instance.init();
 		LuaManager.InitLua(null);
 	}
 

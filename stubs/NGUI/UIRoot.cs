@@ -1,0 +1,22 @@
+// Stand-in for the NGUI UI toolkit (not the library itself): the root of the interface. It scales
+// itself so that its active height in interface units fills the height of an orthographic camera
+// of size 1.
+using UnityEngine;
+
+public class UIRoot : MonoBehaviour
+{
+	public enum Scaling { Flexible, Constrained }
+
+	public Scaling scaling = Scaling.Constrained;
+	public int manualWidth = 1280;
+	public int manualHeight = 720;
+
+	/// <summary>The interface height in units: the design height, or with Flexible the screen's pixels.</summary>
+	public int activeHeight { get { return scaling == Scaling.Flexible ? Screen.height : manualHeight; } }
+
+	void Update()
+	{
+		float size = 2f / activeHeight;
+		transform.localScale = new Vector3(size, size, size);
+	}
+}
