@@ -25,8 +25,18 @@ public static class TestEnv
     {
         Reset();
         var uiRoot = new GameObject("UI Root");
-        new GameObject("Camera").transform.SetParent(uiRoot.transform, false);
-        new GameObject("Main Camera").tag = "MainCamera";
+        var root = uiRoot.AddComponent<UIRoot>();
+        root.manualWidth = 1136;
+        root.manualHeight = 640;
+        var uiCamera = new GameObject("Camera");
+        uiCamera.transform.SetParent(uiRoot.transform, false);
+        var camera = uiCamera.AddComponent<Camera>();
+        camera.orthographic = true;
+        camera.orthographicSize = 1f;
+        uiCamera.AddComponent<UICamera>();
+        var mainCamera = new GameObject("Main Camera");
+        mainCamera.tag = "MainCamera";
+        mainCamera.AddComponent<Camera>();
         return new GameObject("GameManager").AddComponent<GameManager>();
     }
 }
