@@ -1,0 +1,83 @@
+// Stand-in for the game's TCP server (not the server itself): it listens on loopback at a free
+// port, reads the client's frames (int length of what follows, short module, short command, body;
+// big-endian) and answers each with a frame of the same module, command and body. Drop() cuts
+// every connection, as a lost connection does.
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace GameServer
+{
+    public class SocketServer : IDisposable
+    {
+        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        readonly List<Socket> clients = new List<Socket>();
+
+        public int port { get; }
+
+        public SocketServer()
+        {
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(Accept) { IsBackground = true }.Start();
+        }
+
+        void Accept()
+        {
+            try
+            {
+                while (true)
+                {
+                    var c = listener.AcceptSocket();
+                    lock (clients) clients.Add(c);
+                    new Thread(() => Serve(c)) { IsBackground = true }.Start();
+                }
+            }
+            catch (SocketException) { }
+            catch (ObjectDisposedException) { }
+        }
+
+        static void Serve(Socket c)
+        {
+            try
+            {
+                var head = new byte[4];
+                while (Fill(c, head, 0, 4))
+                {
+                    var frame = new byte[4 + BinaryPrimitives.ReadInt32BigEndian(head)];
+                    head.CopyTo(frame, 0);
+                    if (!Fill(c, frame, 4, frame.Length - 4)) break;
+                    c.Send(frame);
+                }
+            }
+            catch (SocketException) { }
+            catch (ObjectDisposedException) { }
+            c.Close();
+        }
+
+        static bool Fill(Socket c, byte[] buf, int at, int count)
+        {
+            for (int n; count > 0; at += n, count -= n)
+                if ((n = c.Receive(buf, at, count, SocketFlags.None)) == 0) return false;
+            return true;
+        }
+
+        public void Drop()
+        {
+            lock (clients)
+            {
+                foreach (var c in clients) c.Close();
+                clients.Clear();
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+            Drop();
+        }
+    }
+}
