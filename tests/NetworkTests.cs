@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Threading;
-using GameServer;
 using SLua;
 using SolreMex;
 using SolreMex.MelneVel;
@@ -69,7 +68,7 @@ public class NetworkTests
     public void AnswerOfTheServerWaitsForTheFrameAndReachesTheLuaHandler()
     {
         TestEnv.Boot();
-        using var server = new SocketServer();
+        using var server = new GameServer();
         var sc = FreshConnection();
         var state = LuaManager.luaSvr.luaState;
         CuuWG897_Lua_SolreMex_MelneVel_SocketConnection.reg(state.L);
@@ -97,7 +96,7 @@ public class NetworkTests
     public void LostConnectionReachesTheSocketEventHandlerAndSendingThenFails()
     {
         TestEnv.Reset();
-        using var server = new SocketServer();
+        using var server = new GameServer();
         var sc = FreshConnection();
         var events = new List<string>();
         sc.socketEventHandler = (connected, code) => events.Add("socket " + connected);

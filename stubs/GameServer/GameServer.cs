@@ -1,6 +1,6 @@
-// Stand-in for the game's servers (not the servers themselves): an HTTP receiver on loopback at a
-// free port that answers every request with 200 and records it, so that what the client sends
-// (log uploads, big data) can be checked.
+// Stand-in for the game's servers (not the servers themselves), its HTTP part: a receiver on
+// loopback at a free port that answers every request with 200 and records it, so that what the
+// client sends (log uploads, big data) can be checked. The TCP part is in SocketServer.cs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Specialized;
@@ -10,7 +10,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Web;
 
-public class GameServer : IDisposable
+public partial class GameServer : IDisposable
 {
     /// <summary>A request as it came: method, path, body, and the fields of a url-encoded form (else null).</summary>
     public class Request
@@ -36,6 +36,7 @@ public class GameServer : IDisposable
         http.Prefixes.Add(httpUrl);
         http.Start();
         new Thread(ServeHttp) { IsBackground = true }.Start();
+        StartSocket();
     }
 
     void ServeHttp()
@@ -57,5 +58,6 @@ public class GameServer : IDisposable
     public void Dispose()
     {
         http.Close();
+        StopSocket();
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the game's TCP server (not the server itself): it listens on loopback at a free
-// port, reads the client's frames (int length of what follows, short module, short command, body;
+// Stand-in for the game's servers (not the servers themselves), its TCP part: it listens on
+// loopback at a free port, reads the client's frames (int length of what follows, short module, short command, body;
 // big-endian) and answers each with a frame of the same module, command and body. Drop() cuts
 // every connection, as a lost connection does.
 using System;
@@ -9,75 +9,73 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-namespace GameServer
+public partial class GameServer
 {
-    public class SocketServer : IDisposable
+    readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+    readonly List<Socket> clients = new List<Socket>();
+
+    /// <summary>The game protocol's port on loopback.</summary>
+    public int port { get; private set; }
+
+    void StartSocket()
     {
-        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        readonly List<Socket> clients = new List<Socket>();
+        listener.Start();
+        port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        new Thread(Accept) { IsBackground = true }.Start();
+    }
 
-        public int port { get; }
-
-        public SocketServer()
+    void Accept()
+    {
+        try
         {
-            listener.Start();
-            port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
-        }
-
-        void Accept()
-        {
-            try
+            while (true)
             {
-                while (true)
-                {
-                    var c = listener.AcceptSocket();
-                    lock (clients) clients.Add(c);
-                    new Thread(() => Serve(c)) { IsBackground = true }.Start();
-                }
-            }
-            catch (SocketException) { }
-            catch (ObjectDisposedException) { }
-        }
-
-        static void Serve(Socket c)
-        {
-            try
-            {
-                var head = new byte[4];
-                while (Fill(c, head, 0, 4))
-                {
-                    var frame = new byte[4 + BinaryPrimitives.ReadInt32BigEndian(head)];
-                    head.CopyTo(frame, 0);
-                    if (!Fill(c, frame, 4, frame.Length - 4)) break;
-                    c.Send(frame);
-                }
-            }
-            catch (SocketException) { }
-            catch (ObjectDisposedException) { }
-            c.Close();
-        }
-
-        static bool Fill(Socket c, byte[] buf, int at, int count)
-        {
-            for (int n; count > 0; at += n, count -= n)
-                if ((n = c.Receive(buf, at, count, SocketFlags.None)) == 0) return false;
-            return true;
-        }
-
-        public void Drop()
-        {
-            lock (clients)
-            {
-                foreach (var c in clients) c.Close();
-                clients.Clear();
+                var c = listener.AcceptSocket();
+                lock (clients) clients.Add(c);
+                new Thread(() => Serve(c)) { IsBackground = true }.Start();
             }
         }
+        catch (SocketException) { }
+        catch (ObjectDisposedException) { }
+    }
 
-        public void Dispose()
+    static void Serve(Socket c)
+    {
+        try
         {
-            listener.Stop();
-            Drop();
+            var head = new byte[4];
+            while (Fill(c, head, 0, 4))
+            {
+                var frame = new byte[4 + BinaryPrimitives.ReadInt32BigEndian(head)];
+                head.CopyTo(frame, 0);
+                if (!Fill(c, frame, 4, frame.Length - 4)) break;
+                c.Send(frame);
+            }
         }
+        catch (SocketException) { }
+        catch (ObjectDisposedException) { }
+        c.Close();
+    }
+
+    static bool Fill(Socket c, byte[] buf, int at, int count)
+    {
+        for (int n; count > 0; at += n, count -= n)
+            if ((n = c.Receive(buf, at, count, SocketFlags.None)) == 0) return false;
+        return true;
+    }
+
+    public void Drop()
+    {
+        lock (clients)
+        {
+            foreach (var c in clients) c.Close();
+            clients.Clear();
+        }
+    }
+
+    void StopSocket()
+    {
+        listener.Stop();
+        Drop();
     }
 }
