@@ -3,7 +3,8 @@ using SolreMex;
 
 /// <summary>
 /// The boot component that the engine starts: it makes itself the instance, initialises the
-/// cameras, starts Lua and then drives the Lua update functions every frame.
+/// cameras, starts Lua and then drives the shared update of ThreadMonoBehavior and the Lua update
+/// functions every frame.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -18,6 +19,7 @@ public class GameManager : MonoBehaviour
 
 	void Update()
 	{
+		ThreadMonoBehavior.StaticUpdate();
 		if(LuaManager.mainUpdate!=null)
 		{
 			LuaManager.mainUpdate.call();
