@@ -1,10 +1,11 @@
 using UnityEngine;
 using SolreMex;
+using SolreMex.MelneVel;
 
 /// <summary>
 /// The boot component that the engine starts: it makes itself the instance, initialises the
-/// cameras, starts Lua and then drives the shared update of ThreadMonoBehavior and the Lua update
-/// functions every frame.
+/// cameras, adds the PingManager, starts Lua and then drives the shared update of
+/// ThreadMonoBehavior, the dispatch of the server's answers and the Lua update functions every frame.
 /// </summary>
 public class GameManager : MonoBehaviour
 {
@@ -14,12 +15,14 @@ public class GameManager : MonoBehaviour
 	{
 		instance=this;
 		CameraManager.instance.init();
+		gameObject.AddComponent<PingManager>();
 		LuaManager.InitLua(null);
 	}
 
 	void Update()
 	{
 		ThreadMonoBehavior.StaticUpdate();
+		SocketConnection.instance.DispatchResponse();
 		if(LuaManager.mainUpdate!=null)
 		{
 			LuaManager.mainUpdate.call();

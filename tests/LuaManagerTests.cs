@@ -2,20 +2,20 @@ using System;
 using System.Collections;
 using System.Text.Json.Nodes;
 using SLua;
-using SolreMex;
 using Xunit;
 
 public class LuaManagerTests : IDisposable
 {
     readonly LuaState s = new LuaState();
 
+    public LuaManagerTests() { hSFhr632_Lua_SolreMex_LuaManager.reg(s.L); }
+
     public void Dispose() { s.Dispose(); }
 
-    // Calls the LuaManager member directly for now; once its binder is in the build this becomes
-    // the Lua call SolreMex.LuaManager.<name>_s(args) in s, and the tests stay as they are.
-    static object Call(string name, params object[] args)
+    // The Lua call SolreMex.LuaManager.<name>_s(args) in s, through the binder.
+    object Call(string name, params object[] args)
     {
-        return typeof(LuaManager).GetMethod(name).Invoke(null, args);
+        return ((LuaFunction)s["SolreMex.LuaManager." + name + "_s"]).call(args);
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using SLua;
@@ -110,5 +111,63 @@ public class NetworkTests
         sc.SendMsg(new Instruction { moduleId = 3, cmd = 12 });
         Assert.Equal(new[] { "socket True", "socket False", "PROTOCOL_STATE_ERROR " + (int)SocketError.NotConnected }, events);
         FreshConnection();
+    }
+
+    [Fact]
+    public void LuaCommandLogsAndWaitsOnSendAndItsAnswerReachesTheLuaReceiver()
+    {
+        TestEnv.Boot();
+        using var server = new GameServer();
+        var sc = FreshConnection();
+        GameCommandBase.Destroy();
+        var state = LuaManager.luaSvr.luaState;
+        ZFmtT576_Lua_GameGlobalData.reg(state.L);
+        aYFjn893_Lua_SolreMex_AppFrame.reg(state.L);
+        HOoLI44_Lua_GameLuaCommand.reg(state.L);
+        sc.Connect("127.0.0.1", server.port);
+        state.doString(@"
+            WaitingPanelManager = { Open = function(mask, key, txt, loading) opened = key .. ' ' .. tostring(loading) end,
+                                    Close = function(key) closed = key end }
+            FlyWordManager = { Show = function(txt) flown = txt end }
+            ErrorCodeConfig = { [7] = { [-3] = 'not enough gold' } }
+            GameGlobalData.instance:initLuaData()
+            SolreMex.AppFrame.instance:InitGame()
+            shop = GameLuaCommand(7)
+            shop:LuaRegisterHandler(12, function(i) got = i end, 'buy', nil)
+            dup = select(2, pcall(function() GameLuaCommand(8):LuaRegisterHandler(1, nil, 'buy', nil) end))
+            SolreMex.AppFrame.instance:SimpleInstrSend(7, 12, { result = -3, item = 5 }, nil, true, 0)");
+        Assert.Equal("CommandWait_7_12 true", state["opened"]);
+        Assert.NotEmpty(LogManager.instance.CheckString("【发送】【7_12】buy"));
+        Assert.Contains("重复的接口日志", (string)state["dup"]);
+
+        Wait(() => sc.GetResponsesCount == 1);
+        EngineLoop.Frame(TestEnv.Frame);
+        Assert.Equal("CommandWait_7_12", state["closed"]);
+        Assert.Equal(5, ((LuaTable)((Instruction)state["got"]).serverData)["item"]);
+
+        Assert.Equal(false, state.doString("return shop:FlyErrorCode(-3, true)"));
+        Assert.Equal("not enough gold", state["flown"]);
+        Assert.Equal(true, state.doString("flown = nil return shop:FlyErrorCode(0, true)"));
+        Assert.Equal(false, state.doString("return shop:FlyErrorCode(2, true)"));
+        Assert.Null(state["flown"]);
+        FreshConnection();
+    }
+
+    [Fact]
+    public void PingTimesTheConnectsToTheAddressesGivenAndTakesAReachedOne()
+    {
+        TestEnv.Boot();
+        using var server = new GameServer();
+        var closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        var closedAt = "127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        var state = LuaManager.luaSvr.luaState;
+        XoUTQ574_Lua_SolreMex_PingManager.reg(state.L);
+        state.doString("PingManager.instance:StartGetIp('" + closedAt + ",127.0.0.1:" + server.port + "')");
+
+        Wait(() => { EngineLoop.Frame(TestEnv.Frame); return PingManager.instance.cacheList.TrueForAll(vo => vo.isDone); });
+        Assert.Equal("127.0.0.1:" + server.port, ((PingVO)state.doString("return PingManager.instance:GetPingVO()")).ip);
+        Assert.Contains(closedAt + "=-1;", PingManager.instance.allPing.ToString());
     }
 }

@@ -8,6 +8,7 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using UnityEngine;
+using DG.Tweening;
 using SLua;
 
 namespace SolreMex
@@ -462,6 +463,55 @@ namespace SolreMex
 				count++;
 			}
 			return count==others.Count;
+		}
+
+		/// <summary> AppFrame.SimpleInstrSend for the scripts </summary>
+		public static void SimpleInstrSend(short moduleId,short cmd,LuaTable serverData,object userData,bool isShowLoading,int segment)
+		{
+			AppFrame.instance.SimpleInstrSend(moduleId,cmd,serverData,userData,isShowLoading,segment);
+		}
+
+		public static void SetTweenEase(Tween tween,Ease ease)
+		{
+			tween.SetEase(ease);
+		}
+
+		/// <summary> f(u) when the tween completes </summary>
+		public static void SetTweenOnComplete(Tween tween,Action<object> f,object u)
+		{
+			tween.OnComplete(delegate { f(u); });
+		}
+
+		/// <summary> the widget w by h, its top left corner left and top pixels in from the top left corner of go </summary>
+		public static void SetIntAnchor(UIRect widget,GameObject go,int w,int h,int left,int top)
+		{
+			widget.SetAnchor(go,0f,left,1f,-top-h,0f,left+w,1f,-top);
+		}
+
+		/// <summary> whether the pointer is over an object of the UI </summary>
+		public static bool IsOverUI()
+		{
+			return UICamera.hoveredObject!=null;
+		}
+
+		/// <summary> the click handler of the button's listener (the scripts can't read it back through the listener), null without one </summary>
+		public static object GetWidgetFun(GameObject btn)
+		{
+			UIEventListener listener=btn.GetComponent<UIEventListener>();
+			return listener==null?null:listener.onClick;
+		}
+
+		/// <summary> what the ray from origin along direction hits first; empty when it hits nothing </summary>
+		public static RaycastHit GetRaycaseHitInfo(Vector3 origin,Vector3 direction)
+		{
+			RaycastHit hit;
+			Physics.Raycast(origin,direction,out hit);
+			return hit;
+		}
+
+		public static void SetParticeSystemSpeed(ParticleSystem particle,float speed)
+		{
+			particle.playbackSpeed=speed;
 		}
 
 		public static Component[] Test1(GameObject go)

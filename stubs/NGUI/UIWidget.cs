@@ -4,6 +4,23 @@ using UnityEngine;
 
 public abstract class UIRect : MonoBehaviour
 {
+	/// <summary>
+	/// Anchors each side to go: at its relative part of go's widget (0 left or bottom, 1 right or
+	/// top; a target without a widget is a point) plus the offset in pixels. The rect takes the
+	/// place, and a widget the size, that this gives at once (anchors that update on start).
+	/// </summary>
+	public void SetAnchor(GameObject go, float left, int leftOffset, float bottom, int bottomOffset, float right, int rightOffset, float top, int topOffset)
+	{
+		var target = go.GetComponent<UIWidget>();
+		float w = target != null ? target.width : 0f, h = target != null ? target.height : 0f;
+		float l = (left - 0.5f) * w + leftOffset, r = (right - 0.5f) * w + rightOffset;
+		float b = (bottom - 0.5f) * h + bottomOffset, t = (top - 0.5f) * h + topOffset;
+		transform.position = go.transform.TransformPoint(new Vector3((l + r) * 0.5f, (b + t) * 0.5f, 0f));
+		var widget = this as UIWidget;
+		if (widget == null) return;
+		widget.width = Mathf.RoundToInt(r - l);
+		widget.height = Mathf.RoundToInt(t - b);
+	}
 }
 
 public class UIWidget : UIRect

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -7,8 +6,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading;
-using SLua;
-using UnityEngine;
 
 namespace SolreMex.MelneVel
 {
@@ -80,7 +77,7 @@ namespace SolreMex.MelneVel
 			catch(SocketException e)
 			{
 				s.Close();
-				Debug.Log("SocketConnection: connect to "+host+":"+port+" failed, "+e.SocketErrorCode);
+				LogManager.instance.LogError("SocketConnection: connect to "+host+":"+port+" failed, "+e.SocketErrorCode);
 				OnSocketEvent(false,(int)e.SocketErrorCode);
 				return;
 			}
@@ -115,7 +112,7 @@ namespace SolreMex.MelneVel
 			// Only a connection that nobody closed on purpose is reported as lost.
 			if(Interlocked.CompareExchange(ref _socket,null,s)==s)
 			{
-				Debug.Log("SocketConnection: connection lost, "+code);
+				Post(delegate { LogManager.instance.LogError("SocketConnection: connection lost, "+code); });
 				OnDisconnect(true,false,code);
 			}
 			s.Close();
@@ -179,7 +176,7 @@ namespace SolreMex.MelneVel
 			stream.WriteInt(0);
 			stream.WriteShort((short)instruction.moduleId);
 			stream.WriteShort((short)instruction.cmd);
-			stream.WriteString(JsonSerializer.Serialize(Plain(instruction.serverData)));
+			stream.WriteString(LuaManager.ObjectToJsonString(instruction.serverData));
 			stream.position=0;
 			stream.WriteInt(stream.Length-4);
 			lock(_waits) _waits.Add(instruction.moduleId+"_"+instruction.cmd);
@@ -193,25 +190,6 @@ namespace SolreMex.MelneVel
 			}
 		}
 
-		/// <summary>Lua tables as the lists and maps that the JSON writer knows.</summary>
-		private static object Plain(object o)
-		{
-			LuaTable t=o as LuaTable;
-			if(t==null)
-			{
-				return o;
-			}
-			if(t.length()>0)
-			{
-				ArrayList list=new ArrayList();
-				for(int i=1; i<=t.length(); i++) list.Add(Plain(t[i]));
-				return list;
-			}
-			Hashtable map=new Hashtable();
-			foreach(KeyValuePair<object,object> e in t) map[e.Key.ToString()]=Plain(e.Value);
-			return map;
-		}
-
 		public void CheckSendState()
 		{
 			if(_socket==null)
@@ -223,7 +201,7 @@ namespace SolreMex.MelneVel
 		public void SocketSendError(int code)
 		{
 			string desc=((SocketError)code).ToString();
-			Debug.Log("SocketConnection: send failed, "+desc);
+			LogManager.instance.LogError("SocketConnection: send failed, "+desc);
 			Post(delegate
 			{
 				if(protocolEventHandler!=null)
@@ -296,49 +274,17 @@ namespace SolreMex.MelneVel
 			}
 		}
 
-		/// <summary>JSON text as Hashtable, ArrayList, string, int/long/double, bool or null; null for text that is not JSON.</summary>
+		/// <summary>JSON text as Lua tables when the command's answers are read in Lua (CommandBase.isLuaReceive), else as Hashtable, ArrayList, string, int/long/double, bool or null; null for text that is not JSON.</summary>
 		public object ParseJsonString(string json, int moduleId, int cmd)
 		{
 			try
 			{
-				using(JsonDocument doc=JsonDocument.Parse(json))
-				{
-					return FromJson(doc.RootElement);
-				}
+				return CommandBase.isLuaReceive(moduleId,cmd) ? LuaManager.GetLuaJsonData(json) : LuaManager.GetJsonData(json);
 			}
 			catch(JsonException e)
 			{
-				Debug.LogError("SocketConnection: body of "+moduleId+"_"+cmd+" is not JSON, "+e.Message);
+				LogManager.instance.LogError("SocketConnection: body of "+moduleId+"_"+cmd+" is not JSON, "+e.Message);
 				return null;
-			}
-		}
-
-		private static object FromJson(JsonElement e)
-		{
-			switch(e.ValueKind)
-			{
-				case JsonValueKind.Object:
-					Hashtable map=new Hashtable();
-					foreach(JsonProperty p in e.EnumerateObject()) map[p.Name]=FromJson(p.Value);
-					return map;
-				case JsonValueKind.Array:
-					ArrayList list=new ArrayList();
-					foreach(JsonElement v in e.EnumerateArray()) list.Add(FromJson(v));
-					return list;
-				case JsonValueKind.String:
-					return e.GetString();
-				case JsonValueKind.Number:
-					int i;
-					long n;
-					if(e.TryGetInt32(out i)) return i;
-					if(e.TryGetInt64(out n)) return n;
-					return e.GetDouble();
-				case JsonValueKind.True:
-					return true;
-				case JsonValueKind.False:
-					return false;
-				default:
-					return null;
 			}
 		}
 	}
