@@ -55,6 +55,8 @@ namespace UnityEngine
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static string identifier { get; set; } = "";
         public static bool isPlaying { get { return true; } }
+        /// <summary>Nothing is rendered: writes an empty placeholder file under persistentDataPath.</summary>
+        public static void CaptureScreenshot(string filename) { File.WriteAllBytes(Path.Combine(persistentDataPath, filename), new byte[0]); }
     }
 
     public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
