@@ -16,6 +16,7 @@ public static class Program
         using var server = new GameServer();
         PredefineUtil.LOG_URL = server.httpUrl + "log";
         PredefineUtil.BIG_DATA_URL = server.httpUrl + "bigdata";
+        PredefineUtil.UPDATE_URL = server.httpUrl;
 
         var uiRoot = new GameObject("UI Root");
         var root = uiRoot.AddComponent<UIRoot>();

@@ -14,6 +14,8 @@ public class PredefineUtil
 	public static string LOG_URL;
 	/// <summary> 大数据服务器: the url that BigDataManager posts to. </summary>
 	public static string BIG_DATA_URL;
+	/// <summary> 更新服务器: the address, ending in "/", under which CSUpdateManager finds a release's folder. </summary>
+	public static string UPDATE_URL;
 
 	public static void SetLoadAB()
 	{

@@ -1,6 +1,7 @@
 // Stand-in for the game's servers (not the servers themselves), its HTTP part: a receiver on
-// loopback at a free port that answers every request with 200 and records it, so that what the
-// client sends (log uploads, big data) can be checked. The TCP part is in SocketServer.cs.
+// loopback at a free port that records every request, so that what the client sends (log uploads,
+// big data) can be checked, and answers it with 200; as the update server, a GET returns the file
+// of that path under the folder `files`, or 404. The TCP part is in SocketServer.cs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Specialized;
@@ -25,6 +26,8 @@ public partial class GameServer : IDisposable
     public readonly BlockingCollection<Request> requests = new BlockingCollection<Request>();
     /// <summary>The address to point the client's server settings at, ending in "/".</summary>
     public readonly string httpUrl;
+    /// <summary>The folder whose files a GET returns (the update server's files).</summary>
+    public string files;
     readonly HttpListener http = new HttpListener();
 
     public GameServer()
@@ -51,6 +54,12 @@ public partial class GameServer : IDisposable
             if (c.Request.ContentType != null && c.Request.ContentType.StartsWith("application/x-www-form-urlencoded"))
                 r.form = HttpUtility.ParseQueryString(r.body);
             requests.Add(r);
+            if (r.method == "GET")
+            {
+                string file = files == null ? null : Path.Combine(files, Uri.UnescapeDataString(r.path).TrimStart('/'));
+                if (file != null && File.Exists(file)) c.Response.OutputStream.Write(File.ReadAllBytes(file));
+                else c.Response.StatusCode = 404;
+            }
             c.Response.Close();
         }
     }

@@ -37,6 +37,8 @@ public partial class GameServer
         }
         catch (SocketException) { }
         catch (ObjectDisposedException) { }
+        // stopped before the thread got to AcceptSocket
+        catch (InvalidOperationException) { }
     }
 
     static void Serve(Socket c)
