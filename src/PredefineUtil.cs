@@ -14,6 +14,8 @@ public class PredefineUtil
 	public static string LOG_URL;
 	/// <summary> 大数据服务器: the url that BigDataManager posts to. </summary>
 	public static string BIG_DATA_URL;
+	/// <summary> 扩展数据: the url of the game's extra data (obb) on the update server, that ObbHttpManager downloads. </summary>
+	public static string OBB_URL;
 
 	public static void SetLoadAB()
 	{

@@ -1,0 +1,96 @@
+using SLua;
+using SolreMex;
+
+/// <summary>
+/// A window whose life cycle is in Lua: InitWins loads the table that the module luaPath returns
+/// (unless one is set), and each call goes on to the table's function of the same name as a method,
+/// with this window and the call's arguments: table:OpenWins(win, data, openParam).
+/// </summary>
+public class LuaWindows : Windows
+{
+	public string luaPath;
+	public LuaTable _luaInstance;
+	//打开时的数据
+	public object windowParam;
+
+	public override void InitWins()
+	{
+		if(_luaInstance==null)
+		{
+			_luaInstance=LuaManager.luaSvr.start(luaPath) as LuaTable;
+		}
+		CallLua("InitWins");
+	}
+
+	public override void OpenWins(object data,object openParam)
+	{
+		base.OpenWins(data,openParam);
+		windowParam=data;
+		CallLua("OpenWins",data,openParam);
+	}
+
+	public override void UpdateWins(int winUpdateId,int cmd,object obj)
+	{
+		CallLua("UpdateWins",winUpdateId,cmd,obj);
+	}
+
+	public override void GUpdateWins(string updateType,object obj)
+	{
+		CallLua("GUpdateWins",updateType,obj);
+	}
+
+	public override void AddEvent()
+	{
+		CallLua("AddEvent");
+	}
+
+	public override void RemoveEvent()
+	{
+		CallLua("RemoveEvent");
+	}
+
+	public override void DelayRemove(object closeParam)
+	{
+		CallLua("DelayRemove",closeParam);
+	}
+
+	public override void Remove(object closeParam)
+	{
+		base.Remove(closeParam);
+		CallLua("Remove",closeParam);
+	}
+
+	public override void Dispose()
+	{
+		CallLua("Dispose");
+		base.Dispose();
+		_luaInstance=null;
+	}
+
+	public override void ShowWin(object param)
+	{
+		base.ShowWin(param);
+		CallLua("ShowWin",param);
+	}
+
+	public override void HideWin(object param)
+	{
+		base.HideWin(param);
+		CallLua("HideWin",param);
+	}
+
+	//表里没有的函数不调用
+	private void CallLua(string name,params object[] args)
+	{
+		LuaFunction fun=_luaInstance==null ? null : _luaInstance[name] as LuaFunction;
+		if(fun==null)
+		{
+			return;
+		}
+		object[] all=new object[args.Length+2];
+		all[0]=_luaInstance;
+		all[1]=this;
+		args.CopyTo(all,2);
+		fun.call(all);
+	}
+}
