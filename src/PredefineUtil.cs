@@ -16,6 +16,8 @@ public class PredefineUtil
 	public static string BIG_DATA_URL;
 	/// <summary> 更新服务器: the address, ending in "/", under which CSUpdateManager finds a release's folder. </summary>
 	public static string UPDATE_URL;
+	/// <summary> 扩展数据: the url of the game's extra data (obb) on the update server, that ObbHttpManager downloads. </summary>
+	public static string OBB_URL;
 
 	public static void SetLoadAB()
 	{
