@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public class MeshFilter : Component
     {
+        public Mesh mesh { get; set; }
     }
 }

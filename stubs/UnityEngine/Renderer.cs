@@ -6,5 +6,11 @@ namespace UnityEngine
     {
         public bool enabled { get; set; } = true;
         public Material[] materials { get; set; } = new Material[0];
+        // the first material; setting it makes it the renderer's only one
+        public Material material
+        {
+            get { return materials.Length > 0 ? materials[0] : null; }
+            set { materials = new Material[] { value }; }
+        }
     }
 }

@@ -1,0 +1,9 @@
+// Stand-in for the UnityEngine engine: Graphics. Nothing is drawn, so a blit through a material
+// leaves the destination as it is.
+namespace UnityEngine
+{
+    public static class Graphics
+    {
+        public static void Blit(Texture source, RenderTexture dest, Material mat, int pass = -1) { }
+    }
+}
