@@ -20,8 +20,8 @@ public class LineSegmentSetting : ThreadMonoBehavior
 	public Transform army;
 	private double _startTime;
 	private double _endTime;
-	private double _serverTime;
-	private float _setTime;
+	// the server's time less the engine's
+	private double _serverOffset;
 
 	public void SetPosition(float startX,float startY,float endX,float endY)
 	{
@@ -36,8 +36,7 @@ public class LineSegmentSetting : ThreadMonoBehavior
 	{
 		_startTime=startTime;
 		_endTime=endTime;
-		_serverTime=serverTime;
-		_setTime=Time.time;
+		_serverOffset=serverTime-Time.time;
 		Speed=speed;
 	}
 
@@ -50,7 +49,7 @@ public class LineSegmentSetting : ThreadMonoBehavior
 
 	public void CustomUpdate()
 	{
-		double now=_serverTime+Time.time-_setTime;
+		double now=Time.time+_serverOffset;
 		float length=(EndCell-StartCell).magnitude;
 		ArmyPos=now>=_endTime?length:Mathf.Clamp((float)((now-_startTime)*Speed),0f,length);
 		ShowLength=length-ArmyPos;
