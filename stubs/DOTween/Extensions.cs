@@ -1,5 +1,6 @@
 // Stand-in for the DOTween tween library (not the library itself): the settings extensions that
-// chain on a tween, and the shortcuts that start tweens on a transform or kill them.
+// chain on a tween, the tween's duration, and the shortcuts that start tweens on a transform or
+// kill them.
 using UnityEngine;
 
 namespace DG.Tweening
@@ -47,6 +48,12 @@ namespace DG.Tweening
         public static T OnWaypointChange<T>(this T t, TweenCallback action) where T : Tween { t.onWaypointChange = action; return t; }
 
         public static Sequence Append(this Sequence s, Tween t) { s.Add(t); return s; }
+    }
+
+    public static class TweenExtensions
+    {
+        /// <summary>The tween's duration, loops included.</summary>
+        public static float Duration(this Tween t) { return t.fullDuration; }
     }
 
     public static class ShortcutExtensions
