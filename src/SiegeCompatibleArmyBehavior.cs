@@ -372,7 +372,7 @@ public class SiegeCompatibleArmyBehavior : SiegeArmyBehaviorBase
                                   }
                               }).SetAutoKill();//飞行
                         
-                        val.timeScale = val.fullPosition / block.dieTime;
+                        val.timeScale = val.Duration() / block.dieTime;
                     }
                 }
                 break;
