@@ -1,5 +1,5 @@
-// Stand-in for the UnityEngine engine: Renderer. Nothing is drawn; a renderer keeps its materials
-// and whether it is enabled.
+// Stand-in for the UnityEngine engine: Renderer. Nothing is drawn; a renderer keeps its materials,
+// whether it is enabled and whether it casts and receives shadows.
 namespace UnityEngine
 {
     public class Renderer : Component
@@ -12,5 +12,7 @@ namespace UnityEngine
             get { return materials.Length > 0 ? materials[0] : null; }
             set { materials = new Material[] { value }; }
         }
+        public bool castShadows { get; set; } = true;
+        public bool receiveShadows { get; set; } = true;
     }
 }
