@@ -27,6 +27,7 @@ public class UIWidget : UIRect
 {
 	public int width = 100;
 	public int height = 100;
+	public int depth;
 
 	/// <summary>Bottom-left, top-left, top-right and bottom-right corners in world space, around the centre pivot.</summary>
 	public Vector3[] worldCorners
@@ -44,11 +45,20 @@ public class UIWidget : UIRect
 public class UISprite : UIWidget
 {
 	public string spriteName;
+	public UIAtlas atlas;
 }
 
 public class UILabel : UIWidget
 {
+	public enum Effect { None, Shadow, Outline, Outline8 }
+
 	public string text = "";
+	public int fontSize = 16;
+	public UIFont bitmapFont;
+	public Effect effectStyle;
+	public Color effectColor = Color.black;
+	public float floatSpacingX;
+	public float floatSpacingY;
 }
 
 public class UITexture : UIWidget
@@ -67,4 +77,9 @@ public class UIAtlas : MonoBehaviour
 
 public class UIFont : MonoBehaviour
 {
+	/// <summary>
+	/// Stand-in metric, as no glyphs are loaded: a character is half the font size wide, a wide one
+	/// (from U+2E80: CJK, kana, Hangul, full-width forms) the whole size.
+	/// </summary>
+	public static float GetCharWidth(char c, int size) { return c >= '\u2E80' ? size : size * 0.5f; }
 }
