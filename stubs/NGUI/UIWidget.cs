@@ -44,6 +44,8 @@ public class UIWidget : UIRect
 public class UISprite : UIWidget
 {
 	public string spriteName;
+	public UIAtlas atlas;
+	public float fillAmount = 1f;
 }
 
 public class UILabel : UIWidget
@@ -59,10 +61,15 @@ public class UITexture : UIWidget
 public class UIPanel : UIRect
 {
 	public int depth;
+	/// <summary>The clipped view: centre (x, y) and size (z, w) in the panel's space, moved by clipOffset.</summary>
+	public Vector4 baseClipRegion;
+	public Vector2 clipOffset;
 }
 
 public class UIAtlas : MonoBehaviour
 {
+	/// <summary>The names of the sprites it holds (blank art).</summary>
+	public System.Collections.Generic.List<string> spriteList = new System.Collections.Generic.List<string>();
 }
 
 public class UIFont : MonoBehaviour

@@ -7,6 +7,8 @@ namespace UnityEngine
         public float fieldOfView = 60f;
         public bool orthographic;
         public float orthographicSize = 5f;
+        /// <summary>Where the camera renders instead of the screen (nothing is rendered).</summary>
+        public RenderTexture targetTexture;
 
         public float aspect { get { return (float)Screen.width / Screen.height; } }
 
