@@ -31,6 +31,11 @@ public static class Program
         var mainCamera = new GameObject("Main Camera");
         mainCamera.tag = "MainCamera";
         mainCamera.AddComponent<Camera>();
+        // the window that the entry script opens: a prefab, built here and put under its name
+        var helloWin = new GameObject("HelloWin");
+        helloWin.AddComponent<UIPanel>();
+        helloWin.AddComponent<LuaWindows>().luaPath = "hellowin";
+        Resources.Add("HelloWin", helloWin);
         new GameObject("GameManager").AddComponent<GameManager>();
 
         EngineLoop.Run(frames, 1f / 30f);

@@ -27,6 +27,9 @@ namespace SLua
             Lua.FromIntPtr(l).RawGetInteger(LuaRegistry.Index, valueRef);
         }
 
+        /// <summary>Whether the state that holds the value has been closed: the value is gone.</summary>
+        internal bool closed { get { return state.L == IntPtr.Zero; } }
+
         public void Dispose()
         {
             if (valueRef == 0) return;
@@ -67,6 +70,7 @@ namespace SLua
 
         object Get(object key)
         {
+            if (closed) return null;
             var lua = state.lua;
             int top = lua.GetTop();
             push(state.L);
@@ -79,6 +83,7 @@ namespace SLua
 
         void Set(object key, object value)
         {
+            if (closed) return;
             var lua = state.lua;
             int top = lua.GetTop();
             push(state.L);
@@ -125,8 +130,10 @@ namespace SLua
             return invoke(typeof(object), args);
         }
 
+        /// <summary>A call into a closed state does nothing and answers the type's default.</summary>
         internal object invoke(Type ret, object[] args)
         {
+            if (closed) return ret.IsValueType && ret != typeof(void) ? Activator.CreateInstance(ret) : null;
             var lua = state.lua;
             int top = lua.GetTop();
             push(state.L);

@@ -30,13 +30,52 @@ function main.removeLuaFixedUpdate(f) remove(fixedUpdates, f) end
 function main.mainUpdate() run(updates) end
 function main.mainFixUpdate() run(fixedUpdates) end
 
+-- One bound type of each area, and what each returns.
+local function tour()
+  local events = SolreMex.EventManager.instance
+  events:AddHandler("MAIN_HELLO", function(sender, type) print("events: " .. type .. " received") end)
+  events:SendEvent("MAIN_HELLO", nil)
+
+  local logs = SolreMex.LogManager.instance
+  logs:AnalyticsData("main_start", {frame = 1})
+  print("logs: " .. logs:GetLogByDataKey("main_start"))
+
+  local data = SolreMex.LocalData.instance_s()
+  data:SetData("mainVisits", (data:GetData("mainVisits") or 0) + 1)
+  print("local data: mainVisits = " .. data:GetData("mainVisits"))
+
+  print("text: width of 'Hello' at size 20 = " .. SolreMex.RichLabelManager.intance:GetTextWidth("Hello", 20, nil))
+
+  local cell = SolreMex.CustomGridPosVO()
+  cell.width, cell.height = 120, 40
+  print("grids: a cell of " .. cell.width .. "x" .. cell.height)
+
+  print("siege: battling = " .. tostring(SiegeBattleData.isBattling))
+
+  print("world map: pack 'tiles' = " .. tostring(WorldMapData.instance:LoadTileConfigData("tiles", "worldmap/tiles.txt")))
+
+  local command = GameLuaCommand(101)
+  print("network commands: result 0 is ok = " .. tostring(command:FlyErrorCode(0, false)))
+  local stream = SolreMex.SocketStream()
+  stream:WriteInt(42)
+  stream.position = 0
+  print("network: stream reads back " .. stream:ReadInt())
+
+  print("tweens: path type CatmullRom = " .. PathType.CatmullRom)
+  local handle = vp_Timer_Handle()
+  print("timers: a new handle is active = " .. tostring(handle.Active))
+
+  WinsManager.instance:OpenWin("HelloWin", LayerManager.instance.UI, "main.lua")
+end
+
 function main.start()
   print("main.lua: started, " .. _VERSION)
+  tour()
   local frames = 0
   local function count()
     frames = frames + 1
     if frames == 30 then
-      print("main.lua: 30 frames updated")
+      print("main.lua: 30 frames updated; HelloWin showing = " .. tostring(WinsManager.instance:isWindowShowing("HelloWin")))
       main.removeLuaUpdate(count)
     end
   end

@@ -1,0 +1,39 @@
+using SolreMex;
+using UnityEngine;
+using Xunit;
+
+public class BinderListTests
+{
+    // the names that the listed binders register, in the list's order
+    const string Names = @"CustomMediaPlayerCtrl WorldMapBaseQuad QuadTile QuadSprite ThreadMonoBehavior
+        LineSegmentSetting FogElementSetting WorldMapData SiegeArmyBehaviorBase SiegeArmyBehavior
+        SiegeCompatibleArmyBehavior SiegeTroopBase SiegeNormalTroop SiegeBossTroop SiegeBulletBase
+        SiegeBattleData SiegeSimpleAnimatorControl SiegeCompatibleAnimatorBehavior SiegeCompatibleBossBehavior
+        SolreMex.SocketConnection SolreMex.ProtocolEvent SolreMex.SocketStream PredefineUtil
+        ResourceMapFogCameraController PostEffectBase WaterWaveEffect TvInterfereEffect IgnoreTimeParticleSystem
+        CommandBase GameLuaCommand SolreMex.AppFrame GameGlobalData UIEventListener SolreMex.EventManager
+        LayerManager CameraManager WinsManager SolreMex.LuaManager SolreMex.LocalData EventDelegate
+        ShaderMotionControl StreamingFileUtil AkInitializer SolreMex.UnityObjectUtil SolreMex.CommonAssetManager
+        SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager XUILocalize
+        SolreMex.PoolGameObjectData SolreMex.CustomGrid SolreMex.HorizonGrid SolreMex.CustomGridPosVO Windows
+        LuaWindows SolreMex.LuaEventDelegate SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer_Handle SceneBase
+        LuaScene SolreMex.AsynErrorVO SolreMex.GameVersion SolreMex.LocationParmVO SolreMex.HastableCompare
+        ExtendMovieClip ExtendTextureMovieClip SolreMex.CommomCompare SolreMex.LogManager LuaItems
+        DragTabEventHandler AnimatorPlayControl TweenFillAmount PathType PathMode DOTweenPath
+        SolreMex.TweenSettingManager LogUpLoadManager RenderTexureUtils CameraSprite ClientProfiler PingManager
+        BigDataManager UnityEngine.MeshRenderer UnityEngine.RendererExtensions";
+
+    [Fact]
+    public void TheStartRegistersEveryListedBinder()
+    {
+        TestEnv.Boot();
+        EngineLoop.Frame(TestEnv.Frame);
+        var state = LuaManager.luaSvr.luaState;
+        var names = Names.Split(new[] { ' ', '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(SLua.BindCustom.GetBindList().Length, names.Length);
+        foreach (var name in names)
+            Assert.True(state[name] is SLua.LuaTable, name + " is not registered");
+
+        Assert.Equal("Shop", state.doString("local w = LuaWindows() w.winName = 'Shop' return w.winName"));
+    }
+}
