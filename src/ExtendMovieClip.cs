@@ -8,21 +8,15 @@ using UnityEngine;
 /// starts the loop again, or with isEndStop stops on its last frame and with isHidePlayEnd then
 /// hides its object. A frame event runs each time its loop's frame is played.
 /// </summary>
-public class ExtendMovieClip : MonoBehaviour
+public class ExtendMovieClip : MovieClipBase
 {
 	public UISprite srcSprite;
 	public UIAtlas[] atlasList;
 	public string[] atlasLoopTagList;
-	public float frameTime=0.1f;
-	public bool isHidePlayEnd;
-	public bool isPlaying;
-	public bool isEndStop;
 
 	private Dictionary<string,Action> _frameEventDic=new Dictionary<string,Action>();
 	private List<string> _frames;
 	private int _loop;
-	private int _frame;
-	private float _time;
 
 	public void AddFrameEvent(int loop,int frame,Action cb)
 	{
@@ -47,33 +41,9 @@ public class ExtendMovieClip : MonoBehaviour
 		ShowFrame(frameIndex);
 	}
 
-	void Update()
+	protected override int frameCount
 	{
-		if(!isPlaying)
-		{
-			return;
-		}
-		_time+=Time.deltaTime;
-		while(isPlaying && _time>=frameTime)
-		{
-			_time-=frameTime;
-			if(_frame+1<_frames.Count)
-			{
-				ShowFrame(_frame+1);
-			}
-			else if(isEndStop)
-			{
-				isPlaying=false;
-				if(isHidePlayEnd)
-				{
-					gameObject.SetActive(false);
-				}
-			}
-			else
-			{
-				ShowFrame(0);
-			}
-		}
+		get { return _frames.Count; }
 	}
 
 	private void SetLoop(int loop)
@@ -83,7 +53,7 @@ public class ExtendMovieClip : MonoBehaviour
 		srcSprite.atlas=atlasList[loop];
 	}
 
-	private void ShowFrame(int frame)
+	protected override void ShowFrame(int frame)
 	{
 		_frame=frame;
 		srcSprite.spriteName=_frames[frame];

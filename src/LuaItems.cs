@@ -26,26 +26,11 @@ public class LuaItems : MonoBehaviour
 
 	public void DoTweenEvent(string id)
 	{
-		CallLua("DoTweenEvent",id);
+		LuaWindows.CallTable(luaTable,"DoTweenEvent",this,id);
 	}
 
 	public void NGUITweenEvent(object id,object lblName)
 	{
-		CallLua("NGUITweenEvent",id,lblName);
-	}
-
-	private void CallLua(string name,params object[] args)
-	{
-		LuaTable table=luaTable;
-		LuaFunction fun=table==null ? null : table[name] as LuaFunction;
-		if(fun==null)
-		{
-			return;
-		}
-		object[] all=new object[args.Length+2];
-		all[0]=table;
-		all[1]=this;
-		args.CopyTo(all,2);
-		fun.call(all);
+		LuaWindows.CallTable(luaTable,"NGUITweenEvent",this,id,lblName);
 	}
 }

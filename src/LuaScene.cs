@@ -15,30 +15,21 @@ public class LuaScene : SceneBase
 
 	public override void BeforeInit(bool param)
 	{
-		CallLua("BeforeInit",param);
+		LuaWindows.CallTable(luatable,"BeforeInit",_sceneName,param);
 	}
 
 	public override void Init(bool param)
 	{
-		CallLua("Init",param);
+		LuaWindows.CallTable(luatable,"Init",_sceneName,param);
 	}
 
 	public override void BeforeDispose(bool param)
 	{
-		CallLua("BeforeDispose",param);
+		LuaWindows.CallTable(luatable,"BeforeDispose",_sceneName,param);
 	}
 
 	public override void Dispose(bool param)
 	{
-		CallLua("Dispose",param);
-	}
-
-	private void CallLua(string name,bool param)
-	{
-		LuaFunction fun=luatable==null ? null : luatable[name] as LuaFunction;
-		if(fun!=null)
-		{
-			fun.call(luatable,_sceneName,param);
-		}
+		LuaWindows.CallTable(luatable,"Dispose",_sceneName,param);
 	}
 }

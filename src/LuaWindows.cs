@@ -79,17 +79,22 @@ public class LuaWindows : Windows
 		CallLua("HideWin",param);
 	}
 
-	//表里没有的函数不调用
 	private void CallLua(string name,params object[] args)
 	{
-		LuaFunction fun=_luaInstance==null ? null : _luaInstance[name] as LuaFunction;
+		CallTable(_luaInstance,name,this,args);
+	}
+
+	/// <summary> table:name(first, args...); a function the table lacks is not called. LuaItems and LuaScene call through it too. </summary>
+	public static void CallTable(LuaTable table,string name,object first,params object[] args)
+	{
+		LuaFunction fun=table==null ? null : table[name] as LuaFunction;
 		if(fun==null)
 		{
 			return;
 		}
 		object[] all=new object[args.Length+2];
-		all[0]=_luaInstance;
-		all[1]=this;
+		all[0]=table;
+		all[1]=first;
 		args.CopyTo(all,2);
 		fun.call(all);
 	}

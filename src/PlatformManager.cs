@@ -11,15 +11,12 @@ public class PlatformManager
 
 	public readonly int screenHeight=Screen.height;
 	private readonly int _screenWidth=Screen.width;
-	private int _curMaxScreenSize;
 
 	/// <summary> The longest side that the game renders at; a larger screen is scaled down to it, keeping its shape. </summary>
 	public int curMaxScreenSize
 	{
-		get { return _curMaxScreenSize; }
 		set
 		{
-			_curMaxScreenSize=value;
 			float scale=Mathf.Min(1f,(float)value/Mathf.Max(_screenWidth,screenHeight));
 			Screen.SetResolution((int)(_screenWidth*scale),(int)(screenHeight*scale),true);
 		}
