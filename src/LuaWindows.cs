@@ -84,7 +84,7 @@ public class LuaWindows : Windows
 		CallTable(_luaInstance,name,this,args);
 	}
 
-	/// <summary> table:name(first, args...); a function the table lacks is not called. LuaItems and LuaScene call through it too. </summary>
+	/// <summary> Calls table:name(first, args...) when the table has that function (LuaItems and LuaScene too). </summary>
 	public static void CallTable(LuaTable table,string name,object first,params object[] args)
 	{
 		LuaFunction fun=table==null ? null : table[name] as LuaFunction;
