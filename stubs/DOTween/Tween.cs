@@ -28,9 +28,6 @@ namespace DG.Tweening
 
         internal Tween(Ease ease) { easeType = ease; }
 
-        /// <summary>The time played, loops included.</summary>
-        public float fullPosition { get { return _elapsed; } }
-
         internal float fullDuration { get { return loops < 0 ? float.PositiveInfinity : duration * loops; } }
 
         protected virtual void Startup() { }
@@ -115,7 +112,8 @@ namespace DG.Tweening
             isBackwards = false;
             Play();
         }
-        internal void Complete() { Goto(fullDuration); }
+        /// <summary>Goes to the end; a tween that loops for ever has none.</summary>
+        internal void Complete() { if (loops > 0) Goto(fullDuration); }
         internal void Kill()
         {
             if (!active) return;

@@ -5,14 +5,11 @@ using UnityEngine;
 
 public class UIRoot : MonoBehaviour
 {
-	public enum Scaling { Flexible, Constrained }
-
-	public Scaling scaling = Scaling.Constrained;
 	public int manualWidth = 1280;
 	public int manualHeight = 720;
 
-	/// <summary>The interface height in units: the design height, or with Flexible the screen's pixels.</summary>
-	public int activeHeight { get { return scaling == Scaling.Flexible ? Screen.height : manualHeight; } }
+	/// <summary>The interface height in units: the design height.</summary>
+	public int activeHeight { get { return manualHeight; } }
 
 	void Update()
 	{

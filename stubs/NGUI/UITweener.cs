@@ -1,6 +1,6 @@
 // Stand-in for the NGUI UI toolkit (not the library itself): the tween base, which runs its factor
 // from 0 to 1 (or back) over its duration in unscaled time and hands it to OnUpdate, and
-// UIPlayTween, which plays the tweens of its target.
+// UIPlayTween, which plays the tweens of its object.
 using UnityEngine;
 
 public abstract class UITweener : MonoBehaviour
@@ -37,13 +37,10 @@ public abstract class UITweener : MonoBehaviour
 
 public class UIPlayTween : MonoBehaviour
 {
-	public GameObject tweenTarget;
-
-	/// <summary>Plays every tween of the target (this object if none is set), activating it first.</summary>
+	/// <summary>Plays every tween of its object, activating it first.</summary>
 	public void Play(bool forward)
 	{
-		var go = tweenTarget != null ? tweenTarget : gameObject;
-		go.SetActive(true);
-		foreach (var tw in go.GetComponents<UITweener>()) tw.Play(forward);
+		gameObject.SetActive(true);
+		foreach (var tw in GetComponents<UITweener>()) tw.Play(forward);
 	}
 }
