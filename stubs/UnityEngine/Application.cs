@@ -26,10 +26,9 @@ namespace UnityEngine
             time += deltaTime;
             frameCount++;
         }
+        // the clock goes on, as the engine's never runs backwards; only its scale is set back
         internal static void Reset()
         {
-            deltaTime = unscaledDeltaTime = time = unscaledTime = 0f;
-            frameCount = 0;
             timeScale = 1f;
         }
     }

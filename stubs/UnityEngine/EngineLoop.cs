@@ -156,7 +156,7 @@ namespace UnityEngine
             for (int i = 0; i < frames; i++) Frame(deltaTime);
         }
 
-        /// <summary>Destroys every object of the scene at once and starts the clock again.</summary>
+        /// <summary>Destroys every object of the scene at once; the clock goes on.</summary>
         public static void Reset()
         {
             foreach (var go in Roots()) DestroyNow(go);
