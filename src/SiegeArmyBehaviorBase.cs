@@ -81,6 +81,10 @@ public class SiegeArmyBehaviorBase : ThreadMonoBehavior
     Vector3? impactFrom;
 
     Animator[] anims { get { return animators ?? (animators = GetComponentsInChildren<Animator>(true)); } }
+    /// <summary>
+    /// isIgnoreTimeScale of the most derived class, which a subclass may declare again.
+    /// </summary>
+    bool ignoreTimeScale { get { return (bool)GetType().GetField("isIgnoreTimeScale").GetValue(this); } }
 
     public virtual void Start()
     {
@@ -162,7 +166,7 @@ public class SiegeArmyBehaviorBase : ThreadMonoBehavior
         transform.DOKill();
         isMoveAniming = true;
         PlayMotion(SiegeMotionType.Move, true);
-        transform.DOMove(pos, offset.magnitude / moveSpeed).SetEase(Ease.Linear).SetUpdate(isIgnoreTimeScale).OnComplete(EndMove);
+        transform.DOMove(pos, offset.magnitude / moveSpeed).SetEase(Ease.Linear).SetUpdate(ignoreTimeScale).OnComplete(EndMove);
         return true;
     }
 
@@ -436,7 +440,7 @@ public class SiegeArmyBehaviorBase : ThreadMonoBehavior
             .Append(transform.DOMove(from + impactOffset, lifeTime * 0.5f))
             .Append(transform.DOMove(from, lifeTime * 0.5f))
             .SetTarget(this)
-            .SetUpdate(isIgnoreTimeScale)
+            .SetUpdate(ignoreTimeScale)
             .OnComplete(ImpactEndCallBack);
     }
 

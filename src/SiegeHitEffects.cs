@@ -20,6 +20,7 @@ public static class SiegeHitEffects
         }
         flash.materials = materials.ToArray();
         flash.colors = materials.ConvertAll(mat => mat.GetColor(shaderColor)).ToArray();
+        flash.lights = materials.ConvertAll(mat => mat.GetFloat(receiveLight)).ToArray();
         flash.shaderColor = shaderColor;
         flash.receiveLight = receiveLight;
         flash.hitColor = hitColor;
@@ -43,6 +44,7 @@ public static class SiegeHitEffects
     {
         public Material[] materials;
         public Color[] colors;
+        public float[] lights;
         public string shaderColor;
         public string receiveLight;
         public Color hitColor;
@@ -74,7 +76,7 @@ public static class SiegeHitEffects
             for (int i = 0; i < materials.Length; i++)
             {
                 materials[i].SetColor(shaderColor, colors[i]);
-                materials[i].SetFloat(receiveLight, 1f);
+                materials[i].SetFloat(receiveLight, lights[i]);
             }
         }
     }

@@ -185,7 +185,7 @@ public class SiegeTroopBase : SiegeArmyBehaviorBase
             return;
         }
         bool isStuck = maxStupidTime > 0f && Time.time - moveTime >= maxStupidTime;
-        bool isNear = endDistanceCheck > 0f && Vector3.Distance(myPos, moveTarget) <= endDistanceCheck;
+        bool isNear = endDistanceCheck > 0f && Vector3.Distance(myPos, moveTarget + yOfferSet) <= endDistanceCheck;
         if (!isStuck && !isNear && LiveArmies().Exists(army => army.isMoveAniming))
         {
             return;

@@ -104,6 +104,28 @@ public class SiegeTests
     }
 
     [Fact]
+    public void AUnitThatIgnoresTimeScaleMovesWhileTimeStandsAndItsHitFlashPutsItsMaterialBack()
+    {
+        TestEnv.Reset();
+        var army = Army<SiegeCompatibleArmyBehavior>("army", null, Vector3.zero);
+        var mat = new Material(new Shader());
+        mat.SetColor("_Color", Color.white);
+        mat.SetFloat("_CustomLight", 0.5f);
+        army.gameObject.AddComponent<MeshRenderer>().material = mat;
+        army.isIgnoreTimeScale = true;
+        EngineLoop.Frame(TestEnv.Frame);
+        Time.timeScale = 0f;
+        army.MoveTo(new Vector3(1f, 0f, 0f));
+        army.GetHitEffect();
+        Assert.Equal(Color.yellow, mat.GetColor("_Color"));
+        Assert.Equal(0f, mat.GetFloat("_CustomLight"));
+        EngineLoop.Run(32, TestEnv.Frame);
+        Assert.Equal(new Vector3(1f, 0f, 0f), army.transform.position);
+        Assert.Equal(Color.white, mat.GetColor("_Color"));
+        Assert.Equal(0.5f, mat.GetFloat("_CustomLight"));
+    }
+
+    [Fact]
     public void BulletsAreBufferedUnderTheirCountHandedOutRecycledAndReleased()
     {
         TestEnv.Reset();
