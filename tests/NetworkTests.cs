@@ -104,12 +104,16 @@ public class NetworkTests
         sc.protocolEventHandler = e => events.Add(e.type + " " + e.state);
 
         sc.Connect("127.0.0.1", server.port);
+        sc.SendMsg(new Instruction { moduleId = 3, cmd = 11 });
+        Wait(() => { sc.DispatchResponse(); return events.Count == 2; }); // the server has taken the connection
+        Assert.Equal("socket True", events[0]);
+        events.Clear();
         server.Drop();
-        Wait(() => { sc.DispatchResponse(); return events.Count == 2; });
+        Wait(() => { sc.DispatchResponse(); return events.Count == 1; });
         Assert.False(sc.connected);
 
         sc.SendMsg(new Instruction { moduleId = 3, cmd = 12 });
-        Assert.Equal(new[] { "socket True", "socket False", "PROTOCOL_STATE_ERROR " + (int)SocketError.NotConnected }, events);
+        Assert.Equal(new[] { "socket False", "PROTOCOL_STATE_ERROR " + (int)SocketError.NotConnected }, events);
         FreshConnection();
     }
 
