@@ -3,9 +3,9 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Net.Http;
 using System.Text;
-using System.Text.Json;
 using System.Threading;
 using UnityEngine;
+using SolreMex;
 
 /// <summary>
 /// 大数据上报: Send queues the data; one thread posts each as JSON to the big-data server
@@ -29,7 +29,7 @@ public class BigDataManager
 				thread.IsBackground=true;
 				thread.Start(_queue);
 			}
-			_queue.Add(JsonSerializer.Serialize(ht));
+			_queue.Add(LuaManager.ObjectToJsonString(ht));
 		}
 	}
 

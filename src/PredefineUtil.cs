@@ -28,7 +28,5 @@ public class PredefineUtil
 /// <summary> The store the build is released to. </summary>
 public enum ReleaseType
 {
-	NONE,
-	GOOGLE,
-	APP_STORE
+	NONE
 }

@@ -3,7 +3,6 @@ namespace SolreMex
 	/// <summary> One added handler: what AddHandler returns and DelHandler takes. </summary>
 	public class EventData
 	{
-		public string type;
 		public EventManager.EventHandler handler;
 		public object ih;
 		public object iht;

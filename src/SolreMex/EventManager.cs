@@ -27,7 +27,7 @@ namespace SolreMex
 		}
 
 		/// <summary> Whether the handler was added for the type with the same two objects. </summary>
-		public bool IsRegister(string type,EventHandler handler,object ih=null,object iht=null)
+		public bool IsRegister(string type,EventHandler handler,object ih,object iht)
 		{
 			List<EventData> list;
 			if(!_handlerDic.TryGetValue(type,out list))
@@ -46,7 +46,6 @@ namespace SolreMex
 				_handlerDic[type]=list;
 			}
 			EventData data=new EventData();
-			data.type=type;
 			data.handler=handler;
 			data.ih=ih;
 			data.iht=iht;

@@ -1,4 +1,4 @@
-using System.Text.Json.Nodes;
+using System.Text.Json;
 
 namespace SolreMex
 {
@@ -8,16 +8,16 @@ namespace SolreMex
 	/// </summary>
 	public class JSONNode
 	{
-		public JsonNode node;
+		public JsonElement node;
 
-		public JSONNode(JsonNode node)
+		public JSONNode(JsonElement node)
 		{
 			this.node=node;
 		}
 
 		public static explicit operator string(JSONNode json)
 		{
-			return json.node==null ? "null" : json.node.ToJsonString();
+			return json.node.GetRawText();
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using System.Collections;
-using System.Collections.Generic;
 using System.IO;
-using System.Text.Json;
 using UnityEngine;
 using SLua;
 
@@ -41,7 +39,7 @@ namespace SolreMex
 		public void InitData()
 		{
 			_path=Path.Combine(Application.persistentDataPath,FILE_NAME);
-			_hash=File.Exists(_path)?(Hashtable)FromJson(JsonDocument.Parse(File.ReadAllText(_path)).RootElement):new Hashtable();
+			_hash=File.Exists(_path)?(Hashtable)LuaManager.ParseJson(File.ReadAllText(_path),false,true):new Hashtable();
 		}
 
 		public object this[string key]
@@ -57,7 +55,7 @@ namespace SolreMex
 
 		public void SetData(string key,object value)
 		{
-			_hash[key]=FromJson(JsonSerializer.SerializeToElement(ToJson(value)));
+			_hash[key]=LuaManager.ParseJson(LuaManager.ObjectToJsonString(value),false,true);
 			Save();
 		}
 
@@ -81,92 +79,12 @@ namespace SolreMex
 		/// <summary> The table kept under the key as a Lua table (null when it is no table). </summary>
 		public LuaTable GetDataLua(object key)
 		{
-			return ToLua(GetData(key.ToString())) as LuaTable;
+			return LuaManager.ParseJson(LuaManager.ObjectToJsonString(GetData(key.ToString())),true,true) as LuaTable;
 		}
 
 		private void Save()
 		{
-			File.WriteAllText(_path,JsonSerializer.Serialize(_hash));
-		}
-
-		/// <summary> A Lua table as ArrayList (a sequence) or Hashtable, through its values. </summary>
-		private static object ToJson(object value)
-		{
-			LuaTable table=value as LuaTable;
-			if(table==null)
-			{
-				return value;
-			}
-			if(table.length()>0)
-			{
-				ArrayList list=new ArrayList();
-				for(int i=1;i<=table.length();i++)
-				{
-					list.Add(ToJson(table[i]));
-				}
-				return list;
-			}
-			Hashtable hash=new Hashtable();
-			foreach(KeyValuePair<object,object> kv in table)
-			{
-				hash[kv.Key.ToString()]=ToJson(kv.Value);
-			}
-			return hash;
-		}
-
-		private static object FromJson(JsonElement e)
-		{
-			switch(e.ValueKind)
-			{
-				case JsonValueKind.Object:
-					Hashtable hash=new Hashtable();
-					foreach(JsonProperty p in e.EnumerateObject())
-					{
-						hash[p.Name]=FromJson(p.Value);
-					}
-					return hash;
-				case JsonValueKind.Array:
-					ArrayList list=new ArrayList();
-					foreach(JsonElement item in e.EnumerateArray())
-					{
-						list.Add(FromJson(item));
-					}
-					return list;
-				case JsonValueKind.Number:
-					return e.GetDouble();
-				case JsonValueKind.String:
-					return e.GetString();
-				case JsonValueKind.True:
-					return true;
-				case JsonValueKind.False:
-					return false;
-				default:
-					return null;
-			}
-		}
-
-		private static object ToLua(object value)
-		{
-			Hashtable hash=value as Hashtable;
-			ArrayList list=value as ArrayList;
-			if(hash==null && list==null)
-			{
-				return value;
-			}
-			LuaTable table=new LuaTable(LuaState.main);
-			if(hash!=null)
-			{
-				foreach(DictionaryEntry kv in hash)
-				{
-					table[(string)kv.Key]=ToLua(kv.Value);
-				}
-				return table;
-			}
-			for(int i=0;i<list.Count;i++)
-			{
-				table[i+1]=ToLua(list[i]);
-			}
-			return table;
+			File.WriteAllText(_path,LuaManager.ObjectToJsonString(_hash));
 		}
 	}
 }

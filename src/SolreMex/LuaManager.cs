@@ -46,7 +46,7 @@ namespace SolreMex
 		public static float maxBgTimeout=0f;
 		public static int socketResponseCount=0;
 
-		static readonly JsonSerializerOptions _fieldJson=new JsonSerializerOptions { IncludeFields=true };
+		internal static readonly JsonSerializerOptions fieldJson=new JsonSerializerOptions { IncludeFields=true };
 
 		private static bool _isInitLua=false;
 		public static bool isInitLua
@@ -127,19 +127,13 @@ namespace SolreMex
 		/// <summary> JSON text to plain data: Hashtable, ArrayList, string, int/long/double, bool </summary>
 		public static object GetJsonData(string jsonStr)
 		{
-			using(JsonDocument doc=JsonDocument.Parse(jsonStr))
-			{
-				return ToPlain(doc.RootElement);
-			}
+			return ParseJson(jsonStr,false,false);
 		}
 
 		/// <summary> JSON text to Lua tables (arrays from index 1) </summary>
 		public static object GetLuaJsonData(string jsonStr)
 		{
-			using(JsonDocument doc=JsonDocument.Parse(jsonStr))
-			{
-				return ToLua(doc.RootElement);
-			}
+			return ParseJson(jsonStr,true,false);
 		}
 
 		public static object GetJsonDataByLuaByteAry(ArrayList ary)
@@ -156,16 +150,7 @@ namespace SolreMex
 		public static object GetSinplePropertyByLuaByteAry(ArrayList ary)
 		{
 			Hashtable ht=new Hashtable();
-			using(JsonDocument doc=JsonDocument.Parse(BytesText(ary)))
-			{
-				foreach(JsonProperty p in doc.RootElement.EnumerateObject())
-				{
-					if(p.Value.ValueKind!=JsonValueKind.Object&&p.Value.ValueKind!=JsonValueKind.Array)
-					{
-						ht[p.Name]=ToSimple(p.Value);
-					}
-				}
-			}
+			SamePropertyObjectUtil.CopyJsonToHashtable(new JSONNode(JsonSerializer.Deserialize<JsonElement>(BytesText(ary))),ht,false);
 			return ht;
 		}
 
@@ -198,56 +183,51 @@ namespace SolreMex
 			return Encoding.UTF8.GetString(bytes);
 		}
 
-		static object ToSimple(JsonElement e)
+		/// <summary> JSON text as Lua tables (arrays from index 1) or as Hashtable and ArrayList; numbers as int, long or double, or all as double </summary>
+		internal static object ParseJson(string json,bool toLua,bool asDouble)
+		{
+			using(JsonDocument doc=JsonDocument.Parse(json))
+			{
+				return FromJson(doc.RootElement,toLua,asDouble);
+			}
+		}
+
+		internal static object FromJson(JsonElement e,bool toLua,bool asDouble)
 		{
 			switch(e.ValueKind)
 			{
+				case JsonValueKind.Object:
+					if(toLua)
+					{
+						LuaTable table=CreatLuaTable();
+						foreach(JsonProperty p in e.EnumerateObject()) table[p.Name]=FromJson(p.Value,true,asDouble);
+						return table;
+					}
+					Hashtable ht=new Hashtable();
+					foreach(JsonProperty p in e.EnumerateObject()) ht[p.Name]=FromJson(p.Value,false,asDouble);
+					return ht;
+				case JsonValueKind.Array:
+					if(toLua)
+					{
+						LuaTable table=CreatLuaArray();
+						int i=1;
+						foreach(JsonElement v in e.EnumerateArray()) table[i++]=FromJson(v,true,asDouble);
+						return table;
+					}
+					ArrayList list=new ArrayList();
+					foreach(JsonElement v in e.EnumerateArray()) list.Add(FromJson(v,false,asDouble));
+					return list;
 				case JsonValueKind.String: return e.GetString();
 				case JsonValueKind.True: return true;
 				case JsonValueKind.False: return false;
 				case JsonValueKind.Number:
-					int i;
-					long n;
-					if(e.TryGetInt32(out i)) return i;
-					if(e.TryGetInt64(out n)) return n;
+					int n;
+					long l;
+					if(!asDouble&&e.TryGetInt32(out n)) return n;
+					if(!asDouble&&e.TryGetInt64(out l)) return l;
 					return e.GetDouble();
 				default: return null;
 			}
-		}
-
-		static object ToPlain(JsonElement e)
-		{
-			if(e.ValueKind==JsonValueKind.Object)
-			{
-				Hashtable ht=new Hashtable();
-				foreach(JsonProperty p in e.EnumerateObject()) ht[p.Name]=ToPlain(p.Value);
-				return ht;
-			}
-			if(e.ValueKind==JsonValueKind.Array)
-			{
-				ArrayList list=new ArrayList();
-				foreach(JsonElement v in e.EnumerateArray()) list.Add(ToPlain(v));
-				return list;
-			}
-			return ToSimple(e);
-		}
-
-		static object ToLua(JsonElement e)
-		{
-			if(e.ValueKind==JsonValueKind.Object)
-			{
-				LuaTable table=CreatLuaTable();
-				foreach(JsonProperty p in e.EnumerateObject()) table[p.Name]=ToLua(p.Value);
-				return table;
-			}
-			if(e.ValueKind==JsonValueKind.Array)
-			{
-				LuaTable table=CreatLuaArray();
-				int i=1;
-				foreach(JsonElement v in e.EnumerateArray()) table[i++]=ToLua(v);
-				return table;
-			}
-			return ToSimple(e);
 		}
 
 		static void WriteJson(Utf8JsonWriter writer,object obj)
@@ -297,7 +277,7 @@ namespace SolreMex
 				writer.WriteNumberValue(Convert.ToInt64(obj));
 				return;
 			}
-			JsonSerializer.Serialize(writer,obj,obj.GetType(),_fieldJson);
+			JsonSerializer.Serialize(writer,obj,obj.GetType(),fieldJson);
 		}
 
 		/// <summary> empty text gives an empty list; the parts between the splitters, empty ones kept </summary>

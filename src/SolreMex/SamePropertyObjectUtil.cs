@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Reflection;
 using System.Text;
 using System.Text.Json;
-using System.Text.Json.Nodes;
 
 namespace SolreMex
 {
@@ -15,7 +14,6 @@ namespace SolreMex
 	public class SamePropertyObjectUtil
 	{
 		private const BindingFlags PUBLIC=BindingFlags.Public|BindingFlags.Instance;
-		private static readonly JsonSerializerOptions _options=new JsonSerializerOptions { IncludeFields=true };
 
 		/// <summary> The UTF-8 text of bytes written as numbers separated by commas, as Lua lists them </summary>
 		public static string GetStringForBytes(string bytes)
@@ -27,7 +25,7 @@ namespace SolreMex
 		{
 			foreach(DictionaryEntry e in ht)
 			{
-				SetMember(lo,e.Key.ToString(),e.Value,null);
+				SetMember(lo,e.Key.ToString(),e.Value,default);
 			}
 		}
 
@@ -52,7 +50,7 @@ namespace SolreMex
 
 		public static JSONNode CopyObjToJson(object obj)
 		{
-			return new JSONNode(JsonSerializer.SerializeToNode(obj,_options));
+			return new JSONNode(JsonSerializer.SerializeToElement(obj,LuaManager.fieldJson));
 		}
 
 		public static JSONNode ArrayToJson(ArrayList ary)
@@ -68,11 +66,11 @@ namespace SolreMex
 		/// <summary> Copies the JSON object's values into the members of the same name; nested objects and arrays only when isDeep </summary>
 		public static void CopyJsonValue(JSONNode json, object obj, bool isDeep)
 		{
-			foreach(var kv in json.node.AsObject())
+			foreach(JsonProperty p in json.node.EnumerateObject())
 			{
-				if(isDeep||IsPlain(kv.Value))
+				if(isDeep||IsPlain(p.Value))
 				{
-					SetMember(obj,kv.Key,ToObject(kv.Value),kv.Value);
+					SetMember(obj,p.Name,LuaManager.FromJson(p.Value,false,false),p.Value);
 				}
 			}
 		}
@@ -80,54 +78,21 @@ namespace SolreMex
 		/// <summary> Copies the JSON object's entries into the hashtable; nested objects and arrays (as Hashtable and ArrayList) only when isDeep </summary>
 		public static void CopyJsonToHashtable(JSONNode json, Hashtable ht, bool isDeep)
 		{
-			foreach(var kv in json.node.AsObject())
+			foreach(JsonProperty p in json.node.EnumerateObject())
 			{
-				if(isDeep||IsPlain(kv.Value))
+				if(isDeep||IsPlain(p.Value))
 				{
-					ht[kv.Key]=ToObject(kv.Value);
+					ht[p.Name]=LuaManager.FromJson(p.Value,false,false);
 				}
 			}
 		}
 
-		private static bool IsPlain(JsonNode n)
+		private static bool IsPlain(JsonElement e)
 		{
-			return !(n is JsonObject||n is JsonArray);
+			return e.ValueKind!=JsonValueKind.Object&&e.ValueKind!=JsonValueKind.Array;
 		}
 
-		/// <summary> Hashtable for an object, ArrayList for an array, a number as int when it fits, else long, else double </summary>
-		private static object ToObject(JsonNode n)
-		{
-			if(n is JsonObject)
-			{
-				Hashtable ht=new Hashtable();
-				CopyJsonToHashtable(new JSONNode(n),ht,true);
-				return ht;
-			}
-			if(n is JsonArray)
-			{
-				ArrayList list=new ArrayList();
-				foreach(JsonNode c in n.AsArray())
-				{
-					list.Add(ToObject(c));
-				}
-				return list;
-			}
-			if(n==null)
-			{
-				return null;
-			}
-			JsonElement e=n.GetValue<JsonElement>();
-			int i;
-			long l;
-			switch(e.ValueKind)
-			{
-				case JsonValueKind.String: return e.GetString();
-				case JsonValueKind.Number: return e.TryGetInt32(out i) ? i : e.TryGetInt64(out l) ? (object)l : e.GetDouble();
-				default: return e.GetBoolean();
-			}
-		}
-
-		private static void SetMember(object obj, string name, object value, JsonNode node)
+		private static void SetMember(object obj, string name, object value, JsonElement node)
 		{
 			FieldInfo f=obj.GetType().GetField(name,PUBLIC);
 			PropertyInfo p=f==null ? obj.GetType().GetProperty(name,PUBLIC) : null;
@@ -138,7 +103,7 @@ namespace SolreMex
 			}
 			if(value!=null&&!t.IsInstanceOfType(value))
 			{
-				value=IsPlain(node) ? Convert.ChangeType(value,Nullable.GetUnderlyingType(t)??t,CultureInfo.InvariantCulture) : node.Deserialize(t,_options);
+				value=IsPlain(node) ? Convert.ChangeType(value,Nullable.GetUnderlyingType(t)??t,CultureInfo.InvariantCulture) : node.Deserialize(t,LuaManager.fieldJson);
 			}
 			if(f!=null)
 			{
