@@ -188,6 +188,11 @@ namespace SolreMex.MelneVel
 			{
 				SocketSendError((int)e.SocketErrorCode);
 			}
+			// the receive thread closed the lost connection since s was read
+			catch(ObjectDisposedException)
+			{
+				SocketSendError((int)SocketError.NotConnected);
+			}
 		}
 
 		public void CheckSendState()
