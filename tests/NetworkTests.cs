@@ -154,6 +154,19 @@ public class NetworkTests
     }
 
     [Fact]
+    public void LuaManagerSimpleInstrSendSendsTheDataNotTheReceiver()
+    {
+        TestEnv.Boot();
+        using var server = new GameServer();
+        var sc = FreshConnection();
+        sc.Connect("127.0.0.1", server.port);
+        LuaManager.luaSvr.luaState.doString("SolreMex.LuaManager.SimpleInstrSend_s(9, 4, { name = 'shop' }, { item = 5 }, false, 0)");
+        Wait(() => sc.GetResponsesCount == 1);
+        Assert.Equal("{\"item\":5}", sc.responese.Peek().data);
+        FreshConnection();
+    }
+
+    [Fact]
     public void PingTimesTheConnectsToTheAddressesGivenAndTakesAReachedOne()
     {
         TestEnv.Boot();

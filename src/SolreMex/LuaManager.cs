@@ -445,10 +445,10 @@ namespace SolreMex
 			return count==others.Count;
 		}
 
-		/// <summary> AppFrame.SimpleInstrSend for the scripts </summary>
-		public static void SimpleInstrSend(short moduleId,short cmd,LuaTable serverData,object userData,bool isShowLoading,int segment)
+		/// <summary> AppFrame.SimpleInstrSend for the scripts: instructionData is the body, the receiver goes as its userData </summary>
+		public static void SimpleInstrSend(short socketId,short instructionCode,LuaTable instructionReceiver,object instructionData,bool isTrim,int segment)
 		{
-			AppFrame.instance.SimpleInstrSend(moduleId,cmd,serverData,userData,isShowLoading,segment);
+			AppFrame.instance.SimpleInstrSend(socketId,instructionCode,instructionData,instructionReceiver,isTrim,segment);
 		}
 
 		public static void SetTweenEase(Tween tween,Ease ease)

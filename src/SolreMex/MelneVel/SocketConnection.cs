@@ -134,7 +134,7 @@ namespace SolreMex.MelneVel
 			}
 			Response r=new Response(stream.ReadShort(),stream.ReadShort(),null);
 			r.data=stream.ReadString(length-4);
-			lock(_waits) r.backType=!_waits.Remove(r.moduleId+"_"+r.cmd);
+			lock(_waits) r.backType=!_waits.Remove(AppFrame.Key(r.moduleId,r.cmd));
 			lock(responese) responese.Enqueue(r);
 			return true;
 		}
@@ -152,7 +152,7 @@ namespace SolreMex.MelneVel
 				backType=r.backType;
 				if(protocolEventHandler!=null)
 				{
-					protocolEventHandler(new ProtocolEvent(r.moduleId+"_"+r.cmd,0,null,r));
+					protocolEventHandler(new ProtocolEvent(AppFrame.Key(r.moduleId,r.cmd),0,null,r));
 				}
 			}
 			Action[] actions;
@@ -179,7 +179,7 @@ namespace SolreMex.MelneVel
 			stream.WriteString(LuaManager.ObjectToJsonString(instruction.serverData));
 			stream.position=0;
 			stream.WriteInt(stream.Length-4);
-			lock(_waits) _waits.Add(instruction.moduleId+"_"+instruction.cmd);
+			lock(_waits) _waits.Add(AppFrame.Key(instruction.moduleId,instruction.cmd));
 			try
 			{
 				s.Send(stream.srcBuf,stream.Length,SocketFlags.None);
@@ -288,7 +288,7 @@ namespace SolreMex.MelneVel
 			}
 			catch(JsonException e)
 			{
-				LogManager.instance.LogError("SocketConnection: body of "+moduleId+"_"+cmd+" is not JSON, "+e.Message);
+				LogManager.instance.LogError("SocketConnection: body of "+AppFrame.Key(moduleId,cmd)+" is not JSON, "+e.Message);
 				return null;
 			}
 		}
