@@ -132,8 +132,7 @@ namespace SolreMex.MelneVel
 				stream.position=start;
 				return false;
 			}
-			Response r=new Response(stream.ReadShort(),stream.ReadShort(),null);
-			r.data=stream.ReadString(length-4);
+			Response r=new Response(stream.ReadShort(),stream.ReadShort(),stream.ReadString(length-4));
 			lock(_waits) r.backType=!_waits.Remove(AppFrame.Key(r.moduleId,r.cmd));
 			lock(responese) responese.Enqueue(r);
 			return true;
