@@ -45,4 +45,21 @@ public class BinderTests
             Assert.Equal(2, state.doString("return SolreMex.CommomCompare():Compare(2, 1) + 1"));
         }
     }
+
+    [Fact]
+    public void BoundObjectsWorkInsideACoroutine()
+    {
+        using (var state = new LuaState())
+        {
+            AZouS180_Lua_SolreMex_CommomCompare.reg(state.L);
+            rwHtQ375_Lua_SolreMex_CustomGridPosVO.reg(state.L);
+            Assert.Equal("true 1 0 true", state.doString(@"
+                local co = coroutine.create(function(a, b)
+                    local vo = SolreMex.CustomGridPosVO()
+                    return SolreMex.CommomCompare():Compare(2, 1), vo.x, vo.missing == nil
+                end)
+                local ok, c, x, m = coroutine.resume(co, 'a', 'b')
+                return tostring(ok) .. ' ' .. tostring(c) .. ' ' .. tostring(x) .. ' ' .. tostring(m)"));
+        }
+    }
 }

@@ -100,11 +100,11 @@ namespace SLua
                     int r;
                     if (s.classRefs.TryGetValue(t, out r))
                     {
-                        s.lua.RawGetInteger(LuaRegistry.Index, r);
+                        Lua.FromIntPtr(p).RawGetInteger(LuaRegistry.Index, r);
                         return 1;
                     }
                 }
-                s.lua.PushNil();
+                Lua.FromIntPtr(p).PushNil();
                 return 1;
             }));
             lua.PushCFunction(s.gcFn);
@@ -170,7 +170,7 @@ namespace SLua
 
         public static object checkSelf(IntPtr l)
         {
-            var o = Lua.FromIntPtr(l).Type(1) == LuaType.UserData ? LuaState.get(l).ObjectAt(1) : null;
+            var o = Lua.FromIntPtr(l).Type(1) == LuaType.UserData ? LuaState.get(l).ObjectAt(l, 1) : null;
             if (o == null) throw new Exception("arg 1 expects self, got " + Lua.FromIntPtr(l).TypeName(1));
             return o;
         }
@@ -200,7 +200,7 @@ namespace SLua
                 case Color c: PushFields(lua, "r", c.r, "g", c.g, "b", c.b, "a", c.a); return;
             }
             if (o.GetType().IsPrimitive && o is IConvertible) { lua.PushInteger(Convert.ToInt64(o)); return; }
-            LuaState.get(l).PushObject(o);
+            LuaState.get(l).PushObject(l, o);
         }
 
         static void PushFields(Lua lua, params object[] fields)
@@ -237,7 +237,7 @@ namespace SLua
                 case LuaType.String: return Encoding.UTF8.GetString(lua.ToBuffer(p, false));
                 case LuaType.Table: return new LuaTable(l, p);
                 case LuaType.Function: return new LuaFunction(l, p);
-                case LuaType.UserData: return LuaState.get(l).ObjectAt(p);
+                case LuaType.UserData: return LuaState.get(l).ObjectAt(l, p);
                 default: return null;
             }
         }
@@ -298,7 +298,7 @@ namespace SLua
                 case LuaType.Boolean: return t == typeof(bool);
                 case LuaType.Table: return t == typeof(LuaTable) || t.IsArray || IsFieldStruct(t);
                 case LuaType.Function: return t == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(t);
-                case LuaType.UserData: return t.IsInstanceOfType(LuaState.get(l).ObjectAt(p));
+                case LuaType.UserData: return t.IsInstanceOfType(LuaState.get(l).ObjectAt(l, p));
                 default: return false;
             }
         }
@@ -352,7 +352,7 @@ namespace SLua
                     if (typeof(Delegate).IsAssignableFrom(t)) return LuaDelegation.Make(l, p, t);
                     break;
                 case LuaType.UserData:
-                    var o = LuaState.get(l).ObjectAt(p);
+                    var o = LuaState.get(l).ObjectAt(l, p);
                     if (t.IsInstanceOfType(o)) return o;
                     if (o != null) throw new InvalidCastException("arg " + p + " expects " + t.Name + ", got " + o.GetType().Name);
                     break;

@@ -207,8 +207,9 @@ return slua
             }
         }
 
-        internal void PushObject(object o)
+        internal void PushObject(IntPtr l, object o)
         {
+            var lua = Lua.FromIntPtr(l);
             int id;
             lua.RawGetInteger(LuaRegistry.Index, cacheRef);
             if (objIds.TryGetValue(o, out id))
@@ -232,9 +233,9 @@ return slua
             objIds[o] = id;
         }
 
-        internal object ObjectAt(int index)
+        internal object ObjectAt(IntPtr l, int index)
         {
-            IntPtr mem = lua.ToUserData(index);
+            IntPtr mem = Lua.FromIntPtr(l).ToUserData(index);
             object o;
             return mem != IntPtr.Zero && objects.TryGetValue(Marshal.ReadInt32(mem), out o) ? o : null;
         }
@@ -265,7 +266,7 @@ return slua
             try
             {
                 var s = get(l);
-                IntPtr mem = s.lua.ToUserData(1);
+                IntPtr mem = Lua.FromIntPtr(l).ToUserData(1);
                 if (mem == IntPtr.Zero) return 0;
                 int id = Marshal.ReadInt32(mem);
                 object o;
@@ -294,7 +295,7 @@ return slua
         {
             try
             {
-                var o = get(l).ObjectAt(1);
+                var o = get(l).ObjectAt(l, 1);
                 LuaObject.pushValue(l, o == null ? "null" : o.ToString());
             }
             catch (Exception e) { LuaObject.pushValue(l, e.Message); }
