@@ -84,15 +84,14 @@ namespace SLua
             var s = LuaState.get(l);
             var lua = Lua.FromIntPtr(l);
             var reg = s.pending;
-            string name = reg != null ? reg.name : self.FullName;
             PushSlua(lua, "class");
             lua.PushCopy(-2);
-            lua.PushString(name);
+            lua.PushString(reg.name);
             if (con != null) PushWrapped(l, con); else lua.PushNil();
-            PushProps(l, reg == null ? null : reg.instanceProps, 0, name);
-            PushProps(l, reg == null ? null : reg.instanceProps, 1, name);
-            PushProps(l, reg == null ? null : reg.staticProps, 0, name);
-            PushProps(l, reg == null ? null : reg.staticProps, 1, name);
+            PushProps(l, reg.instanceProps, 0, reg.name);
+            PushProps(l, reg.instanceProps, 1, reg.name);
+            PushProps(l, reg.staticProps, 0, reg.name);
+            PushProps(l, reg.staticProps, 1, reg.name);
             lua.PushCFunction(LuaState.Native(p =>
             {
                 for (var t = parent ?? self.BaseType; t != null; t = t.BaseType)
@@ -121,7 +120,6 @@ namespace SLua
         {
             var lua = Lua.FromIntPtr(l);
             lua.NewTable();
-            if (props == null) return;
             foreach (var p in props)
             {
                 lua.PushString(p.Key);
@@ -189,9 +187,7 @@ namespace SLua
                 case Enum _: lua.PushInteger(Convert.ToInt64(o)); return;
                 case float f: lua.PushNumber(f); return;
                 case double d: lua.PushNumber(d); return;
-                case decimal m: lua.PushNumber((double)m); return;
                 case ulong u: lua.PushInteger(unchecked((long)u)); return;
-                case char c: lua.PushInteger(c); return;
                 case LuaVar v: v.push(l); return;
                 case Vector2 v2: PushFields(lua, "x", v2.x, "y", v2.y); return;
                 case Vector3 v3: PushFields(lua, "x", v3.x, "y", v3.y, "z", v3.z); return;
@@ -285,7 +281,7 @@ namespace SLua
             return true;
         }
 
-        public static bool matchType(IntPtr l, int p, Type t)
+        static bool matchType(IntPtr l, int p, Type t)
         {
             var lua = Lua.FromIntPtr(l);
             if (t == typeof(object)) return true;
@@ -306,7 +302,7 @@ namespace SLua
         static bool IsNumber(Type t)
         {
             t = Nullable.GetUnderlyingType(t) ?? t;
-            return t.IsPrimitive && t != typeof(bool) && t != typeof(IntPtr) && t != typeof(UIntPtr) || t == typeof(decimal);
+            return t.IsPrimitive && t != typeof(bool) && t != typeof(IntPtr) && t != typeof(UIntPtr);
         }
 
         static bool IsFieldStruct(Type t)
@@ -384,7 +380,6 @@ namespace SLua
                     case TypeCode.UInt64: return isInt ? (ulong)i : (ulong)d;
                     case TypeCode.Char: return isInt ? (char)i : (char)d;
                     case TypeCode.Single: return (float)d;
-                    case TypeCode.Decimal: return (decimal)d;
                     default: return d;
                 }
             }

@@ -167,12 +167,6 @@ return slua
             if (lua.LoadString(code, chunkName) != LuaStatus.OK) return Fail(top);
             return Run(top, 0);
         }
-        public object doFile(string path)
-        {
-            int top = lua.GetTop();
-            if (lua.LoadFile(path) != LuaStatus.OK) return Fail(top);
-            return Run(top, 0);
-        }
 
         /// <summary>Calls the function below the nargs arguments on the stack; the first result or an exception with the Lua message.</summary>
         internal object Run(int top, int nargs)

@@ -8,10 +8,10 @@ using KeraLua;
 
 namespace SLua
 {
-    public class LuaVar : IDisposable
+    public class LuaVar
     {
         internal readonly LuaState state;
-        internal int valueRef;
+        readonly int valueRef;
 
         internal LuaVar(IntPtr l, int p)
         {
@@ -30,15 +30,8 @@ namespace SLua
         /// <summary>Whether the state that holds the value has been closed: the value is gone.</summary>
         internal bool closed { get { return state.L == IntPtr.Zero; } }
 
-        public void Dispose()
-        {
-            if (valueRef == 0) return;
-            lock (state.freeRefs) state.freeRefs.Enqueue(valueRef);
-            valueRef = 0;
-            GC.SuppressFinalize(this);
-        }
-
-        ~LuaVar() { Dispose(); }
+        // the reference is let go the next time a value is taken from the state
+        ~LuaVar() { lock (state.freeRefs) state.freeRefs.Enqueue(valueRef); }
     }
 
     public class LuaTable : LuaVar, IEnumerable<KeyValuePair<object, object>>
@@ -189,8 +182,9 @@ namespace SLua
             }
         }
 
+        // by the count of parameters, the shapes that the bound delegate types have
         static readonly Type[] actions = { typeof(LuaCall), typeof(LuaCall<>), typeof(LuaCall<,>), typeof(LuaCall<,,>), typeof(LuaCall<,,,>) };
-        static readonly Type[] funcs = { typeof(LuaCallRet<>), typeof(LuaCallRet<,>), typeof(LuaCallRet<,,>), typeof(LuaCallRet<,,,>), typeof(LuaCallRet<,,,,>) };
+        static readonly Type[] funcs = { null, typeof(LuaCallRet<,>), typeof(LuaCallRet<,,>), typeof(LuaCallRet<,,,>), typeof(LuaCallRet<,,,,>) };
 
         /// <summary>The same Lua function gives the same delegate of a type, so that removing it finds it.</summary>
         internal static Delegate Make(IntPtr l, int p, Type t)
@@ -223,7 +217,6 @@ namespace SLua
     internal sealed class LuaCall<A, B> : LuaCallTarget { public void Call(A a, B b) { fn.invoke(typeof(void), new object[] { a, b }); } }
     internal sealed class LuaCall<A, B, C> : LuaCallTarget { public void Call(A a, B b, C c) { fn.invoke(typeof(void), new object[] { a, b, c }); } }
     internal sealed class LuaCall<A, B, C, D> : LuaCallTarget { public void Call(A a, B b, C c, D d) { fn.invoke(typeof(void), new object[] { a, b, c, d }); } }
-    internal sealed class LuaCallRet<R> : LuaCallTarget { public R Call() { return (R)fn.invoke(typeof(R), null); } }
     internal sealed class LuaCallRet<A, R> : LuaCallTarget { public R Call(A a) { return (R)fn.invoke(typeof(R), new object[] { a }); } }
     internal sealed class LuaCallRet<A, B, R> : LuaCallTarget { public R Call(A a, B b) { return (R)fn.invoke(typeof(R), new object[] { a, b }); } }
     internal sealed class LuaCallRet<A, B, C, R> : LuaCallTarget { public R Call(A a, B b, C c) { return (R)fn.invoke(typeof(R), new object[] { a, b, c }); } }
