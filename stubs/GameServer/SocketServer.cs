@@ -21,23 +21,30 @@ public partial class GameServer
     {
         listener.Start();
         port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        new Thread(Accept) { IsBackground = true }.Start();
+        var server = listener.Server;
+        new Thread(() => Accept(server)) { IsBackground = true }.Start();
     }
 
-    void Accept()
+    // accepts under the lock, so that Drop also cuts a connection that still waits to be accepted
+    void Accept(Socket server)
     {
         try
         {
             while (true)
             {
-                var c = listener.AcceptSocket();
-                lock (clients) clients.Add(c);
-                new Thread(() => Serve(c)) { IsBackground = true }.Start();
+                if (!server.Poll(10000, SelectMode.SelectRead)) continue;
+                lock (clients)
+                {
+                    if (!listener.Pending()) continue;
+                    var c = listener.AcceptSocket();
+                    clients.Add(c);
+                    new Thread(() => Serve(c)) { IsBackground = true }.Start();
+                }
             }
         }
         catch (SocketException) { }
         catch (ObjectDisposedException) { }
-        // stopped before the thread got to AcceptSocket
+        // stopped between the poll and the accept
         catch (InvalidOperationException) { }
     }
 
@@ -70,6 +77,7 @@ public partial class GameServer
     {
         lock (clients)
         {
+            while (listener.Pending()) listener.AcceptSocket().Close();
             foreach (var c in clients) c.Close();
             clients.Clear();
         }
@@ -77,7 +85,7 @@ public partial class GameServer
 
     void StopSocket()
     {
-        listener.Stop();
         Drop();
+        listener.Stop();
     }
 }
