@@ -49,7 +49,7 @@ public class GridClipTests
         scroll.MoveRelative(across ? new Vector3(-150, 0, 0) : new Vector3(0, 150, 0));
         EngineLoop.Frame(TestEnv.Frame);
         var moved = Check(1, "d1", "d2", "d3");
-        Assert.Equal(made.OrderBy(i => i.GetInstanceID()), moved.OrderBy(i => i.GetInstanceID()));
+        Assert.Equal(made.ToHashSet(), moved.ToHashSet());
 
         var cells = grid.dataList.ToList();
         ((LuaFunction)s["remove"]).call(new List<CustomGridItem> { moved[0] });

@@ -23,7 +23,7 @@ public class RichLabelTests
 
         // 20 px font: a letter 10 wide, a wide character 20; "Sword" breaks after "Swo" at 100
         Assert.Equal(new object[] { 3, 100, 68, 40 }, new[] { s["lines"], s["width"], s["height"], s["last"] });
-        var parts = label.GetComponentsInChildren<UILabel>();
+        var parts = label.GetComponentsInChildren<UILabel>(false);
         Assert.Equal(new[] { "[ffffff]Hi [-]", "[ff0000]red[-]", "[ffffff] [-]", "[ffffff]Swo[-]", "[ffffff]rd[-]", "[ffffff]好的[-]" },
             parts.Select(p => p.text));
         Assert.Equal(new Vector3(85f, -10f, 0f), parts[3].transform.localPosition);
@@ -47,8 +47,8 @@ public class RichLabelTests
 
         // "abcx" 40, the 30 wide icon breaks to a 30 high line, "cdef" is past the second line
         Assert.Equal(new[] { 2, 50, 50, 50 }, new[] { label.GetLineNum(), label.GetWidth(), label.GetHeight(), label.lastLineWidth });
-        Assert.Equal(new[] { "[ffffff]abcx[-]", "[ffffff]ab[-]" }, label.GetComponentsInChildren<UILabel>().Select(p => p.text));
-        var icon = label.GetComponentInChildren<UISprite>();
+        Assert.Equal(new[] { "[ffffff]abcx[-]", "[ffffff]ab[-]" }, label.GetComponentsInChildren<UILabel>(false).Select(p => p.text));
+        var icon = label.GetComponentsInChildren<UISprite>(false)[0];
         Assert.Equal("5", icon.spriteName);
         Assert.Equal(new Vector3(15f, -35f, 0f), icon.transform.localPosition);
     }
@@ -67,7 +67,7 @@ public class RichLabelTests
         Assert.Equal("hello", talk.richLabel.text);
         EngineLoop.Run(300, TestEnv.Frame);
         talk.ShowTalk("again");
-        Assert.Equal("[ffffff]again[-]", talk.richLabel.GetComponentInChildren<UILabel>().text);
+        Assert.Equal("[ffffff]again[-]", talk.richLabel.GetComponentsInChildren<UILabel>(false)[0].text);
         EngineLoop.Run(500, TestEnv.Frame);
         Assert.True(talk.gameObject.activeSelf);
         EngineLoop.Run(1, TestEnv.Frame);

@@ -9,7 +9,7 @@ public class SiegeTests
     static T Army<T>(string name, SiegeTroopBase troop, Vector3 offset) where T : SiegeArmyBehaviorBase
     {
         var go = new GameObject(name);
-        new GameObject("model", typeof(Animator)).transform.SetParent(go.transform, false);
+        new GameObject("model").AddComponent<Animator>().transform.SetParent(go.transform, false);
         var army = go.AddComponent<T>();
         if (troop != null) army.InitTroop(troop, offset);
         return army;
@@ -66,7 +66,7 @@ public class SiegeTests
         TestEnv.Boot();
         var troop = Troop("troop", Vector3.zero);
         var army = Army<SiegeCompatibleArmyBehavior>("army", troop, Vector3.zero);
-        var animator = army.GetComponentInChildren<Animator>();
+        var animator = army.GetComponentsInChildren<Animator>(false)[0];
         army.moviePlaySpeed = 1.5f;
         army.maxMoveMovieSpeed = 4f;
         troop.normalMoveSpeed = 2f;

@@ -15,7 +15,7 @@ namespace UnityEngine
         public static float unscaledTime { get; private set; }
         public static int frameCount { get; private set; }
         public static float timeScale { get; set; } = 1f;
-        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float fixedDeltaTime { get; } = 0.02f;
         public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
 
         internal static void Advance(float dt)
@@ -25,12 +25,6 @@ namespace UnityEngine
             unscaledTime += dt;
             time += deltaTime;
             frameCount++;
-        }
-        internal static void Reset()
-        {
-            deltaTime = unscaledDeltaTime = time = unscaledTime = 0f;
-            frameCount = 0;
-            timeScale = 1f;
         }
     }
 
@@ -57,30 +51,22 @@ namespace UnityEngine
         static string Beside(string folder) { return Path.Combine(AppContext.BaseDirectory, folder); }
         public static string streamingAssetsPath { get; set; } = Beside("StreamingAssets");
         public static string persistentDataPath { get; set; } = Beside("PersistentData");
-        public static string dataPath { get; set; } = Beside("Data");
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static string identifier { get; set; } = "";
-        public static bool isPlaying { get { return true; } }
         /// <summary>Nothing is rendered: writes an empty placeholder file under persistentDataPath.</summary>
         public static void CaptureScreenshot(string filename) { File.WriteAllBytes(Path.Combine(persistentDataPath, filename), new byte[0]); }
     }
 
-    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
-
     public static class Debug
     {
-        public static void Log(object message) { Write(LogType.Log, message); }
-        public static void LogWarning(object message) { Write(LogType.Warning, message); }
-        public static void LogError(object message) { Write(LogType.Error, message); }
-        public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
-        public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
+        public static void Log(object message) { Write("", message); }
+        public static void LogWarning(object message) { Write("Warning: ", message); }
+        public static void LogError(object message) { Write("Error: ", message); }
+        public static void LogException(Exception exception) { Write("Exception: ", exception); }
 
-        static void Write(LogType type, object message)
+        static void Write(string type, object message)
         {
-            string text = message == null ? "Null" : message.ToString();
-            if (type == LogType.Log) Console.Out.WriteLine(text);
-            else Console.Out.WriteLine(type + ": " + text);
+            Console.Out.WriteLine(type + (message == null ? "Null" : message.ToString()));
         }
     }
 }

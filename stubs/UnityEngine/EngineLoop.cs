@@ -11,29 +11,30 @@ namespace UnityEngine
     {
         static readonly List<GameObject> roots = new List<GameObject>();
         static readonly HashSet<GameObject> rootSet = new HashSet<GameObject>();
-        static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
+        static readonly List<Object> pendingDestroy = new List<Object>();
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly Dictionary<KeyValuePair<Type, string>, MethodInfo> methods = new Dictionary<KeyValuePair<Type, string>, MethodInfo>();
         static float fixedTime;
 
-        class Invocation { public MonoBehaviour target; public string method; public float at, repeat; }
+        class Invocation { public MonoBehaviour target; public string method; public float at; }
 
         internal static void AddRoot(GameObject go) { if (rootSet.Add(go)) roots.Add(go); }
         internal static void RemoveRoot(GameObject go) { if (rootSet.Remove(go)) roots.Remove(go); }
         internal static bool IsLive(GameObject go) { return rootSet.Contains(go); }
         internal static List<GameObject> Roots() { return new List<GameObject>(roots); }
 
-        internal static List<GameObject> AllObjects(bool includeInactive)
+        /// <summary>The active objects of the scene.</summary>
+        internal static List<GameObject> AllObjects()
         {
             var list = new List<GameObject>();
-            foreach (var r in Roots()) Walk(r, includeInactive, list);
+            foreach (var r in Roots()) Walk(r, list);
             return list;
         }
-        static void Walk(GameObject go, bool includeInactive, List<GameObject> list)
+        static void Walk(GameObject go, List<GameObject> list)
         {
-            if (!includeInactive && !go.activeSelf) return;
+            if (!go.activeSelf) return;
             list.Add(go);
-            foreach (var c in go.transform.children) Walk(c.gameObject, includeInactive, list);
+            foreach (var c in go.transform.children) Walk(c.gameObject, list);
         }
 
         internal static void Awaken(Component c)
@@ -72,10 +73,9 @@ namespace UnityEngine
             Call(b, "OnDisable");
         }
 
-        internal static void ScheduleDestroy(Object obj, float at)
+        internal static void ScheduleDestroy(Object obj)
         {
-            foreach (var p in pendingDestroy) if (ReferenceEquals(p.Key, obj)) return;
-            pendingDestroy.Add(new KeyValuePair<Object, float>(obj, at));
+            if (!pendingDestroy.Contains(obj)) pendingDestroy.Add(obj);
         }
 
         internal static void DestroyNow(Object obj)
@@ -112,21 +112,21 @@ namespace UnityEngine
             go.destroyed = true;
         }
 
-        internal static void Invoke(MonoBehaviour target, string method, float delay, float repeat)
+        internal static void Invoke(MonoBehaviour target, string method, float delay)
         {
-            invokes.Add(new Invocation { target = target, method = method, at = Time.time + delay, repeat = repeat });
+            invokes.Add(new Invocation { target = target, method = method, at = Time.time + delay });
         }
         internal static void CancelInvoke(MonoBehaviour target, string method)
         {
-            invokes.RemoveAll(i => ReferenceEquals(i.target, target) && (method == null || i.method == method));
+            invokes.RemoveAll(i => ReferenceEquals(i.target, target) && i.method == method);
         }
 
-        /// <summary>Runs one frame of the given length: fixed steps, Start, Update, invokes, LateUpdate, then the destroys that are due.</summary>
+        /// <summary>Runs one frame of the given length: Start, fixed steps, Update, invokes, LateUpdate, then the destroys asked for.</summary>
         public static void Frame(float deltaTime)
         {
             Time.Advance(deltaTime);
             var all = new List<Behaviour>();
-            foreach (var go in AllObjects(false))
+            foreach (var go in AllObjects())
                 foreach (var c in go.components)
                     if (c is Behaviour b) all.Add(b);
             foreach (var b in all)
@@ -136,18 +136,15 @@ namespace UnityEngine
             foreach (var b in all) if (b.started && Runs(b)) Call(b, "Update");
             foreach (var i in invokes.ToArray())
             {
-                if (i.at > Time.time || !invokes.Contains(i)) continue;
-                if (i.repeat >= 0f) i.at += Math.Max(i.repeat, 0.0001f); else invokes.Remove(i);
+                if (i.at > Time.time || !invokes.Remove(i)) continue;
                 if (i.target) Call(i.target, i.method);
-                else invokes.Remove(i);
             }
             foreach (var b in all) if (b.started && Runs(b)) Call(b, "LateUpdate");
-            foreach (var p in pendingDestroy.ToArray())
-                if (p.Value <= Time.time)
-                {
-                    pendingDestroy.Remove(p);
-                    DestroyNow(p.Key);
-                }
+            foreach (var o in pendingDestroy.ToArray())
+            {
+                pendingDestroy.Remove(o);
+                DestroyNow(o);
+            }
         }
 
         /// <summary>Runs the given number of frames of the given length.</summary>
@@ -156,14 +153,13 @@ namespace UnityEngine
             for (int i = 0; i < frames; i++) Frame(deltaTime);
         }
 
-        /// <summary>Destroys every object of the scene at once and starts the clock again.</summary>
+        /// <summary>Destroys every object of the scene at once. The clock goes on, as the engine's does on a new scene, so times kept from before stay in the past.</summary>
         public static void Reset()
         {
             foreach (var go in Roots()) DestroyNow(go);
             pendingDestroy.Clear();
             invokes.Clear();
-            fixedTime = 0f;
-            Time.Reset();
+            Time.timeScale = 1f;
         }
 
         static bool Runs(Behaviour b) { return !b.destroyed && b.isActiveAndEnabled; }

@@ -11,14 +11,8 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
         public Transform transform { get; private set; }
-        public GameObject gameObject { get { return this; } }
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }
-        public GameObject(string name, params Type[] components) : this(name, true)
-        {
-            foreach (var t in components) AddComponent(t);
-        }
         internal GameObject(string name, bool inScene)
         {
             this.name = name;
@@ -54,29 +48,19 @@ namespace UnityEngine
             else if (!was && activeInHierarchy) EngineLoop.Activate(this);
         }
 
-        public bool CompareTag(string t) { return tag == t; }
-
-        public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-        public Component AddComponent(Type type)
+        public T AddComponent<T>() where T : Component
         {
-            var c = (Component)Activator.CreateInstance(type, true);
+            var c = (T)Activator.CreateInstance(typeof(T), true);
             Attach(c);
             if (activeInHierarchy) EngineLoop.Awaken(c);
             return c;
         }
 
-        public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
-        public Component GetComponent(Type type)
+        public T GetComponent<T>()
         {
             foreach (var c in components)
-                if (type.IsInstanceOfType(c) && !c.destroyed) return c;
-            return null;
-        }
-        public Component GetComponent(string type)
-        {
-            foreach (var c in components)
-                if (c.GetType().Name == type && !c.destroyed) return c;
-            return null;
+                if (c is T t && !c.destroyed) return t;
+            return default(T);
         }
         public T[] GetComponents<T>()
         {
@@ -84,12 +68,6 @@ namespace UnityEngine
             foreach (var c in components)
                 if (c is T t && !c.destroyed) list.Add(t);
             return list.ToArray();
-        }
-        public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            var all = GetComponentsInChildren<T>(includeInactive);
-            return all.Length > 0 ? all[0] : default(T);
         }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive)
@@ -104,15 +82,6 @@ namespace UnityEngine
             foreach (var c in go.components)
                 if (c is T t && !c.destroyed) list.Add(t);
             foreach (var child in go.transform.children) Collect(child.gameObject, includeInactive, list);
-        }
-        public T GetComponentInParent<T>()
-        {
-            for (var t = transform; t != null; t = t.parent)
-            {
-                var c = t.gameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default(T);
         }
 
         /// <summary>An active object by name, or by a path of names from a root object.</summary>
@@ -130,23 +99,15 @@ namespace UnityEngine
                 }
                 return null;
             }
-            foreach (var go in EngineLoop.AllObjects(false))
+            foreach (var go in EngineLoop.AllObjects())
                 if (go.name == name) return go;
             return null;
         }
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-        public static GameObject FindGameObjectWithTag(string tag)
+        public static GameObject FindWithTag(string tag)
         {
-            foreach (var go in EngineLoop.AllObjects(false))
+            foreach (var go in EngineLoop.AllObjects())
                 if (go.tag == tag) return go;
             return null;
-        }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            var list = new List<GameObject>();
-            foreach (var go in EngineLoop.AllObjects(false))
-                if (go.tag == tag) list.Add(go);
-            return list.ToArray();
         }
     }
 
@@ -156,17 +117,18 @@ namespace UnityEngine
         public GameObject gameObject { get { return _go; } }
         public Transform transform { get { return _go.transform; } }
         public override string name { get { return _go != null ? _go.name : base.name; } set { if (_go != null) _go.name = value; else base.name = value; } }
-        public string tag { get { return _go.tag; } set { _go.tag = value; } }
-        public bool CompareTag(string t) { return _go.tag == t; }
 
         public T GetComponent<T>() { return _go.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return _go.GetComponent(type); }
-        public T[] GetComponents<T>() { return _go.GetComponents<T>(); }
-        public T GetComponentInChildren<T>() { return _go.GetComponentInChildren<T>(false); }
-        public T GetComponentInChildren<T>(bool includeInactive) { return _go.GetComponentInChildren<T>(includeInactive); }
-        public T[] GetComponentsInChildren<T>() { return _go.GetComponentsInChildren<T>(false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return _go.GetComponentsInChildren<T>(includeInactive); }
-        public T GetComponentInParent<T>() { return _go.GetComponentInParent<T>(); }
+        public T GetComponentInParent<T>()
+        {
+            for (var t = transform; t != null; t = t.parent)
+            {
+                var c = t.gameObject.GetComponent<T>();
+                if (c != null) return c;
+            }
+            return default(T);
+        }
     }
 
     public class Behaviour : Component
@@ -192,11 +154,8 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        public void Invoke(string methodName, float time) { EngineLoop.Invoke(this, methodName, time, -1f); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { EngineLoop.Invoke(this, methodName, time, repeatRate); }
-        public void CancelInvoke() { EngineLoop.CancelInvoke(this, null); }
+        public void Invoke(string methodName, float time) { EngineLoop.Invoke(this, methodName, time); }
         public void CancelInvoke(string methodName) { EngineLoop.CancelInvoke(this, methodName); }
-        public static void print(object message) { Debug.Log(message); }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
