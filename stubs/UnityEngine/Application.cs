@@ -40,11 +40,7 @@ namespace UnityEngine
         }
     }
 
-    public enum RuntimePlatform
-    {
-        OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8,
-        Android = 11, LinuxPlayer = 13, LinuxEditor = 16
-    }
+    public enum RuntimePlatform { IPhonePlayer = 8, Android = 11, LinuxPlayer = 13 }
 
     public static class Application
     {
@@ -52,7 +48,7 @@ namespace UnityEngine
         public static string streamingAssetsPath { get; set; } = Beside("StreamingAssets");
         public static string persistentDataPath { get; set; } = Beside("PersistentData");
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
-        public static string identifier { get; set; } = "";
+        public static string identifier { get; } = "";
         /// <summary>Nothing is rendered: writes an empty placeholder file under persistentDataPath.</summary>
         public static void CaptureScreenshot(string filename) { File.WriteAllBytes(Path.Combine(persistentDataPath, filename), new byte[0]); }
     }

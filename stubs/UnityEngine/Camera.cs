@@ -4,13 +4,13 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60f;
+        const float fieldOfView = 60f;
         public bool orthographic;
         public float orthographicSize = 5f;
         /// <summary>Where the camera renders instead of the screen (nothing is rendered).</summary>
         public RenderTexture targetTexture;
 
-        public float aspect { get { return (float)Screen.width / Screen.height; } }
+        float aspect { get { return (float)Screen.width / Screen.height; } }
 
         // half the height of the view at the given distance in front of the camera
         float HalfHeight(float depth)

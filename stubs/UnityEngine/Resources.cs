@@ -25,7 +25,5 @@ namespace UnityEngine
             Object asset;
             return assets.TryGetValue(path, out asset) && asset ? asset : null;
         }
-        public static T Load<T>(string path) where T : Object { return Load(path) as T; }
-        public static void UnloadAsset(Object asset) { }
     }
 }
