@@ -164,19 +164,13 @@ return slua
         public object doString(string code, string chunkName)
         {
             int top = lua.GetTop();
-            if (lua.LoadString(code, chunkName) != LuaStatus.OK) return Fail(top);
-            return Run(top, 0);
-        }
-
-        /// <summary>Calls the function below the nargs arguments on the stack; the first result or an exception with the Lua message.</summary>
-        internal object Run(int top, int nargs)
-        {
-            if (lua.PCall(nargs, 1, 0) != LuaStatus.OK) return Fail(top);
+            if (lua.LoadString(code, chunkName) != LuaStatus.OK || lua.PCall(0, 1, 0) != LuaStatus.OK) return Fail(top);
             object ret = LuaObject.toObject(L, -1);
             lua.SetTop(top);
             return ret;
         }
-        object Fail(int top)
+        /// <summary>Throws the Lua error message on the stack's top, and sets the stack back to the given top.</summary>
+        internal object Fail(int top)
         {
             string msg = lua.ToString(-1);
             lua.SetTop(top);

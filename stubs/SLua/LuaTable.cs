@@ -132,12 +132,7 @@ namespace SLua
             push(state.L);
             int n = args == null ? 0 : args.Length;
             for (int i = 0; i < n; i++) LuaObject.pushValue(state.L, args[i]);
-            if (lua.PCall(n, 1, 0) != LuaStatus.OK)
-            {
-                string msg = lua.ToString(-1);
-                lua.SetTop(top);
-                throw new Exception(msg);
-            }
+            if (lua.PCall(n, 1, 0) != LuaStatus.OK) return state.Fail(top);
             try
             {
                 return ret == typeof(void) ? null : LuaObject.checkVar(state.L, -1, ret);
