@@ -41,6 +41,6 @@ public class UIPlayTween : MonoBehaviour
 	public void Play(bool forward)
 	{
 		gameObject.SetActive(true);
-		foreach (var tw in GetComponents<UITweener>()) tw.Play(forward);
+		foreach (var tw in gameObject.GetComponents<UITweener>()) tw.Play(forward);
 	}
 }

@@ -84,15 +84,14 @@ namespace SLua
             var s = LuaState.get(l);
             var lua = Lua.FromIntPtr(l);
             var reg = s.pending;
-            string name = reg != null ? reg.name : self.FullName;
             PushSlua(lua, "class");
             lua.PushCopy(-2);
-            lua.PushString(name);
+            lua.PushString(reg.name);
             if (con != null) PushWrapped(l, con); else lua.PushNil();
-            PushProps(l, reg == null ? null : reg.instanceProps, 0, name);
-            PushProps(l, reg == null ? null : reg.instanceProps, 1, name);
-            PushProps(l, reg == null ? null : reg.staticProps, 0, name);
-            PushProps(l, reg == null ? null : reg.staticProps, 1, name);
+            PushProps(l, reg.instanceProps, 0, reg.name);
+            PushProps(l, reg.instanceProps, 1, reg.name);
+            PushProps(l, reg.staticProps, 0, reg.name);
+            PushProps(l, reg.staticProps, 1, reg.name);
             lua.PushCFunction(LuaState.Native(p =>
             {
                 for (var t = parent ?? self.BaseType; t != null; t = t.BaseType)
@@ -100,11 +99,11 @@ namespace SLua
                     int r;
                     if (s.classRefs.TryGetValue(t, out r))
                     {
-                        s.lua.RawGetInteger(LuaRegistry.Index, r);
+                        Lua.FromIntPtr(p).RawGetInteger(LuaRegistry.Index, r);
                         return 1;
                     }
                 }
-                s.lua.PushNil();
+                Lua.FromIntPtr(p).PushNil();
                 return 1;
             }));
             lua.PushCFunction(s.gcFn);
@@ -121,7 +120,6 @@ namespace SLua
         {
             var lua = Lua.FromIntPtr(l);
             lua.NewTable();
-            if (props == null) return;
             foreach (var p in props)
             {
                 lua.PushString(p.Key);
@@ -170,7 +168,7 @@ namespace SLua
 
         public static object checkSelf(IntPtr l)
         {
-            var o = Lua.FromIntPtr(l).Type(1) == LuaType.UserData ? LuaState.get(l).ObjectAt(1) : null;
+            var o = Lua.FromIntPtr(l).Type(1) == LuaType.UserData ? LuaState.get(l).ObjectAt(l, 1) : null;
             if (o == null) throw new Exception("arg 1 expects self, got " + Lua.FromIntPtr(l).TypeName(1));
             return o;
         }
@@ -189,9 +187,7 @@ namespace SLua
                 case Enum _: lua.PushInteger(Convert.ToInt64(o)); return;
                 case float f: lua.PushNumber(f); return;
                 case double d: lua.PushNumber(d); return;
-                case decimal m: lua.PushNumber((double)m); return;
                 case ulong u: lua.PushInteger(unchecked((long)u)); return;
-                case char c: lua.PushInteger(c); return;
                 case LuaVar v: v.push(l); return;
                 case Vector2 v2: PushFields(lua, "x", v2.x, "y", v2.y); return;
                 case Vector3 v3: PushFields(lua, "x", v3.x, "y", v3.y, "z", v3.z); return;
@@ -200,7 +196,7 @@ namespace SLua
                 case Color c: PushFields(lua, "r", c.r, "g", c.g, "b", c.b, "a", c.a); return;
             }
             if (o.GetType().IsPrimitive && o is IConvertible) { lua.PushInteger(Convert.ToInt64(o)); return; }
-            LuaState.get(l).PushObject(o);
+            LuaState.get(l).PushObject(l, o);
         }
 
         static void PushFields(Lua lua, params object[] fields)
@@ -237,7 +233,7 @@ namespace SLua
                 case LuaType.String: return Encoding.UTF8.GetString(lua.ToBuffer(p, false));
                 case LuaType.Table: return new LuaTable(l, p);
                 case LuaType.Function: return new LuaFunction(l, p);
-                case LuaType.UserData: return LuaState.get(l).ObjectAt(p);
+                case LuaType.UserData: return LuaState.get(l).ObjectAt(l, p);
                 default: return null;
             }
         }
@@ -285,7 +281,7 @@ namespace SLua
             return true;
         }
 
-        public static bool matchType(IntPtr l, int p, Type t)
+        static bool matchType(IntPtr l, int p, Type t)
         {
             var lua = Lua.FromIntPtr(l);
             if (t == typeof(object)) return true;
@@ -298,7 +294,7 @@ namespace SLua
                 case LuaType.Boolean: return t == typeof(bool);
                 case LuaType.Table: return t == typeof(LuaTable) || t.IsArray || IsFieldStruct(t);
                 case LuaType.Function: return t == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(t);
-                case LuaType.UserData: return t.IsInstanceOfType(LuaState.get(l).ObjectAt(p));
+                case LuaType.UserData: return t.IsInstanceOfType(LuaState.get(l).ObjectAt(l, p));
                 default: return false;
             }
         }
@@ -306,7 +302,7 @@ namespace SLua
         static bool IsNumber(Type t)
         {
             t = Nullable.GetUnderlyingType(t) ?? t;
-            return t.IsPrimitive && t != typeof(bool) && t != typeof(IntPtr) && t != typeof(UIntPtr) || t == typeof(decimal);
+            return t.IsPrimitive && t != typeof(bool) && t != typeof(IntPtr) && t != typeof(UIntPtr);
         }
 
         static bool IsFieldStruct(Type t)
@@ -352,7 +348,7 @@ namespace SLua
                     if (typeof(Delegate).IsAssignableFrom(t)) return LuaDelegation.Make(l, p, t);
                     break;
                 case LuaType.UserData:
-                    var o = LuaState.get(l).ObjectAt(p);
+                    var o = LuaState.get(l).ObjectAt(l, p);
                     if (t.IsInstanceOfType(o)) return o;
                     if (o != null) throw new InvalidCastException("arg " + p + " expects " + t.Name + ", got " + o.GetType().Name);
                     break;
@@ -384,7 +380,6 @@ namespace SLua
                     case TypeCode.UInt64: return isInt ? (ulong)i : (ulong)d;
                     case TypeCode.Char: return isInt ? (char)i : (char)d;
                     case TypeCode.Single: return (float)d;
-                    case TypeCode.Decimal: return (decimal)d;
                     default: return d;
                 }
             }

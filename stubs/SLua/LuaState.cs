@@ -164,25 +164,13 @@ return slua
         public object doString(string code, string chunkName)
         {
             int top = lua.GetTop();
-            if (lua.LoadString(code, chunkName) != LuaStatus.OK) return Fail(top);
-            return Run(top, 0);
-        }
-        public object doFile(string path)
-        {
-            int top = lua.GetTop();
-            if (lua.LoadFile(path) != LuaStatus.OK) return Fail(top);
-            return Run(top, 0);
-        }
-
-        /// <summary>Calls the function below the nargs arguments on the stack; the first result or an exception with the Lua message.</summary>
-        internal object Run(int top, int nargs)
-        {
-            if (lua.PCall(nargs, 1, 0) != LuaStatus.OK) return Fail(top);
+            if (lua.LoadString(code, chunkName) != LuaStatus.OK || lua.PCall(0, 1, 0) != LuaStatus.OK) return Fail(top);
             object ret = LuaObject.toObject(L, -1);
             lua.SetTop(top);
             return ret;
         }
-        object Fail(int top)
+        /// <summary>Throws the Lua error message on the stack's top, and sets the stack back to the given top.</summary>
+        internal object Fail(int top)
         {
             string msg = lua.ToString(-1);
             lua.SetTop(top);
@@ -207,8 +195,9 @@ return slua
             }
         }
 
-        internal void PushObject(object o)
+        internal void PushObject(IntPtr l, object o)
         {
+            var lua = Lua.FromIntPtr(l);
             int id;
             lua.RawGetInteger(LuaRegistry.Index, cacheRef);
             if (objIds.TryGetValue(o, out id))
@@ -232,9 +221,9 @@ return slua
             objIds[o] = id;
         }
 
-        internal object ObjectAt(int index)
+        internal object ObjectAt(IntPtr l, int index)
         {
-            IntPtr mem = lua.ToUserData(index);
+            IntPtr mem = Lua.FromIntPtr(l).ToUserData(index);
             object o;
             return mem != IntPtr.Zero && objects.TryGetValue(Marshal.ReadInt32(mem), out o) ? o : null;
         }
@@ -265,7 +254,7 @@ return slua
             try
             {
                 var s = get(l);
-                IntPtr mem = s.lua.ToUserData(1);
+                IntPtr mem = Lua.FromIntPtr(l).ToUserData(1);
                 if (mem == IntPtr.Zero) return 0;
                 int id = Marshal.ReadInt32(mem);
                 object o;
@@ -294,7 +283,7 @@ return slua
         {
             try
             {
-                var o = get(l).ObjectAt(1);
+                var o = get(l).ObjectAt(l, 1);
                 LuaObject.pushValue(l, o == null ? "null" : o.ToString());
             }
             catch (Exception e) { LuaObject.pushValue(l, e.Message); }
