@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using SolreMex;
 using UnityEngine;
@@ -118,15 +119,9 @@ public class WindowTests
         WinsManager.instance.KillAllWin();
     }
 
-    [Fact]
-    public void TheLoadingBarAddsUpStagesRisesByStepsCreepsAndSetsTheLoginState()
+    /// <summary>The loading window, built as its prefab and opened.</summary>
+    static GameStartProgress OpenLoadingWindow()
     {
-        TestEnv.Boot();
-        var wm = WinsManager.instance;
-        wm.KillAllWin();
-        var restart = new GameObject("Restart");
-        GameManager.instance.restartObject = restart;
-        LuaManager.DestoryLua(); // the loading window shows before Lua is up
         var prefab = Prefab<GameStartProgress>("GameStartProgress.prefab");
         var go = prefab.gameObject;
         prefab.versionTxt = Child<UILabel>(go, "Version");
@@ -142,9 +137,22 @@ public class WindowTests
         video.AddComponent<UIPlayTween>();
         video.SetActive(false);
 
-        wm.OpenWin("GameStartProgress.prefab", LayerManager.instance.LOADING);
+        WinsManager.instance.OpenWin("GameStartProgress.prefab", LayerManager.instance.LOADING);
         GameStartProgress win = null;
-        Until(() => (win = wm.GetWin("GameStartProgress.prefab") as GameStartProgress) != null && win.versionTxt.text != "");
+        Until(() => (win = WinsManager.instance.GetWin("GameStartProgress.prefab") as GameStartProgress) != null && win.versionTxt.text != "");
+        return win;
+    }
+
+    [Fact]
+    public void TheLoadingBarAddsUpStagesRisesByStepsCreepsAndSetsTheLoginState()
+    {
+        TestEnv.Boot();
+        var wm = WinsManager.instance;
+        wm.KillAllWin();
+        var restart = new GameObject("Restart");
+        GameManager.instance.restartObject = restart;
+        LuaManager.DestoryLua(); // the loading window shows before Lua is up
+        var win = OpenLoadingWindow();
         Assert.False(restart.activeSelf);
 
         Action<int, float, float, bool> report = (stage, num, share, pre) =>
@@ -175,6 +183,43 @@ public class WindowTests
         Assert.Equal(1, state["loginState"]);
         Assert.Equal(1f, win.progress.value);
         wm.KillAllWin();
+    }
+
+    [Fact]
+    public void RepairAsksFirstThenDeletesTheUpdatedFilesAndRestartsLua()
+    {
+        TestEnv.Boot();
+        WinsManager.instance.KillAllWin();
+        var box = Prefab<ConfirmBoxPanel>("ConfirmBoxPanel.prefab").gameObject;
+        Child<UILabel>(box, "Title");
+        Child<UILabel>(box, "Content");
+        Child<UISprite>(box, "OkBtn");
+        Child<UISprite>(box, "CancelBtn");
+        var fix = OpenLoadingWindow().fixBtn.gameObject;
+        var dir = Application.persistentDataPath;
+        var kept = new[] { LogManager.LOG_FILE, LocalData.FILE_NAME };
+        foreach (var name in kept.Append("version.txt").Append("Game.dll"))
+            File.WriteAllText(Path.Combine(dir, name), "");
+        var files = Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n).ToArray();
+        var lua = LuaManager.luaSvr;
+        Windows alert = null;
+        Action<string> click = name => UICamera.Notify(alert.getChild(name), "OnClick", null);
+
+        UICamera.Notify(fix, "OnClick", null);
+        Until(() => (alert = WinsManager.instance.GetWin("ConfirmBoxPanel.prefab")) != null);
+        Assert.Equal("Repair", alert.getChild("Title").GetComponent<UILabel>().text);
+        Assert.Equal("Check and repair the game files? The game restarts afterwards.", alert.getChild("Content").GetComponent<UILabel>().text);
+        click("CancelBtn");
+        Until(() => !alert.isAlive);
+        Assert.Equal(files, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
+        Assert.Same(lua, LuaManager.luaSvr);
+
+        UICamera.Notify(fix, "OnClick", null);
+        Until(() => alert.isAlive);
+        click("OkBtn");
+        Assert.Equal(kept, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
+        Assert.NotSame(lua, LuaManager.luaSvr);
+        Assert.True(LuaManager.isInitLua);
     }
 
     [Fact]

@@ -294,7 +294,7 @@ namespace SolreMex
 
 		public void GameStartAlertShow(object content)
 		{
-			Debug.LogWarning(content);
+			GameAlert.CallAlertWindowTwo(Convert.ToString(content),"",null);
 		}
 
 		private string GetPersistentPath(string name)
