@@ -30,8 +30,29 @@ public class SiegeBulletBase : ThreadMonoBehavior
     public SiegeTroopBase attackTargetTroop { get { return attackTargetArmy is SiegeTroopBase ? ((SiegeTroopBase)attackTargetArmy) : null; } }
     public SiegeTroopBase myTroop { get; protected set; }
 
+    bool _isFlying;
+    Transform _tarTF;
+    Vector3 _srcPos, _tarPos;
+    float _flyTime, _time;
+
+    /// <summary>
+    /// Flies from srcTF to tarTF on the arc of a throw under gravity: a throw at 45 degrees takes
+    /// sqrt(2 * distance / gravity), and flyTimeDamp more makes the arc higher. The bullet stands
+    /// in its troop's shortRangeBulletList until it is recycled.
+    /// </summary>
     public void ReadyShot(SiegeArmyBehaviorBase attackTarget, Transform srcTF, Transform tarTF)
     {
+        attackTargetArmy = attackTarget;
+        _tarTF = tarTF;
+        _srcPos = transform.position = srcTF.position;
+        _tarPos = tarTF.position;
+        _flyTime = Mathf.Sqrt(2f * Vector3.Distance(_srcPos, _tarPos) / gravity) + flyTimeDamp;
+        _time = 0f;
+        _isFlying = true;
+        if (myTroop != null && !myTroop.shortRangeBulletList.Contains(this))
+            myTroop.shortRangeBulletList.Add(this);
+        if (onReadyHandler != null)
+            onReadyHandler();
     }
 
     public void Init(SiegeArmyBehaviorBase attackArmy, Vector3 broadcastPos, SiegeTroopBase troop, bool isTail)
@@ -61,6 +82,7 @@ public class SiegeBulletBase : ThreadMonoBehavior
         if (myTroop != null)
             myTroop.shortRangeBulletList.Remove(this);
         isIgnoreTimeScale = true;
+        _isFlying = false;
         // Kills the DOTween tweens on this transform, so a pooled bullet does not keep moving when
         // it is next reused.
         transform.DOKill();
@@ -69,7 +91,27 @@ public class SiegeBulletBase : ThreadMonoBehavior
             onRecycleHandler();
     }
 
-    public virtual void CustomUpdate() { }
+    /// <summary>
+    /// Moves a bullet in flight along its arc, toward where its target last stood; on arrival the
+    /// hit is heard if the target still lives, and the bullet goes back to the pool.
+    /// </summary>
+    public virtual void CustomUpdate()
+    {
+        if (!_isFlying)
+            return;
+        if (_tarTF != null)
+            _tarPos = _tarTF.position;
+        _time = Mathf.Min(_time + (isIgnoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime), _flyTime);
+        transform.position = Vector3.LerpUnclamped(_srcPos, _tarPos, _time / _flyTime) + Vector3.up * (gravity * _time * (_flyTime - _time) / 2f);
+        if (tail != null)
+            tail.gameObject.SetActive(isTail && _time <= _flyTime * tailTimePercent);
+        if (_time < _flyTime)
+            return;
+        _isFlying = false;
+        if (attackTargetArmy != null && !attackTargetArmy.isDead && onDamageHandler != null)
+            onDamageHandler();
+        RecycleBullet(this);
+    }
 
     public static void ClearBuff()
     {

@@ -157,6 +157,44 @@ public class SiegeTests
     }
 
     [Fact]
+    public void BulletsFlyOnAnArcAndEachHitsItsLiveTargetOnceOnArrival()
+    {
+        TestEnv.Boot();
+        var src = new GameObject("arrow").AddComponent<SiegeBulletBase>();
+        src.flyTimeDamp = 0.3f;
+        SiegeBulletBase.AddBulletSrc(src, 3);
+        var troop = Troop("troop", Vector3.zero);
+        var bow = new GameObject("bow").transform;
+        var heard = new List<string>();
+        var bullets = new List<SiegeBulletBase>();
+        var targets = new List<SiegeArmyBehaviorBase>();
+        foreach (var name in new[] { "a", "b", "c" })
+        {
+            var target = Army<SiegeCompatibleArmyBehavior>(name, null, Vector3.zero);
+            target.transform.position = new Vector3(name[0] - 'b', 0f, 15f);
+            var bullet = SiegeBulletBase.GetBullet("Three");
+            bullet.Init(target, Vector3.zero, troop, false);
+            bullet.onReadyHandler = () => heard.Add("ready " + name);
+            bullet.onDamageHandler = () => heard.Add("hit " + name);
+            bullet.ReadyShot(target, bow, target.transform);
+            bullets.Add(bullet);
+            targets.Add(target);
+        }
+        // 15 units under gravity 60 take sqrt(0.5) s, 0.3 s more with the damp: 31 frames
+        EngineLoop.Run(25, TestEnv.Frame);
+        Assert.Equal(new[] { "ready a", "ready b", "ready c" }, heard);
+        Assert.Equal(bullets, troop.shortRangeBulletList);
+        Assert.All(bullets, b => Assert.True(b.transform.position.y > 1f && b.transform.position.z > 10f));
+        targets[2].Dead();
+        EngineLoop.Run(12, TestEnv.Frame);
+        heard.Sort();
+        Assert.Equal(new[] { "hit a", "hit b", "ready a", "ready b", "ready c" }, heard);
+        Assert.Empty(troop.shortRangeBulletList);
+        Assert.All(bullets, b => Assert.False(b.gameObject.activeSelf));
+        SiegeBulletBase.ClearBuff();
+    }
+
+    [Fact]
     public void LuaSetsOnMoveEndOnAnArmyAndHearsItWhenTheArmyArrives()
     {
         TestEnv.Reset();
