@@ -5,23 +5,23 @@ using Xunit;
 public class BinderListTests
 {
     // the names that the listed binders register, in the list's order
-    const string Names = @"CustomMediaPlayerCtrl WorldMapBaseQuad QuadTile QuadSprite ThreadMonoBehavior
+    const string Names = @"LuaValueInfo CustomMediaPlayerCtrl WorldMapBaseQuad QuadTile QuadSprite ThreadMonoBehavior
         LineSegmentSetting FogElementSetting WorldMapData SiegeArmyBehaviorBase SiegeArmyBehavior
         SiegeCompatibleArmyBehavior SiegeTroopBase SiegeNormalTroop SiegeBossTroop SiegeBulletBase
-        SiegeBattleData SiegeSimpleAnimatorControl SiegeCompatibleAnimatorBehavior SiegeCompatibleBossBehavior
+        SiegeBattleData SiegeMotionType SiegeSimpleAnimatorControl SiegeCompatibleAnimatorBehavior SiegeCompatibleBossBehavior
         SolreMex.SocketConnection SolreMex.ProtocolEvent SolreMex.SocketStream PredefineUtil
         ResourceMapFogCameraController PostEffectBase WaterWaveEffect TvInterfereEffect IgnoreTimeParticleSystem
-        CommandBase GameLuaCommand SolreMex.AppFrame GameGlobalData UIEventListener SolreMex.EventManager
-        LayerManager CameraManager WinsManager SolreMex.LuaManager SolreMex.LocalData EventDelegate
-        ShaderMotionControl StreamingFileUtil AkInitializer SolreMex.UnityObjectUtil SolreMex.CommonAssetManager
+        CommandBase GameCommandBase GameLuaCommand SolreMex.AppFrame SolreMex.Instruction GameGlobalData UIEventListener SolreMex.EventManager SolreMex.EventData
+        LayerManager CameraManager WinsManager SolreMex.LuaManager SolreMex.ServerTimeManager SolreMex.LocalData EventDelegate
+        ShaderMotionControl StreamingFileUtil AkInitializer SolreMex.UnityObjectUtil SolreMex.AssetManager SolreMex.CommonAssetManager
         SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager XUILocalize
-        SolreMex.PoolGameObjectData SolreMex.CustomGrid SolreMex.HorizonGrid SolreMex.CustomGridPosVO Windows
-        LuaWindows SolreMex.LuaEventDelegate SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer_Handle SceneBase
-        LuaScene SolreMex.AsynErrorVO SolreMex.GameVersion SolreMex.LocationParmVO SolreMex.HastableCompare
-        ExtendMovieClip ExtendTextureMovieClip SolreMex.CommomCompare SolreMex.LogManager LuaItems
+        SolreMex.PoolGameObjectData SolreMex.CustomGridItem SolreMex.CustomGrid SolreMex.HorizonGrid SolreMex.PoolData SolreMex.CustomGridPosVO Windows
+        LuaWindows SolreMex.LuaEventDelegate SolreMex.XLocalizationManager SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer_Handle SceneBase
+        LuaScene SolreMex.AsynErrorVO SolreMex.GameVersion AndroidBright SolreMex.LocationParmVO SolreMex.HastableCompare
+        ExtendMovieClip ExtendTextureMovieClip SolreMex.CommomCompare SolreMex.LogManager GameManager LuaItems
         DragTabEventHandler AnimatorPlayControl TweenFillAmount PathType PathMode DOTweenPath
-        SolreMex.TweenSettingManager LogUpLoadManager RenderTexureUtils CameraSprite ClientProfiler PingManager
-        BigDataManager UnityEngine.MeshRenderer UnityEngine.RendererExtensions";
+        SolreMex.TweenSettingManager LogUpLoadManager PlatformManager RenderTexureUtils CameraSprite KeyboardTest ClientProfiler PingManager
+        IosBright BigDataManager UnityEngine.MeshRenderer UnityEngine.RendererExtensions";
 
     [Fact]
     public void TheStartRegistersEveryListedBinder()
