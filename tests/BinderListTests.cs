@@ -14,12 +14,12 @@ public class BinderListTests
         CommandBase GameLuaCommand SolreMex.AppFrame GameGlobalData UIEventListener SolreMex.EventManager
         LayerManager CameraManager WinsManager SolreMex.LuaManager SolreMex.LocalData EventDelegate
         ShaderMotionControl StreamingFileUtil AkInitializer SolreMex.UnityObjectUtil SolreMex.CommonAssetManager
-        SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager XUILocalize
+        SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager System.Collections.ArrayList System.Collections.Hashtable XUILocalize
         SolreMex.PoolGameObjectData SolreMex.CustomGrid SolreMex.HorizonGrid SolreMex.CustomGridPosVO Windows
-        LuaWindows SolreMex.LuaEventDelegate SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer_Handle SceneBase
+        LuaWindows SolreMex.LuaEventDelegate SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer vp_Timer_Handle SceneBase
         LuaScene SolreMex.AsynErrorVO SolreMex.GameVersion SolreMex.LocationParmVO SolreMex.HastableCompare
         ExtendMovieClip ExtendTextureMovieClip SolreMex.CommomCompare SolreMex.LogManager LuaItems
-        DragTabEventHandler AnimatorPlayControl TweenFillAmount PathType PathMode DOTweenPath
+        DragTabEventHandler AnimatorPlayControl System.Collections.Generic.ListEventDelegate UITweener TweenFillAmount PathType PathMode DOTweenPath
         SolreMex.TweenSettingManager LogUpLoadManager RenderTexureUtils CameraSprite ClientProfiler PingManager
         BigDataManager UnityEngine.MeshRenderer UnityEngine.RendererExtensions";
 

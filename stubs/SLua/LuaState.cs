@@ -164,10 +164,17 @@ return slua
         public object doString(string code, string chunkName)
         {
             int top = lua.GetTop();
-            if (lua.LoadString(code, chunkName) != LuaStatus.OK || lua.PCall(0, 1, 0) != LuaStatus.OK) return Fail(top);
-            object ret = LuaObject.toObject(L, -1);
-            lua.SetTop(top);
-            return ret;
+            Enter();
+            try
+            {
+                if (lua.LoadString(code, chunkName) != LuaStatus.OK || lua.PCall(0, 1, 0) != LuaStatus.OK) return Fail(top);
+                return LuaObject.toObject(L, -1);
+            }
+            finally
+            {
+                lua.SetTop(top);
+                Leave();
+            }
         }
         /// <summary>Throws the Lua error message on the stack's top, and sets the stack back to the given top.</summary>
         internal object Fail(int top)
@@ -290,6 +297,15 @@ return slua
             return 1;
         }
 
+        // the calls from C# into the state that are running; Dispose during one closes the state once the outermost has returned
+        int depth;
+        bool closing;
+        internal void Enter() { depth++; }
+        internal void Leave()
+        {
+            if (--depth == 0 && closing) Dispose();
+        }
+
         internal void ReleaseRefs()
         {
             lock (freeRefs)
@@ -299,6 +315,11 @@ return slua
         public void Dispose()
         {
             if (L == IntPtr.Zero) return;
+            if (depth > 0)
+            {
+                closing = true;
+                return;
+            }
             states.Remove(L);
             if (main == this) main = null;
             lua.Close();

@@ -132,12 +132,17 @@ namespace SLua
             push(state.L);
             int n = args == null ? 0 : args.Length;
             for (int i = 0; i < n; i++) LuaObject.pushValue(state.L, args[i]);
-            if (lua.PCall(n, 1, 0) != LuaStatus.OK) return state.Fail(top);
+            state.Enter();
             try
             {
+                if (lua.PCall(n, 1, 0) != LuaStatus.OK) return state.Fail(top);
                 return ret == typeof(void) ? null : LuaObject.checkVar(state.L, -1, ret);
             }
-            finally { lua.SetTop(top); }
+            finally
+            {
+                lua.SetTop(top);
+                state.Leave();
+            }
         }
     }
 
