@@ -14,12 +14,12 @@ public class BinderListTests
         CommandBase GameCommandBase GameLuaCommand SolreMex.AppFrame SolreMex.Instruction GameGlobalData UIEventListener SolreMex.EventManager SolreMex.EventData
         LayerManager CameraManager WinsManager SolreMex.LuaManager SolreMex.ServerTimeManager SolreMex.LocalData EventDelegate
         ShaderMotionControl StreamingFileUtil AkInitializer SolreMex.UnityObjectUtil SolreMex.AssetManager SolreMex.CommonAssetManager
-        SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager XUILocalize
+        SolreMex.SamePropertyObjectUtil SolreMex.RichLabel SolreMex.RichLabelManager System.Collections.ArrayList System.Collections.Hashtable XUILocalize
         SolreMex.PoolGameObjectData SolreMex.CustomGridItem SolreMex.CustomGrid SolreMex.HorizonGrid SolreMex.PoolData SolreMex.CustomGridPosVO Windows
-        LuaWindows SolreMex.LuaEventDelegate SolreMex.XLocalizationManager SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer_Handle SceneBase
+        LuaWindows SolreMex.LuaEventDelegate SolreMex.XLocalizationManager SolreMex.CSUpdateManager SolreMex.TimeUtil vp_Timer vp_Timer_Handle SceneBase
         LuaScene SolreMex.AsynErrorVO SolreMex.GameVersion AndroidBright SolreMex.LocationParmVO SolreMex.HastableCompare
         ExtendMovieClip ExtendTextureMovieClip SolreMex.CommomCompare SolreMex.LogManager GameManager LuaItems
-        DragTabEventHandler AnimatorPlayControl TweenFillAmount PathType PathMode DOTweenPath
+        DragTabEventHandler AnimatorPlayControl System.Collections.Generic.ListEventDelegate UITweener TweenFillAmount PathType PathMode DOTweenPath
         SolreMex.TweenSettingManager LogUpLoadManager PlatformManager RenderTexureUtils CameraSprite KeyboardTest ClientProfiler PingManager
         IosBright BigDataManager UnityEngine.MeshRenderer UnityEngine.RendererExtensions";
 
