@@ -137,7 +137,7 @@ public class NetworkTests
             GameGlobalData.instance:initLuaData()
             SolreMex.AppFrame.instance:InitGame()
             shop = GameLuaCommand(7)
-            shop:LuaRegisterHandler(12, function(i) got = i end, 'buy', nil)
+            shop:LuaRegisterHandler(12, function(i) got = i.serverData.item end, 'buy', nil)
             dup = select(2, pcall(function() GameLuaCommand(8):LuaRegisterHandler(1, nil, 'buy', nil) end))
             SolreMex.AppFrame.instance:SimpleInstrSend(7, 12, { result = -3, item = 5 }, nil, true, 0)");
         Assert.Equal("CommandWait_7_12 true", state["opened"]);
@@ -147,7 +147,7 @@ public class NetworkTests
         Wait(() => sc.GetResponsesCount == 1);
         EngineLoop.Frame(TestEnv.Frame);
         Assert.Equal("CommandWait_7_12", state["closed"]);
-        Assert.Equal(5, ((LuaTable)((Instruction)state["got"]).serverData)["item"]);
+        Assert.Equal(5, state["got"]);
 
         Assert.Equal(false, state.doString("return shop:FlyErrorCode(-3, true)"));
         Assert.Equal("not enough gold", state["flown"]);
