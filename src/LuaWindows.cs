@@ -29,6 +29,11 @@ public class LuaWindows : Windows
 		CallLua("OpenWins",data,openParam);
 	}
 
+	public override void OpenWinsEffectComplete()
+	{
+		CallLua("OpenWinsEffectComplete");
+	}
+
 	public override void UpdateWins(int winUpdateId,int cmd,object obj)
 	{
 		CallLua("UpdateWins",winUpdateId,cmd,obj);
@@ -44,6 +49,11 @@ public class LuaWindows : Windows
 		CallLua("AddEvent");
 	}
 
+	public override void Recall()
+	{
+		CallLua("Recall");
+	}
+
 	public override void RemoveEvent()
 	{
 		CallLua("RemoveEvent");
@@ -52,6 +62,11 @@ public class LuaWindows : Windows
 	public override void DelayRemove(object closeParam)
 	{
 		CallLua("DelayRemove",closeParam);
+	}
+
+	public override void DelayRemoveComplete(object closeParam)
+	{
+		CallLua("DelayRemoveComplete",closeParam);
 	}
 
 	public override void Remove(object closeParam)

@@ -57,8 +57,14 @@ public class GridClipTests
         Assert.Equal(9, grid.totalItemCount);
 
         ((LuaFunction)s["set"]).call("e", 5);
-        Check(0, "e0", "e1", "e2");
+        var items = Check(0, "e0", "e1", "e2");
         Assert.All(grid.dataList, vo => Assert.Contains(vo, cells));
+
+        // the data tied to an item finds its table: a Lua string by its value, a Lua table by the table
+        // (the across grid offers Lua no lookup)
+        if (!across) Assert.Equal("a b", ((LuaFunction)s.doString(@"return function(grid, items) local key = {}
+            grid:SetAllItemData(items, {'x', key, 3}, {{n = 'a'}, {n = 'b'}, {n = 'c'}})
+            return grid:ToCustomLuaTable('x').n .. ' ' .. grid:ToCustomLuaTable(key).n end")).call(grid, items));
     }
 
     [Fact]

@@ -131,7 +131,7 @@ public class NetworkTests
         sc.Connect("127.0.0.1", server.port);
         state.doString(@"
             WaitingPanelManager = { Open = function(mask, key, txt, loading) opened = key .. ' ' .. tostring(loading) end,
-                                    Close = function(key) closed = key end }
+                                    Close = function(key, loading) closed = key .. ' ' .. tostring(loading) end }
             FlyWordManager = { Show = function(txt) flown = txt end }
             ErrorCodeConfig = { [7] = { [-3] = 'not enough gold' } }
             GameGlobalData.instance:initLuaData()
@@ -146,7 +146,7 @@ public class NetworkTests
 
         Wait(() => sc.GetResponsesCount == 1);
         EngineLoop.Frame(TestEnv.Frame);
-        Assert.Equal("CommandWait_7_12", state["closed"]);
+        Assert.Equal("CommandWait_7_12 true", state["closed"]);
         Assert.Equal(5, ((LuaTable)((Instruction)state["got"]).serverData)["item"]);
 
         Assert.Equal(false, state.doString("return shop:FlyErrorCode(-3, true)"));

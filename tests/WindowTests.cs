@@ -194,6 +194,7 @@ public class WindowTests
         Assert.True(obb.loadSuccess, obb.errorString);
         Assert.Equal("/main.obb", server.requests.Take().path);
         Assert.Equal(2048, new FileInfo(Path.Combine(Application.persistentDataPath, "main.obb")).Length);
+        Assert.Equal(2048, obb.size);
 
         var go = new GameObject("ObbDownWin");
         var win = go.AddComponent<ObbDownWin>();

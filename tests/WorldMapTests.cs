@@ -95,6 +95,7 @@ public class WorldMapTests
     {
         TestEnv.Reset();
         var camera = new GameObject("camera");
+        camera.AddComponent<Camera>();
         var wave = camera.AddComponent<WaterWaveEffect>();
         wave.shader = new Shader();
         wave.waveSpeed = 0.5f;
@@ -104,6 +105,7 @@ public class WorldMapTests
         tv.Interfere();
 
         EngineLoop.Run(2, 0.05f);
+        Assert.True(wave._Material.HasProperty("_MainTex") && tv._Material.HasProperty("_MainTex")); // the camera's image went through them
         Assert.Equal(0.05f, wave._Material.GetFloat("_curWaveDis"), 4);
         Assert.Equal(1f, wave._Material.GetFloat("_totalFactor"));
         Assert.Equal(0.5f, tv._Material.GetFloat("_Strength"), 4);
@@ -118,5 +120,19 @@ public class WorldMapTests
         Assert.Equal(0f, wave._Material.GetFloat("_curWaveDis"));
         Assert.Equal(0f, tv._Material.GetFloat("_Strength"));
         Assert.False(wave.enabled || tv.enabled);
+    }
+
+    [Fact]
+    public void ParticlesUnderIgnoreTimeGoOnWhileTimeStands()
+    {
+        TestEnv.Reset();
+        var effect = new GameObject("effect");
+        var sparks = new GameObject("sparks");
+        sparks.transform.SetParent(effect.transform, false);
+        var particles = sparks.AddComponent<ParticleSystem>();
+        effect.AddComponent<IgnoreTimeParticleSystem>();
+        Time.timeScale = 0f;
+        EngineLoop.Run(3, 0.1f);
+        Assert.Equal(0.3f, particles.time, 4);
     }
 }

@@ -82,6 +82,7 @@ namespace SolreMex
 			instruction.moduleId=r.moduleId;
 			instruction.cmd=r.cmd;
 			instruction.backType=r.backType;
+			instruction.socketClientVO=r.socketClientVO;
 			instruction.serverData=ReadData(r);
 			SendHandler receiver;
 			if(_receiverDic.TryGetValue(e.type,out receiver)&&receiver!=null)

@@ -125,7 +125,7 @@ namespace SolreMex
 		{
 			foreach(CustomGridItem item in _itemList)
 			{
-				if(obj!=null && (item.Equals(obj) || item.gameObject.Equals(obj) || obj==item.data))
+				if(obj!=null && (item.Equals(obj) || item.gameObject.Equals(obj) || obj.Equals(item.data)))
 				{
 					return item.luaTable;
 				}

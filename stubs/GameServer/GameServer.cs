@@ -1,7 +1,7 @@
 // Stand-in for the game's servers (not the servers themselves), its HTTP part: a receiver on
 // loopback at a free port that records every request, so that what the client sends (log uploads,
 // big data) can be checked, and answers it with 200; as the update server, a GET returns the file
-// of that path under the folder `files`, or 404. The TCP part is in SocketServer.cs.
+// of that path under the folder `files`, with its length, or 404. The TCP part is in SocketServer.cs.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Specialized;
@@ -57,7 +57,12 @@ public partial class GameServer : IDisposable
             if (r.method == "GET")
             {
                 string file = files == null ? null : Path.Combine(files, Uri.UnescapeDataString(r.path).TrimStart('/'));
-                if (file != null && File.Exists(file)) c.Response.OutputStream.Write(File.ReadAllBytes(file));
+                if (file != null && File.Exists(file))
+                {
+                    byte[] data = File.ReadAllBytes(file);
+                    c.Response.ContentLength64 = data.Length;
+                    c.Response.OutputStream.Write(data);
+                }
                 else c.Response.StatusCode = 404;
             }
             c.Response.Close();

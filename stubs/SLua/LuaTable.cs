@@ -27,6 +27,28 @@ namespace SLua
             Lua.FromIntPtr(l).RawGetInteger(LuaRegistry.Index, valueRef);
         }
 
+        /// <summary>Lua's raw equality: another reference to the same table or function.</summary>
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(this, obj)) return true;
+            var o = obj as LuaVar;
+            if (o == null || o.state != state || closed) return false;
+            push(state.L);
+            o.push(state.L);
+            bool eq = state.lua.RawEqual(-1, -2);
+            state.lua.Pop(2);
+            return eq;
+        }
+
+        public override int GetHashCode()
+        {
+            if (closed) return 0;
+            push(state.L);
+            int h = state.lua.ToPointer(-1).GetHashCode();
+            state.lua.Pop(1);
+            return h;
+        }
+
         /// <summary>Whether the state that holds the value has been closed: the value is gone.</summary>
         internal bool closed { get { return state.L == IntPtr.Zero; } }
 

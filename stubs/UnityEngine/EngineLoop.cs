@@ -1,6 +1,6 @@
 // Stand-in for the UnityEngine engine: the scene and the frame loop that the host drives. The
-// life-cycle messages (Awake, OnEnable, Start, FixedUpdate, Update, LateUpdate, OnDisable,
-// OnDestroy) are called by name, private methods included, as the engine does.
+// life-cycle messages (Awake, OnEnable, Start, FixedUpdate, Update, LateUpdate, OnRenderImage,
+// OnDisable, OnDestroy) are called by name, private methods included, as the engine does.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -121,7 +121,7 @@ namespace UnityEngine
             invokes.RemoveAll(i => ReferenceEquals(i.target, target) && i.method == method);
         }
 
-        /// <summary>Runs one frame of the given length: Start, fixed steps, Update, invokes, LateUpdate, then the destroys asked for.</summary>
+        /// <summary>Runs one frame of the given length: Start, fixed steps, Update, invokes, LateUpdate, the destroys asked for, then each camera's OnRenderImage.</summary>
         public static void Frame(float deltaTime)
         {
             Time.Advance(deltaTime);
@@ -145,6 +145,25 @@ namespace UnityEngine
                 pendingDestroy.Remove(o);
                 DestroyNow(o);
             }
+            foreach (var b in all) if (b is Camera cam && Runs(cam)) Render(cam);
+        }
+
+        static readonly Type[] renderImage = { typeof(RenderTexture), typeof(RenderTexture) };
+
+        // the camera's image (a placeholder) goes through the enabled behaviours of its object that
+        // have OnRenderImage, in order; the last draws into the camera's target texture (null: the screen)
+        static void Render(Camera cam)
+        {
+            var effects = new List<Behaviour>();
+            foreach (var c in cam.gameObject.components)
+                if (c is Behaviour e && Runs(e) && Method(e, "OnRenderImage", renderImage) != null) effects.Add(e);
+            var image = new RenderTexture(Screen.width, Screen.height, 24);
+            for (int i = 0; i < effects.Count; i++)
+            {
+                var dest = i == effects.Count - 1 ? cam.targetTexture : new RenderTexture(Screen.width, Screen.height, 24);
+                CallMethod(effects[i], Method(effects[i], "OnRenderImage", renderImage), image, dest);
+                image = dest;
+            }
         }
 
         /// <summary>Runs the given number of frames of the given length.</summary>
@@ -164,17 +183,24 @@ namespace UnityEngine
 
         static bool Runs(Behaviour b) { return !b.destroyed && b.isActiveAndEnabled; }
 
-        static void Call(Behaviour b, string name)
+        static void Call(Behaviour b, string name) { CallMethod(b, Method(b, name, Type.EmptyTypes)); }
+
+        static MethodInfo Method(Behaviour b, string name, Type[] types)
         {
             var key = new KeyValuePair<Type, string>(b.GetType(), name);
             if (!methods.TryGetValue(key, out var m))
             {
                 for (var t = b.GetType(); t != null && m == null; t = t.BaseType)
-                    m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, types, null);
                 methods[key] = m;
             }
+            return m;
+        }
+
+        static void CallMethod(Behaviour b, MethodInfo m, params object[] args)
+        {
             if (m == null) return;
-            try { m.Invoke(b, null); }
+            try { m.Invoke(b, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
         }
     }

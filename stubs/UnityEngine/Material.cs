@@ -23,5 +23,6 @@ namespace UnityEngine
         public void SetFloat(string name, float value) { _props[name] = value; }
         public float GetFloat(string name) { object v; return _props.TryGetValue(name, out v) ? (float)v : 0f; }
         public void SetVector(string name, Vector4 value) { _props[name] = value; }
+        internal void SetTexture(string name, Texture value) { _props[name] = value; }
     }
 }

@@ -10,6 +10,8 @@ namespace SolreMex.MelneVel
 		public int cmd;
 		public string data;
 		public bool backType;
+		/// <summary>The socketClientVO of the request that the frame answers (a new one for a push).</summary>
+		public SocketClientVO socketClientVO=new SocketClientVO();
 
 		public Response(int moduleId, int cmd, string data)
 		{

@@ -43,7 +43,7 @@ namespace SolreMex.MelneVel
 		private Socket _socket;
 		private int _mainThreadId;
 		private readonly Queue<Action> _mainActions=new Queue<Action>();
-		private readonly List<string> _waits=new List<string>();
+		private readonly List<Instruction> _waits=new List<Instruction>();
 
 		public Socket socket
 		{
@@ -133,7 +133,12 @@ namespace SolreMex.MelneVel
 				return false;
 			}
 			Response r=new Response(stream.ReadShort(),stream.ReadShort(),stream.ReadString(length-4));
-			lock(_waits) r.backType=!_waits.Remove(AppFrame.Key(r.moduleId,r.cmd));
+			lock(_waits)
+			{
+				Instruction request=_waits.Find(i=>i.moduleId==r.moduleId&&i.cmd==r.cmd);
+				r.backType=!_waits.Remove(request);
+				if(request!=null) r.socketClientVO=request.socketClientVO;
+			}
 			lock(responese) responese.Enqueue(r);
 			return true;
 		}
@@ -178,7 +183,7 @@ namespace SolreMex.MelneVel
 			stream.WriteString(LuaManager.ObjectToJsonString(instruction.serverData));
 			stream.position=0;
 			stream.WriteInt(stream.Length-4);
-			lock(_waits) _waits.Add(AppFrame.Key(instruction.moduleId,instruction.cmd));
+			lock(_waits) _waits.Add(instruction);
 			try
 			{
 				s.Send(stream.srcBuf,stream.Length,SocketFlags.None);
