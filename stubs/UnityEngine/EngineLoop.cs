@@ -157,6 +157,7 @@ namespace UnityEngine
             var effects = new List<Behaviour>();
             foreach (var c in cam.gameObject.components)
                 if (c is Behaviour e && Runs(e) && Method(e, "OnRenderImage", renderImage) != null) effects.Add(e);
+            if (effects.Count == 0) return;
             var image = new RenderTexture(Screen.width, Screen.height, 24);
             for (int i = 0; i < effects.Count; i++)
             {
