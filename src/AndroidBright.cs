@@ -45,6 +45,7 @@ public class AndroidBright : MonoBehaviour
         androidCall.CallStatic("hideBottomUIMenu");
         androidCall.CallStatic("InitOpenUDID", currentActivity);
         sqCall = new AndroidJavaClass("com.games37.sdkjc.SqUtil");
+        customframe = androidCall;
 
         HideSplash();
     }

@@ -10,12 +10,12 @@ public class HUDTriger : MonoBehaviour {
     /// coordinate space.
     /// </summary>
     public Vector3 PosTop() {
-        var p = HUD_TOP.localPosition;
+        var p = HUD_TOP.position;
         return CameraManager.instance.WorldToUI(p);
     }
 
     public Vector3 PosBottom() {
-        var p = HUD_BOTTOM.localPosition;
+        var p = HUD_BOTTOM.position;
         return CameraManager.instance.WorldToUI(p);
     }
 }

@@ -33,7 +33,7 @@ public class KeyboardTest : MonoBehaviour {
 
     private Vector3 oriV3 = new Vector3(0,0,0);
 
-    void onDestroy()
+    void OnDestroy()
     {
         luaF = null;
     }

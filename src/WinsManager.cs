@@ -322,8 +322,8 @@ public class WinsManager
 			win.winName = prefab;
 			int sn=SnManager.instance.GetSn();
 			win.winId = sn;
-			win.InitWins();
 			_winDepot[sn] = win;
+			win.InitWins();
 			win.layerType = layerType;
 			if (win.transform.parent == null)//这里以后不能用transform.parent==null来判断 等镶嵌形式 parent为不为空非常重要
 			{
@@ -671,7 +671,7 @@ public class WinsManager
 		{
 			foreach(WindowsOperData data in this._openList)
 			{
-				if(data.prefab==prefab)
+				if(data.prefab==prefab && data.state==WindowsOperData.OPEN_STATE)
 				{
 					return true;
 				}

@@ -12,11 +12,12 @@ public class ckVtb693_Lua_CustomMediaPlayerCtrl : LuaObject {
         try {
             CustomMediaPlayerCtrl self = (CustomMediaPlayerCtrl)checkSelf(l);
             MediaPlayerCtrl.VideoResize v;
-            // checkDelegate reports how the script wrote the assignment in op. Here the field is
-            // set only when op is 0 (plain assignment), so any other op leaves the callback
-            // unchanged.
+            // checkDelegate reports how the script wrote the assignment in op: 0 replaces the
+            // callback, 1 adds to it, 2 removes from it.
             int op = LuaDelegation.checkDelegate(l, 2, out v);
             if(op == 0) self.OnResize = v;
+            else if(op == 1) self.OnResize += v;
+            else if(op == 2) self.OnResize -= v;
             pushValue(l, true);
             return 1;
         }
@@ -31,6 +32,8 @@ public class ckVtb693_Lua_CustomMediaPlayerCtrl : LuaObject {
             MediaPlayerCtrl.VideoReady v;
             int op = LuaDelegation.checkDelegate(l, 2, out v);
             if(op == 0) self.OnReady = v;
+            else if(op == 1) self.OnReady += v;
+            else if(op == 2) self.OnReady -= v;
             pushValue(l, true);
             return 1;
         }
@@ -45,6 +48,8 @@ public class ckVtb693_Lua_CustomMediaPlayerCtrl : LuaObject {
             MediaPlayerCtrl.VideoEnd v;
             int op = LuaDelegation.checkDelegate(l, 2, out v);
             if(op == 0) self.OnEnd = v;
+            else if(op == 1) self.OnEnd += v;
+            else if(op == 2) self.OnEnd -= v;
             pushValue(l, true);
             return 1;
         }
@@ -59,6 +64,8 @@ public class ckVtb693_Lua_CustomMediaPlayerCtrl : LuaObject {
             MediaPlayerCtrl.VideoError v;
             int op = LuaDelegation.checkDelegate(l, 2, out v);
             if(op == 0) self.OnVideoError = v;
+            else if(op == 1) self.OnVideoError += v;
+            else if(op == 2) self.OnVideoError -= v;
             pushValue(l, true);
             return 1;
         }
@@ -73,6 +80,8 @@ public class ckVtb693_Lua_CustomMediaPlayerCtrl : LuaObject {
             MediaPlayerCtrl.VideoFirstFrameReady v;
             int op = LuaDelegation.checkDelegate(l, 2, out v);
             if(op == 0) self.OnVideoFirstFrameReady = v;
+            else if(op == 1) self.OnVideoFirstFrameReady += v;
+            else if(op == 2) self.OnVideoFirstFrameReady -= v;
             pushValue(l, true);
             return 1;
         }

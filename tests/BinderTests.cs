@@ -62,4 +62,25 @@ public class BinderTests
                 return tostring(ok) .. ' ' .. tostring(c) .. ' ' .. tostring(x) .. ' ' .. tostring(m)"));
         }
     }
+
+    [Fact]
+    public void VideoCallbackTakesAddedHandlersAndLosesRemovedOnes()
+    {
+        TestEnv.Reset();
+        var player = new UnityEngine.GameObject("video").AddComponent<CustomMediaPlayerCtrl>();
+        using (var state = new LuaState())
+        {
+            ckVtb693_Lua_CustomMediaPlayerCtrl.reg(state.L);
+            var set = (LuaFunction)state.doString(@"ends = ''
+                a = function() ends = ends .. 'a' end
+                b = function() ends = ends .. 'b' end
+                return function(p, v) p.OnEnd = v end");
+            set.call(player, state.doString("return a"));
+            set.call(player, state.doString("return {'+=', b}"));
+            player.OnEnd();
+            set.call(player, state.doString("return {'-=', a}"));
+            player.OnEnd();
+            Assert.Equal("abb", state["ends"]);
+        }
+    }
 }

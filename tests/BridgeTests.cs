@@ -25,6 +25,9 @@ public class BridgeTests
         UICamera.Notify(input, "OnSelect", true);
         android.CustomEvent("KeyboardEnter_x");
         Assert.True(submitted);
+
+        AndroidJavaObject.SetAnswer("com.bradarel.mysdk.JavaContext", "getLanguage", "en");
+        Assert.Equal("en", android.getLanguage());
     }
 
     [Fact]

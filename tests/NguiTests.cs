@@ -53,6 +53,9 @@ public class NguiTests
         Assert.Equal(1f, hud.PosTop().y, 3);
         Assert.Equal(100f, hud.PosTop().x, 3);
         Assert.Equal(0f, hud.PosBottom().y, 3);
+        hud.transform.position = new Vector3(0f, -top, 0f);
+        Assert.Equal(0f, hud.PosTop().y, 3);
+        Assert.Equal(-1f, hud.PosBottom().y, 3);
     }
 
     [Fact]
@@ -90,16 +93,18 @@ public class NguiTests
         ((LuaFunction)s.doString(@"return function(l)
             list, runs = l, 0
             f = function(p) runs = runs + 1 got = p end
-            SolreMex.LuaEventDelegate.Add_s(list, f, 'param') end")).call(list);
+            g = function(p) runs = runs + 10 end
+            SolreMex.LuaEventDelegate.Add_s(list, f, 'param')
+            SolreMex.LuaEventDelegate.Add_s(list, g, nil) end")).call(list);
 
         EventDelegate.Execute(list);
-        Assert.Equal(1, s["runs"]);
+        Assert.Equal(11, s["runs"]);
         Assert.Null(s["got"]);
 
         s.doString("SolreMex.LuaEventDelegate.Remove_s(list, f)");
         EventDelegate.Execute(list);
-        Assert.Empty(list);
-        Assert.Equal(1, s["runs"]);
+        Assert.Single(list);
+        Assert.Equal(21, s["runs"]);
     }
 
     [Fact]

@@ -66,8 +66,8 @@ namespace SolreMex
         /// <param name="action"></param>
         public static void Remove(List<EventDelegate> list, Action<object> action)
         {
-            // A throwaway delegate is built only to resolve the method for comparison; a null
-            // action throws here.
+            // A throwaway delegate is built only to resolve the method and target for
+            // comparison; a null action throws here.
             EventDelegate target = new EventDelegate(action.Target, action.Method.Name);
             // Walking backwards keeps indices valid while RemoveAt shifts later entries down.
             for(int i = list.Count - 1; i >= 0; i--)
@@ -75,9 +75,8 @@ namespace SolreMex
                 // Invalid entries are skipped, so their method is never compared.
                 if(EventDelegate.IsValid(list[i]))
                 {
-                    // Matching is by method only, so every valid entry with the same method is
-                    // removed, whatever its target.
-                    if(list[i].method == target.method)
+                    // Matching is by method and target, so only entries of this action are removed.
+                    if(list[i].method == target.method && list[i].target == target.target)
                     {
                         list.RemoveAt(i);
                     }
