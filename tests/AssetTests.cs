@@ -30,7 +30,7 @@ public class AssetTests
 		var first = new GameObject("Atlas");
 		Resources.Add("ui/CommonAtlas", first);
 		using var s = new LuaState();
-		aspyM381_Lua_SolreMex_CommonAssetManager.reg(s.L);
+		Lua_SolreMex_CommonAssetManager.reg(s.L);
 		s.doString(@"
 			local M = SolreMex.CommonAssetManager
 			M.InitGameCommonAssets_s({'ui/CommonAtlas'})

@@ -9,8 +9,8 @@ public class BinderTests
     {
         using (var state = new LuaState())
         {
-            AZouS180_Lua_SolreMex_CommomCompare.reg(state.L);
-            rwHtQ375_Lua_SolreMex_CustomGridPosVO.reg(state.L);
+            Lua_SolreMex_CommomCompare.reg(state.L);
+            Lua_SolreMex_CustomGridPosVO.reg(state.L);
             var result = (LuaTable)state.doString(@"
                 local c = SolreMex.CommomCompare()
                 local vo = SolreMex.CustomGridPosVO()
@@ -51,8 +51,8 @@ public class BinderTests
     {
         using (var state = new LuaState())
         {
-            AZouS180_Lua_SolreMex_CommomCompare.reg(state.L);
-            rwHtQ375_Lua_SolreMex_CustomGridPosVO.reg(state.L);
+            Lua_SolreMex_CommomCompare.reg(state.L);
+            Lua_SolreMex_CustomGridPosVO.reg(state.L);
             Assert.Equal("true 1 0 true", state.doString(@"
                 local co = coroutine.create(function(a, b)
                     local vo = SolreMex.CustomGridPosVO()
@@ -70,7 +70,7 @@ public class BinderTests
         var player = new UnityEngine.GameObject("video").AddComponent<CustomMediaPlayerCtrl>();
         using (var state = new LuaState())
         {
-            ckVtb693_Lua_CustomMediaPlayerCtrl.reg(state.L);
+            Lua_CustomMediaPlayerCtrl.reg(state.L);
             var set = (LuaFunction)state.doString(@"ends = ''
                 a = function() ends = ends .. 'a' end
                 b = function() ends = ends .. 'b' end

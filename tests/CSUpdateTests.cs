@@ -23,7 +23,7 @@ public class CSUpdateTests
         File.WriteAllText(Path.Combine(server.files, "release", "Game.dll"), "dll");
         File.WriteAllText(Path.Combine(server.files, "broken", "version.txt"), release + "ui/Gone.prefab,0badf11e,ui_gone,10,0\n");
         using var s = new LuaState();
-        jaHQZ541_Lua_SolreMex_CSUpdateManager.reg(s.L);
+        Lua_SolreMex_CSUpdateManager.reg(s.L);
         s.doString(@"
             progress = {}
             function update(folder)

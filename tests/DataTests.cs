@@ -14,7 +14,7 @@ public class DataTests
 	{
 		using (var state = new LuaState())
 		{
-			RuESa44_Lua_SolreMex_SamePropertyObjectUtil.reg(state.L);
+			Lua_SolreMex_SamePropertyObjectUtil.reg(state.L);
 			var hero = new Hero { id = 7, name = "李 \"Li\"", power = 2.5, open = true, extra = new Hashtable { { 3, "gate" } } };
 			var text = ((LuaFunction)state.doString("return SolreMex.SamePropertyObjectUtil.CopyObjToJson_s")).call(hero);
 			JSONNode json = SamePropertyObjectUtil.CopyObjToJson(hero);
@@ -42,7 +42,7 @@ public class DataTests
 	{
 		using (var state = new LuaState())
 		{
-			TSxZG602_Lua_SolreMex_HastableCompare.reg(state.L);
+			Lua_SolreMex_HastableCompare.reg(state.L);
 			var list = new ArrayList();
 			foreach (var key in new object[] { 30, 2.5, 10L, 1 })
 			{

@@ -11,7 +11,7 @@ public class GameGlobalDataTests
     {
         TestEnv.Boot();
         var state = LuaManager.luaSvr.luaState;
-        ZFmtT576_Lua_GameGlobalData.reg(state.L);
+        Lua_GameGlobalData.reg(state.L);
         state.doString(script + " GameGlobalData.instance:initLuaData()");
         return state;
     }

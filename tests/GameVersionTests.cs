@@ -18,7 +18,7 @@ public class GameVersionTests
 	{
 		TestEnv.Reset();
 		var s = new LuaState();
-		gGfyG641_Lua_SolreMex_GameVersion.reg(s.L);
+		Lua_SolreMex_GameVersion.reg(s.L);
 		s.doString("server = [[" + Server + "]]");
 		return s;
 	}

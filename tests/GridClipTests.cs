@@ -21,8 +21,8 @@ public class GridClipTests
         go.transform.localPosition = across ? new Vector3(-125, 0, 0) : new Vector3(0, 125, 0);
         CustomGrid grid = across ? go.AddComponent<HorizonGrid>() : go.AddComponent<CustomGrid>();
         using var s = new LuaState();
-        yFBav601_Lua_SolreMex_CustomGrid.reg(s.L);
-        syEnq359_Lua_SolreMex_HorizonGrid.reg(s.L);
+        Lua_SolreMex_CustomGrid.reg(s.L);
+        Lua_SolreMex_HorizonGrid.reg(s.L);
         ((LuaFunction)s.doString(@"return function(grid, item, size)
             grid[size] = 100
             grid:initGameObjGrid(item)
@@ -77,7 +77,7 @@ public class GridClipTests
         var atlas = new GameObject("atlas").AddComponent<UIAtlas>();
         atlas.spriteList.AddRange(new[] { "idle_0", "run_0", "run_1", "run_2" });
         using var s = new LuaState();
-        jAxZF492_Lua_ExtendMovieClip.reg(s.L);
+        Lua_ExtendMovieClip.reg(s.L);
         ((LuaFunction)s.doString(@"return function(clip, sprite, atlas)
             clip.srcSprite = sprite
             clip.atlasList = {atlas, atlas}

@@ -14,7 +14,7 @@ public class LocalizeTweenTests
         var label = go.AddComponent<UILabel>();
         var loc = go.AddComponent<XUILocalize>();
         using var s = new LuaState();
-        KyulT990_Lua_SolreMex_XUILocalize.reg(s.L);
+        Lua_SolreMex_XUILocalize.reg(s.L);
         s.doString(@"function tip(loc) loc:Text('Login.txt', 'LoadingTip1') end
             function gain(loc) loc:Text('Bag.txt', 'gain') loc:ReplaceTextLabel('gold', 5) end
             function lost(loc) loc:ChangeKeyAndReplace('lost', 1) end");
@@ -37,7 +37,7 @@ public class LocalizeTweenTests
         TestEnv.Reset();
         var go = new GameObject("mover");
         using var s = new LuaState();
-        WYKjZ494_Lua_SolreMex_TweenSettingManager.reg(s.L);
+        Lua_SolreMex_TweenSettingManager.reg(s.L);
         s.doString(@"done = 0
             function setUp(t)
                 local m = SolreMex.TweenSettingManager.instance

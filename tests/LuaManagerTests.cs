@@ -8,7 +8,7 @@ public class LuaManagerTests : IDisposable
 {
     readonly LuaState s = new LuaState();
 
-    public LuaManagerTests() { hSFhr632_Lua_SolreMex_LuaManager.reg(s.L); }
+    public LuaManagerTests() { Lua_SolreMex_LuaManager.reg(s.L); }
 
     public void Dispose() { s.Dispose(); }
 

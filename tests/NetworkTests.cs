@@ -30,7 +30,7 @@ public class NetworkTests
     public void StreamWrittenFromLuaReadsBackEachTypeAndFailsPastTheEnd()
     {
         using var state = new LuaState();
-        QGqLh785_Lua_SolreMex_MelneVel_SocketStream.reg(state.L);
+        Lua_SolreMex_MelneVel_SocketStream.reg(state.L);
         var r = (LuaTable)state.doString(@"
             local s = SolreMex.SocketStream()
             s:WriteShort(-300) s:WriteInt(-70000) s:WriteLong(1 << 40) s:WriteFloat(1.5)
@@ -72,8 +72,8 @@ public class NetworkTests
         using var server = new GameServer();
         var sc = FreshConnection();
         var state = LuaManager.luaSvr.luaState;
-        CuuWG897_Lua_SolreMex_MelneVel_SocketConnection.reg(state.L);
-        HtOGl895_Lua_SolreMex_MelneVel_ProtocolEvent.reg(state.L);
+        Lua_SolreMex_MelneVel_SocketConnection.reg(state.L);
+        Lua_SolreMex_MelneVel_ProtocolEvent.reg(state.L);
         LuaManager.addLuaUpdate.call(state.doString(@"
             local sc = SolreMex.SocketConnection.instance
             sc.protocolEventHandler = function(e) last, lastType, lastBack = e, e.type, sc.backType end
@@ -125,9 +125,9 @@ public class NetworkTests
         var sc = FreshConnection();
         GameCommandBase.Destroy();
         var state = LuaManager.luaSvr.luaState;
-        ZFmtT576_Lua_GameGlobalData.reg(state.L);
-        aYFjn893_Lua_SolreMex_AppFrame.reg(state.L);
-        HOoLI44_Lua_GameLuaCommand.reg(state.L);
+        Lua_GameGlobalData.reg(state.L);
+        Lua_SolreMex_AppFrame.reg(state.L);
+        Lua_GameLuaCommand.reg(state.L);
         sc.Connect("127.0.0.1", server.port);
         state.doString(@"
             WaitingPanelManager = { Open = function(mask, key, txt, loading) opened = key .. ' ' .. tostring(loading) end,
@@ -180,7 +180,7 @@ public class NetworkTests
         var closedAt = "127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
         var state = LuaManager.luaSvr.luaState;
-        XoUTQ574_Lua_SolreMex_PingManager.reg(state.L);
+        Lua_SolreMex_PingManager.reg(state.L);
         state.doString("PingManager.instance:StartGetIp('" + closedAt + ",127.0.0.1:" + server.port + "')");
 
         Wait(() => { EngineLoop.Frame(TestEnv.Frame); return PingManager.instance.cacheList.TrueForAll(vo => vo.isDone); });

@@ -88,7 +88,7 @@ public class NguiTests
     public void LuaEventDelegateRunsWithTheListUntilRemoved()
     {
         using var s = new LuaState();
-        rwGtR702_Lua_SolreMex_LuaEventDelegate.reg(s.L);
+        Lua_SolreMex_LuaEventDelegate.reg(s.L);
         var list = new List<EventDelegate>();
         ((LuaFunction)s.doString(@"return function(l)
             list, runs = l, 0
@@ -113,7 +113,7 @@ public class NguiTests
         TestEnv.Reset();
         var go = new GameObject("button");
         using var s = new LuaState();
-        ECsQc108_Lua_UIEventListener.reg(s.L);
+        Lua_UIEventListener.reg(s.L);
         ((LuaFunction)s.doString(@"return function(go)
             UIEventListener.Get_s(go).onClick = function(g) clicked = g end
             UIEventListener.Add_s(go, 'p').addClick = function(g, p) param = p end end")).call(go);

@@ -13,8 +13,8 @@ public class RichLabelTests
         var label = new GameObject("rich").AddComponent<RichLabel>();
         label.gap = 4;
         using var s = new LuaState();
-        WelreZo_Lua_SolreMex_RichLabel.reg(s.L);
-        FEpuU38_Lua_SolreMex_RichLabelManager.reg(s.L);
+        Lua_SolreMex_RichLabel.reg(s.L);
+        Lua_SolreMex_RichLabelManager.reg(s.L);
         ((LuaFunction)s.doString(@"return function(label)
             SolreMex.RichLabelManager.intance:RegisterLinkKeyHandler('item', function(id, go, p) got = {id, go, p} end)
             label:SetWidth(100)

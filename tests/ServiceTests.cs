@@ -13,7 +13,7 @@ public class ServiceTests
     public void HandlersFromCSharpAndLuaGetSenderTypeAndArgumentsUntilDelHandler()
     {
         using var s = new LuaState();
-        nXmMN944_Lua_SolreMex_EventManager.reg(s.L);
+        Lua_SolreMex_EventManager.reg(s.L);
         object[] got = null;
         EventData csData = EventManager.instance.AddHandler("TEST_EVENT", (sender, type, parms) => got = new object[] { sender, type, parms });
         s.doString(@"
@@ -45,7 +45,7 @@ public class ServiceTests
     {
         TestEnv.Reset();
         using var s = new LuaState();
-        wnKID76_Lua_SolreMex_LogManager.reg(s.L);
+        Lua_SolreMex_LogManager.reg(s.L);
         string mark = Guid.NewGuid().ToString("N");
         s.doString(@"
             local log = SolreMex.LogManager.instance
@@ -71,7 +71,7 @@ public class ServiceTests
     {
         using var server = new GameServer();
         using var s = new LuaState();
-        JIexy332_Lua_LogUpLoadManager.reg(s.L);
+        Lua_LogUpLoadManager.reg(s.L);
         PredefineUtil.LOG_URL = server.httpUrl + "log";
         s.doString("LogUpLoadManager.instance:UpLoadLog('u1', 's2', '1.0.3', 'crash', 'stack & 中文')");
 
@@ -86,7 +86,7 @@ public class ServiceTests
     {
         TestEnv.Reset();
         using var s = new LuaState();
-        OjAdp657_Lua_SolreMex_LocalData.reg(s.L);
+        Lua_SolreMex_LocalData.reg(s.L);
         s.doString(@"
             local d = SolreMex.LocalData()
             d:InitData()

@@ -200,9 +200,9 @@ public class SiegeTests
         TestEnv.Reset();
         var army = Army<SiegeArmyBehavior>("army", null, Vector3.zero);
         using var s = new LuaState();
-        HAash124_Lua_ThreadMonoBehavior.reg(s.L);
-        BvDqv704_Lua_SiegeArmyBehaviorBase.reg(s.L);
-        dvEIM682_Lua_SiegeArmyBehavior.reg(s.L);
+        Lua_ThreadMonoBehavior.reg(s.L);
+        Lua_SiegeArmyBehaviorBase.reg(s.L);
+        Lua_SiegeArmyBehavior.reg(s.L);
         var start = (LuaFunction)s.doString(@"return function(army)
             army.onMoveEnd = function(p, a) arrived = a.myPos.x end
             return army:MoveTo({x = 2, y = 0, z = 0})

@@ -15,9 +15,9 @@ public class TweenTimerTests
         path.wps.Add(new Vector3(1f, 0f, 0f));
         path.wps.Add(new Vector3(1f, 2f, 0f));
         using var s = new LuaState();
-        cXUEH280_Lua_DG_Tweening_DOTweenPath.reg(s.L);
-        cyAro205_Lua_DG_Tweening_PathMode.reg(s.L);
-        kyAIF205_Lua_DG_Tweening_PathType.reg(s.L);
+        Lua_DG_Tweening_DOTweenPath.reg(s.L);
+        Lua_DG_Tweening_PathMode.reg(s.L);
+        Lua_DG_Tweening_PathType.reg(s.L);
         var start = (LuaFunction)s.doString(@"return function(p)
             p.autoPlay = false
             p.duration = 1
@@ -47,7 +47,7 @@ public class TweenTimerTests
         vp_Timer.In(0.5f, () => ranCancelled++, cancelled);
         vp_Timer.In(0.5f, () => ranKept++, kept);
         using var s = new LuaState();
-        AWYwh540_Lua_vp_Timer_Handle.reg(s.L);
+        Lua_vp_Timer_Handle.reg(s.L);
         var read = (LuaFunction)s.doString(@"return function(h)
             local delay, active = h.Delay, h.Active
             h:Cancel()

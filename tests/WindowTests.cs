@@ -94,10 +94,10 @@ public class WindowTests
         TestEnv.Boot();
         WinsManager.instance.KillAllWin();
         var state = LuaManager.luaSvr.luaState;
-        cOLnu184_Lua_Windows.reg(state.L);
-        NwqAN266_Lua_LuaWindows.reg(state.L);
-        LkBxY379_Lua_WinsManager.reg(state.L);
-        TIavy129_Lua_LayerManager.reg(state.L);
+        Lua_Windows.reg(state.L);
+        Lua_LuaWindows.reg(state.L);
+        Lua_WinsManager.reg(state.L);
+        Lua_LayerManager.reg(state.L);
         Prefab<LuaWindows>("LuaWin.prefab").luaPath = "win.TestWin";
         state.doString(@"
             calls = {}

@@ -47,9 +47,9 @@ public class WorldMapTests
         TestEnv.Reset();
         var tile = new GameObject("tile").AddComponent<QuadTile>();
         using var s = new LuaState();
-        ZPhPr968_Lua_WorldMapData.reg(s.L);
-        YObOr513_Lua_WorldMapBaseQuad.reg(s.L);
-        BqrEO598_Lua_QuadTile.reg(s.L);
+        Lua_WorldMapData.reg(s.L);
+        Lua_WorldMapBaseQuad.reg(s.L);
+        Lua_QuadTile.reg(s.L);
         ((LuaFunction)s.doString(@"return function(tile, pack)
             WorldMapData.instance:InitData()
             WorldMapData.instance:LoadTileConfigData('tiles', 'worldmap/tiles.txt')

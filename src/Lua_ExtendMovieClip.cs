@@ -1,0 +1,389 @@
+using System;
+using LuaInterface;
+using UnityEngine;
+
+/// <summary>
+/// Lua binding for ExtendMovieClip. Each wrapper pushes true first, then any results, and returns
+/// the count of values pushed, so a script sees success plus the result; any exception is turned
+/// into a Lua error instead of crossing back into native code.
+/// </summary>
+public class Lua_ExtendMovieClip : SLua.LuaObject
+{
+	/// <summary>
+	/// The callback attribute is what lets the Lua runtime call this static method through a native
+	/// function pointer; removing it breaks registration on ahead-of-time compiled platforms.
+	/// </summary>
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int AddFrameEventsmlNN193022(IntPtr l)
+	{
+		int result;
+		try
+		{
+			// checkSelf reads the instance from stack slot 1, so script arguments start at slot 2.
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			int loop_;
+			// Argument order here is loop, frame, callback, which is the reverse of GoToAndPlay's
+			// frame, loop order; scripts must follow each method's own order.
+			SLua.LuaObject.checkType(l, 2, out loop_);
+			int frame_;
+			SLua.LuaObject.checkType(l, 3, out frame_);
+			System.Action cb;
+			// The callback arrives as a Lua function converted to a System.Action, which the clip
+			// keeps and calls later from C#.
+			SLua.LuaDelegation.checkDelegate(l, 4, out cb);
+			extendMovieClip.AddFrameEvent(loop_, frame_, cb);
+			SLua.LuaObject.pushValue(l, true);
+			// Only the success flag is pushed, so the count is 1.
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int GoToAndPlayAAMdC246335(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			int frameIndex;
+			// Slot 2 is the frame index and slot 3 the loop, opposite to AddFrameEvent and
+			// GoToAndStop, which take loop first.
+			SLua.LuaObject.checkType(l, 2, out frameIndex);
+			int loop;
+			SLua.LuaObject.checkType(l, 3, out loop);
+			extendMovieClip.GoToAndPlay(frameIndex, loop);
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int GoToAndStopNwXoa184403(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			int loop_;
+			// Slot 2 is the loop and slot 3 the frame index, matching AddFrameEvent but not
+			// GoToAndPlay.
+			SLua.LuaObject.checkType(l, 2, out loop_);
+			int frameIndex_;
+			SLua.LuaObject.checkType(l, 3, out frameIndex_);
+			extendMovieClip.GoToAndStop(loop_, frameIndex_);
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_srcSpritejnZqf61472(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			// Getters push the success flag and then the value, so they return 2.
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.srcSprite);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_srcSpriteEDIMl492465(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			UISprite srcSprite;
+			SLua.LuaObject.checkType<UISprite>(l, 2, out srcSprite);
+			extendMovieClip.srcSprite = srcSprite;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_atlasListLVPeE317069(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.atlasList);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_atlasListgygbn98128(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			UIAtlas[] atlasList;
+			// The Lua table is read into a new C# array, and that array is what the field holds.
+			SLua.LuaObject.checkArray<UIAtlas>(l, 2, out atlasList);
+			extendMovieClip.atlasList = atlasList;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_atlasLoopTagListDyjpF74666(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.atlasLoopTagList);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_atlasLoopTagListJinwn469095(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			string[] atlasLoopTagList;
+			// Strings are read as an array in the same way as atlasList; nothing here checks that
+			// the two arrays have equal length.
+			SLua.LuaObject.checkArray<string>(l, 2, out atlasLoopTagList);
+			extendMovieClip.atlasLoopTagList = atlasLoopTagList;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_frameTimeyLDdL324390(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.frameTime);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_frameTimejKRMQ288589(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			float frameTime;
+			// A Lua number is narrowed to float here.
+			SLua.LuaObject.checkType(l, 2, out frameTime);
+			extendMovieClip.frameTime = frameTime;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_isHidePlayEndiFNyB206011(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.isHidePlayEnd);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_isHidePlayEndXTbhL428979(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			bool isHidePlayEnd;
+			SLua.LuaObject.checkType(l, 2, out isHidePlayEnd);
+			extendMovieClip.isHidePlayEnd = isHidePlayEnd;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_isPlayingErGJt489055(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.isPlaying);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_isPlayingYLhOs313408(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			bool isPlaying;
+			SLua.LuaObject.checkType(l, 2, out isPlaying);
+			// Writing isPlaying sets the flag directly and does not go through GoToAndPlay or
+			// GoToAndStop.
+			extendMovieClip.isPlaying = isPlaying;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_isEndStopAowjj115489(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, extendMovieClip.isEndStop);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int set_isEndStopKRHPu211241(IntPtr l)
+	{
+		int result;
+		try
+		{
+			ExtendMovieClip extendMovieClip = (ExtendMovieClip)SLua.LuaObject.checkSelf(l);
+			bool isEndStop;
+			SLua.LuaObject.checkType(l, 2, out isEndStop);
+			extendMovieClip.isEndStop = isEndStop;
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Fills the type table with methods and properties, then builds its metatable; the trailing
+	/// true on each property registers it as an instance member.
+	/// </summary>
+	public static void reg(IntPtr l)
+	{
+		SLua.LuaObject.getTypeTable(l, "ExtendMovieClip");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.AddFrameEventsmlNN193022), "AddFrameEvent");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndPlayAAMdC246335), "GoToAndPlay");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndStopNwXoa184403), "GoToAndStop");
+		SLua.LuaObject.addMember(l, "srcSprite", new LuaCSFunction(Lua_ExtendMovieClip.get_srcSpritejnZqf61472), new LuaCSFunction(Lua_ExtendMovieClip.set_srcSpriteEDIMl492465), true);
+		SLua.LuaObject.addMember(l, "atlasList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasListLVPeE317069), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasListgygbn98128), true);
+		SLua.LuaObject.addMember(l, "atlasLoopTagList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasLoopTagListDyjpF74666), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasLoopTagListJinwn469095), true);
+		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendMovieClip.get_frameTimeyLDdL324390), new LuaCSFunction(Lua_ExtendMovieClip.set_frameTimejKRMQ288589), true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendMovieClip.get_isHidePlayEndiFNyB206011), new LuaCSFunction(Lua_ExtendMovieClip.set_isHidePlayEndXTbhL428979), true);
+		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendMovieClip.get_isPlayingErGJt489055), new LuaCSFunction(Lua_ExtendMovieClip.set_isPlayingYLhOs313408), true);
+		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendMovieClip.get_isEndStopAowjj115489), new LuaCSFunction(Lua_ExtendMovieClip.set_isEndStopKRHPu211241), true);
+		// No constructor is registered, so scripts cannot create this component with new and must
+		// reach an existing one; MonoBehaviour is given as the parent so its bound members are
+		// also available.
+		SLua.LuaObject.createTypeMetatable(l, null, typeof(ExtendMovieClip), typeof(MonoBehaviour));
+	}
+}

@@ -1,0 +1,150 @@
+using System;
+using LuaInterface;
+
+/// <summary>
+/// Lua binding for PredefineUtil; everything it exposes is static, and every property is read-only
+/// from script.
+/// </summary>
+public class Lua_PredefineUtil : SLua.LuaObject
+{
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int constructorHKdTM362863(IntPtr l)
+	{
+		int result;
+		try
+		{
+			// Pushes success first and then the new object, so the constructor returns 2 values.
+			PredefineUtil o = new PredefineUtil();
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, o);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int SetLoadAB_sLLooY496696(IntPtr l)
+	{
+		int result;
+		try
+		{
+			// A static call with no arguments, so no instance is read from the stack.
+			PredefineUtil.SetLoadAB();
+			SLua.LuaObject.pushValue(l, true);
+			result = 1;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_IS_RESOURCESHIOwP499490(IntPtr l)
+	{
+		int result;
+		try
+		{
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, PredefineUtil.IS_RESOURCES);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_IS_RELEASEZyfQO452549(IntPtr l)
+	{
+		int result;
+		try
+		{
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, PredefineUtil.IS_RELEASE);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_RELEASE_IDyNpHB199836(IntPtr l)
+	{
+		int result;
+		try
+		{
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, PredefineUtil.RELEASE_ID);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_RELEASE_TYPELHHjC289008(IntPtr l)
+	{
+		int result;
+		try
+		{
+			SLua.LuaObject.pushValue(l, true);
+			// The enum is pushed as its integer value, so scripts compare it against numbers, not
+			// names.
+			SLua.LuaObject.pushEnum(l, (int)PredefineUtil.RELEASE_TYPE);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static public int get_IS_SCRIPT_RESOURCEaYTsT10405(IntPtr l)
+	{
+		int result;
+		try
+		{
+			SLua.LuaObject.pushValue(l, true);
+			SLua.LuaObject.pushValue(l, PredefineUtil.IS_SCRIPT_RESOURCE);
+			result = 2;
+		}
+		catch (Exception arg)
+		{
+			result = SLua.LuaObject.error(l, arg);
+		}
+		return result;
+	}
+
+	public static void reg(IntPtr l)
+	{
+		SLua.LuaObject.getTypeTable(l, "PredefineUtil");
+		// Scripts call this as SetLoadAB_s, which differs from the C# method name SetLoadAB.
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_PredefineUtil.SetLoadAB_sLLooY496696), "SetLoadAB_s");
+		// A null setter with false registers a static property that has no setter, so a script
+		// cannot assign to it.
+		SLua.LuaObject.addMember(l, "IS_RESOURCES", new LuaCSFunction(Lua_PredefineUtil.get_IS_RESOURCESHIOwP499490), null, false);
+		SLua.LuaObject.addMember(l, "IS_RELEASE", new LuaCSFunction(Lua_PredefineUtil.get_IS_RELEASEZyfQO452549), null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_ID", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_IDyNpHB199836), null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_TYPE", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_TYPELHHjC289008), null, false);
+		SLua.LuaObject.addMember(l, "IS_SCRIPT_RESOURCE", new LuaCSFunction(Lua_PredefineUtil.get_IS_SCRIPT_RESOURCEaYTsT10405), null, false);
+		// Unlike the component bindings, a constructor is registered here and no parent type is
+		// given.
+		SLua.LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_PredefineUtil.constructorHKdTM362863), typeof(PredefineUtil));
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using SLua;
+/// <summary>
+/// Lua binding for SiegeNormalTroop. Only the constructor and CustomUpdate are exposed here.
+/// </summary>
+public class Lua_SiegeNormalTroop : LuaObject
+{
+    static public int constructoraQDsT81195(IntPtr l)
+    {
+        try
+        {
+            SiegeNormalTroop o;
+            o = new SiegeNormalTroop();
+            pushValue(l, true);
+            // Pushed as UnityEngine.Object so it is wrapped through the Unity object path.
+            pushValue(l, (UnityEngine.Object)o);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public int CustomUpdateYiPSo334870(IntPtr l)
+    {
+        try
+        {
+            SiegeNormalTroop self = (SiegeNormalTroop)checkSelf(l);
+
+            self.CustomUpdate();
+            pushValue(l, true);
+            // Returns only the success flag, because CustomUpdate has no result.
+            return 1;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public void reg(IntPtr l)
+    {
+        getTypeTable(l,"SiegeNormalTroop");
+        addMember(l, CustomUpdateYiPSo334870, "CustomUpdate");
+        // Registering SiegeTroopBase as the parent lets scripts reach base-type members through
+        // this metatable.
+        createTypeMetatable(l,constructoraQDsT81195, typeof(SiegeNormalTroop), typeof(SiegeTroopBase));
+    }
+}

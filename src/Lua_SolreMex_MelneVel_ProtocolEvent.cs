@@ -1,0 +1,128 @@
+using System;
+using SLua;
+using SolreMex.MelneVel;
+/// <summary>
+/// Exposes ProtocolEvent to Lua as read-only fields plus a constructor. Every entry returns a
+/// success flag first, then any result.
+/// </summary>
+public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
+{
+    /// <summary>
+    /// Stack index 1 holds the type table when called from Lua, so the four constructor arguments
+    /// are read from indices 2 to 5.
+    /// </summary>
+    static public int constructorUviWV280403(IntPtr l)
+    {
+        try
+        {
+            SolreMex.MelneVel.ProtocolEvent o;
+            string a1;
+            checkType(l, 2, out a1);
+            System.Int32 a2;
+            checkType(l, 3, out a2);
+            string a3;
+            checkType(l, 4, out a3);
+            SolreMex.MelneVel.Response a4;
+            checkType<SolreMex.MelneVel.Response>(l, 5, out a4);
+            o = new SolreMex.MelneVel.ProtocolEvent(a1, a2, a3, a4);
+            // The true flag must come before the object. Script-side callers read the first value
+            // as success and the second as the result.
+            pushValue(l, true);
+            pushValue(l, (object)o);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            // Failures are reported through error() rather than thrown into the Lua runtime.
+            return error(l, e);
+        }
+    }
+    /// <summary>
+    /// This is a static member, so no self is checked. It always yields the same fixed string.
+    /// </summary>
+    static public int get_PROTOCOL_STATE_ERRORxQVOR49915(IntPtr l)
+    {
+        try
+        {
+            pushValue(l, true);
+            pushValue(l, "PROTOCOL_STATE_ERROR");
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public int get_typeKSCeE152426(IntPtr l)
+    {
+        try
+        {
+            // checkSelf fails, and error() reports it, if index 1 is not a ProtocolEvent.
+            SolreMex.MelneVel.ProtocolEvent self = (SolreMex.MelneVel.ProtocolEvent)checkSelf(l);
+            pushValue(l, true);
+            pushValue(l, self.type);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public int get_stateYwxxt197522(IntPtr l)
+    {
+        try
+        {
+            SolreMex.MelneVel.ProtocolEvent self = (SolreMex.MelneVel.ProtocolEvent)checkSelf(l);
+            pushValue(l, true);
+            pushValue(l, self.state);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public int get_errorDescwQlpS341986(IntPtr l)
+    {
+        try
+        {
+            SolreMex.MelneVel.ProtocolEvent self = (SolreMex.MelneVel.ProtocolEvent)checkSelf(l);
+            pushValue(l, true);
+            pushValue(l, self.errorDesc);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public int get_responseBpddm443071(IntPtr l)
+    {
+        try
+        {
+            SolreMex.MelneVel.ProtocolEvent self = (SolreMex.MelneVel.ProtocolEvent)checkSelf(l);
+            pushValue(l, true);
+            // Boxed as object so the generic push path wraps the Response for Lua.
+            pushValue(l, (object)self.response);
+            return 2;
+        }
+        catch(Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    static public void reg(IntPtr l)
+    {
+        // The Lua-visible name omits the MelneVel segment, so scripts must use
+        // "SolreMex.ProtocolEvent".
+        getTypeTable(l,"SolreMex.ProtocolEvent");
+        // The final flag marks static (false) versus instance (true) members. None of these
+        // members has a setter.
+        addMember(l, "PROTOCOL_STATE_ERROR", get_PROTOCOL_STATE_ERRORxQVOR49915, null, false);
+        addMember(l, "type", get_typeKSCeE152426, null, true);
+        addMember(l, "state", get_stateYwxxt197522, null, true);
+        addMember(l, "errorDesc", get_errorDescwQlpS341986, null, true);
+        addMember(l, "response", get_responseBpddm443071, null, true);
+        createTypeMetatable(l,constructorUviWV280403, typeof(SolreMex.MelneVel.ProtocolEvent));
+    }
+}
