@@ -91,7 +91,7 @@ public partial class AkInitializer : MonoBehaviour
 
 	static public String GetBasePath()
 	{
-		String result = String.Copy(((AkInitializer)GetIfAwakened()).basePath).Trim();
+		String result = String.Copy(GetIfAwakened().basePath).Trim();
 		if (!result.EndsWith("/") && !result.EndsWith(@"\"))
 			result += AkWwiseProjectInfo.GetData().GetPlatformBasePath();
 
@@ -110,7 +110,7 @@ public partial class AkInitializer : MonoBehaviour
 
 	static public String GetCurrentLanguage()
 	{
-		return ((AkInitializer)GetIfAwakened()).language;
+		return GetIfAwakened().language;
 	}
 
 	void Awake()
