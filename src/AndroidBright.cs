@@ -32,7 +32,7 @@ public class AndroidBright : MonoBehaviour
     public static AndroidBright instance = null;
 
     private string str = string.Empty;
-    private int _hideUpdate = 0;
+    private int _framesSinceHide = 0;
     void Awake()
     {
         instance = this;
@@ -62,14 +62,14 @@ public class AndroidBright : MonoBehaviour
     {
         // The system bar is hidden again every 16th frame, as the counter reaches 16 and resets,
         // so bars that come back get hidden again.
-        _hideUpdate++;
-        if (_hideUpdate > 15)
+        _framesSinceHide++;
+        if (_framesSinceHide > 15)
         {
             if (null != androidCall)
             {
                 androidCall.CallStatic("hideBottomUIMenu");
             }
-            _hideUpdate = 0;
+            _framesSinceHide = 0;
         }
     }
     protected void HideAndroidSplaneImage()
@@ -128,11 +128,11 @@ public class AndroidBright : MonoBehaviour
     {
         // param must contain '_'. The text before the first '_' is the function name and the rest
         // is data, so "Login_a_b" gives "Login" and "a_b".
-        int spl = param.IndexOf('_');
-        string funName = param.Substring(0, spl);
-        string str = param.Substring(spl + 1, param.Length - spl - 1);
-        LogManager.instance.LogNormal("sqEvent:funName:" + funName + ",data:" + str);
-        EventManager.instance.SendEvent("SQ_SDK_INFO", AndroidBright.instance, funName, str);
+        int indexForSplit = param.IndexOf('_');
+        string funName = param.Substring(0, indexForSplit);
+        string data = param.Substring(indexForSplit + 1, param.Length - indexForSplit - 1);
+        LogManager.instance.LogNormal("sqEvent:funName:" + funName + ",data:" + data);
+        EventManager.instance.SendEvent("SQ_SDK_INFO", AndroidBright.instance, funName, data);
     }
 
     /**
@@ -144,11 +144,11 @@ public class AndroidBright : MonoBehaviour
         // not matched below are only logged.
         if (param == null || param == string.Empty)
             return;
-        int spl = param.IndexOf('_');
-        string funName = param.Substring(0, spl);
-        string str = param.Substring(spl + 1, param.Length - spl - 1);
-        Debug.Log("CustomEvent:funName:" + funName + ",data:" + str);
-        LogManager.instance.LogNormal("CustomEvent:funName:" + funName + ",data:" + str);
+        int indexForSplit = param.IndexOf('_');
+        string funName = param.Substring(0, indexForSplit);
+        string data = param.Substring(indexForSplit + 1, param.Length - indexForSplit - 1);
+        Debug.Log("CustomEvent:funName:" + funName + ",data:" + data);
+        LogManager.instance.LogNormal("CustomEvent:funName:" + funName + ",data:" + data);
         if (funName == "KeyboardEnter")
         {
             if (UIInput.selection != null)
@@ -159,20 +159,20 @@ public class AndroidBright : MonoBehaviour
         }
         else if (funName == "KeyboardEmoji")
         {
-            EventManager.instance.SendEvent("KEYBOARD_CLICK_EMOJI", instance, funName, str);
+            EventManager.instance.SendEvent("KEYBOARD_CLICK_EMOJI", instance, funName, data);
         }
         else if (funName == "KeyboardOpenClose")
         {
             //监控键盘的开启和关闭
-            EventManager.instance.SendEvent("KEYBOARD_OPEN_CLOSE", AndroidBright.instance, funName, str);
+            EventManager.instance.SendEvent("KEYBOARD_OPEN_CLOSE", AndroidBright.instance, funName, data);
         }
         else if (funName == "WriteFileByFileStream")
         {
-            EventManager.instance.SendEvent("WRITE_FILE_FROM_STEAMINGASSEET", null, funName, str);
+            EventManager.instance.SendEvent("WRITE_FILE_FROM_STEAMINGASSEET", null, funName, data);
         }
         else if (funName == "GetImagePath")
         {
-            EventManager.instance.SendEvent("UPLOAD_HEAD_PIC", null, funName, str);
+            EventManager.instance.SendEvent("UPLOAD_HEAD_PIC", null, funName, data);
         }
     }
 
@@ -263,10 +263,10 @@ public class AndroidBright : MonoBehaviour
         if (null != androidCall)
         {
             javaObject = androidCall.CallStatic<AndroidJavaObject>("GetMemoryThreshold");
-            IntPtr array = javaObject.GetRawObject();
-            if (array.ToInt32() != 0)
+            IntPtr rawArray = javaObject.GetRawObject();
+            if (rawArray.ToInt32() != 0)
             {
-                javaArray = AndroidJNIHelper.ConvertFromJNIArray<float[]>(array);
+                javaArray = AndroidJNIHelper.ConvertFromJNIArray<float[]>(rawArray);
             }
         }
         return javaArray;
@@ -284,10 +284,10 @@ public class AndroidBright : MonoBehaviour
         if (null != androidCall)
         {
             javaObject = androidCall.CallStatic<AndroidJavaObject>("GetPssInfo");
-            IntPtr array = javaObject.GetRawObject();
-            if (array.ToInt32() != 0)
+            IntPtr rawArray = javaObject.GetRawObject();
+            if (rawArray.ToInt32() != 0)
             {
-                javaArray = AndroidJNIHelper.ConvertFromJNIArray<int[]>(array);
+                javaArray = AndroidJNIHelper.ConvertFromJNIArray<int[]>(rawArray);
             }
         }
         return javaArray;
@@ -307,12 +307,12 @@ public class AndroidBright : MonoBehaviour
     public float GetCopyFileProgress(string fileName)
     {
         // -1 means androidCall was not set.
-        float r = -1;
+        float progress = -1;
         if (null != androidCall)
         {
-            r = androidCall.CallStatic<float>("GetWriteFileProgess", fileName);
+            progress = androidCall.CallStatic<float>("GetWriteFileProgess", fileName);
         }
-        return r;
+        return progress;
     }
 
     /**
