@@ -67,8 +67,8 @@ public class CameraManager {
             if (null != ui_root) {
                 // Scale is NGUI height per screen pixel. With activeHeight 640 on a 1920x1080
                 // screen, 1920 * 640 / 1080 = 1137.8, which rounds up to 1138.
-                var h = ((float)ui_root.activeHeight / Screen.height);
-                ui_w = Mathf.CeilToInt(Screen.width * h);
+                var scale = ((float)ui_root.activeHeight / Screen.height);
+                ui_w = Mathf.CeilToInt(Screen.width * scale);
             }
 
             return ui_w;
@@ -80,9 +80,9 @@ public class CameraManager {
 			int ui_h = 640;
 
             if (null != ui_root) {
-                var h = ((float) ui_root.activeHeight / Screen.height);
+                var scale = ((float) ui_root.activeHeight / Screen.height);
                 // Screen.height cancels out, so this comes to about activeHeight.
-                ui_h = Mathf.CeilToInt(Screen.height * h);
+                ui_h = Mathf.CeilToInt(Screen.height * scale);
             }
 
             return ui_h;
