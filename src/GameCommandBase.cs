@@ -83,7 +83,7 @@ public class GameCommandBase : CommandBase {
     protected override void DefaultReceiveHandler(Instruction instruction) {
         RemoveWaitPanel("CommandWait_" + instruction.moduleId.ToString() + "_" + instruction.cmd.ToString(), instruction.socketClientVO.isShowLoading, instruction);
         if (LOG_ERROR_CMD) {
-            object serverData = instruction.serverData as object;
+            object serverData = instruction.serverData;
             if (null != serverData) {
                 int iResult = 0;
                 string sResult = string.Empty;
@@ -100,14 +100,14 @@ public class GameCommandBase : CommandBase {
                     }
                 } else {
                     System.Type trueType = serverData.GetType();
-                    PropertyInfo result1 = trueType.GetProperty("result");
-                    FieldInfo result2 = trueType.GetField("result");
-                    if (result1 != null) {
+                    PropertyInfo resultProperty = trueType.GetProperty("result");
+                    FieldInfo resultField = trueType.GetField("result");
+                    if (resultProperty != null) {
                         // The unboxing cast needs the member to be exactly int, or it throws. A
                         // property wins over a field of the same name.
-                        iResult = (int)result1.GetValue(serverData, null);
-                    } else if (result2 != null) {
-                        iResult = (int)result2.GetValue(serverData);
+                        iResult = (int)resultProperty.GetValue(serverData, null);
+                    } else if (resultField != null) {
+                        iResult = (int)resultField.GetValue(serverData);
                     }
                 }
                 if (iResult < 0) {
