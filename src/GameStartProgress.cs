@@ -39,7 +39,7 @@ public class GameStartProgress : Windows {
     private MediaPlayerCtrl _mpc;
 
     private UITexture _videoImage;
-    private RenderTexture _myTexture;
+    private RenderTexture _videoTexture;
     private UIPlayTween _playTween;
 
     /// <summary>
@@ -66,8 +66,8 @@ public class GameStartProgress : Windows {
             _mpc = getChild("VideoManager").GetComponent<MediaPlayerCtrl>();
             // 640x1316 with a 24-bit depth buffer. The video renders into it, and VideoImage shows
             // it.
-            _myTexture = new RenderTexture(640, 1316, 24);
-            _myTexture.Create();  
+            _videoTexture = new RenderTexture(640, 1316, 24);
+            _videoTexture.Create();  
 
             // Video volume follows the saved sound-effect setting. The stored value is unboxed as
             // double, so it must have been stored as a double.
@@ -94,9 +94,9 @@ public class GameStartProgress : Windows {
                      
             _playTween = _mpc.GetComponent<UIPlayTween>();
             _videoImage = getChild("VideoImage").GetComponent<UITexture>();         
-            _videoImage.mainTexture = _myTexture;
-            _mpc.OnEnd = new MediaPlayerCtrl.VideoEnd(OnVideoEnd);
-            _mpc.OnVideoError = new MediaPlayerCtrl.VideoError(OnVideoError);
+            _videoImage.mainTexture = _videoTexture;
+            _mpc.OnEnd = OnVideoEnd;
+            _mpc.OnVideoError = OnVideoError;
 
             _mpc.gameObject.SetActive(true);
         }
@@ -131,11 +131,11 @@ public class GameStartProgress : Windows {
             _videoImage = null;
         }
 
-        if (_myTexture != null)
+        if (_videoTexture != null)
         {
-            _myTexture.Release();
-            GameObject.Destroy(_myTexture);
-            _myTexture = null;
+            _videoTexture.Release();
+            GameObject.Destroy(_videoTexture);
+            _videoTexture = null;
         }
 
         if (_mpc != null)
@@ -167,8 +167,8 @@ public class GameStartProgress : Windows {
             if (curScreenScale > uiScreenScale)
             {
                 Transform bg = transform.Find("Bg");
-                float sc = curScreenScale / uiScreenScale;
-                bg.localScale = new Vector3(sc, sc, sc);
+                float scale = curScreenScale / uiScreenScale;
+                bg.localScale = new Vector3(scale, scale, scale);
             }
         }
 
