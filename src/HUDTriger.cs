@@ -10,12 +10,10 @@ public class HUDTriger : MonoBehaviour {
     /// coordinate space.
     /// </summary>
     public Vector3 PosTop() {
-        var p = HUD_TOP.position;
-        return CameraManager.instance.WorldToUI(p);
+        return CameraManager.instance.WorldToUI(HUD_TOP.position);
     }
 
     public Vector3 PosBottom() {
-        var p = HUD_BOTTOM.position;
-        return CameraManager.instance.WorldToUI(p);
+        return CameraManager.instance.WorldToUI(HUD_BOTTOM.position);
     }
 }
