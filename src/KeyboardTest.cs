@@ -7,14 +7,14 @@ using SLua;
 /// </summary>
 public class KeyboardTest : MonoBehaviour {
 
-    UIInput[] list;
+    UIInput[] inputs;
 
     public UIAnchor anchor = null;
     public UIAnchor inputAnchor = null;
 
 	private float height;
 
-	float num;
+	float frameCount;
 
     private LuaFunction luaF = null;
 
@@ -52,7 +52,7 @@ public class KeyboardTest : MonoBehaviour {
         }
 
         // Inputs are gathered once, so inputs added later are not checked.
-        list = targetObj.GetComponentsInChildren<UIInput>();
+        inputs = targetObj.GetComponentsInChildren<UIInput>();
         
         anchor = this.gameObject.GetComponent<UIAnchor>();
         if (anchor == null)
@@ -68,9 +68,9 @@ public class KeyboardTest : MonoBehaviour {
     {
         if (UIInput.selection != null)
         {
-            for (int i = 0; i < list.Length; i++)
+            for (int i = 0; i < inputs.Length; i++)
             {
-                if (list[i] == UIInput.selection)
+                if (inputs[i] == UIInput.selection)
                 {
                     return true;
                 }
@@ -87,10 +87,10 @@ public class KeyboardTest : MonoBehaviour {
 	void Update () 
 	{
 
-		// Runs every 10th frame. num is a float and counts exactly only up to 2^24 frames.
-		num ++;
+		// Runs every 10th frame. frameCount is a float and counts exactly only up to 2^24 frames.
+		frameCount ++;
 
-		if ((num % 10) != 0)
+		if ((frameCount % 10) != 0)
 		{
 			return;
 		}
@@ -104,20 +104,19 @@ public class KeyboardTest : MonoBehaviour {
         {
             float prevHeight = lastHeight;
 
-            Vector3 wd = CameraManager.instance.ui_camera.WorldToScreenPoint(UIInput.selection.label.worldCorners[0]);
+            Vector3 labelScreenPoint = CameraManager.instance.ui_camera.WorldToScreenPoint(UIInput.selection.label.worldCorners[0]);
             // The focused label's bottom-left screen point is taken once per focus session. isNew
             // resets when focus is lost.
             if (!isNew)
             {
-                this.oriV3 = wd;
+                this.oriV3 = labelScreenPoint;
                 isNew = true;
             }
             
 
             if (Application.platform == RuntimePlatform.Android)
             {
-                float gap = AndroidGetKeyboardHeight();
-                height = gap;
+                height = AndroidGetKeyboardHeight();
 
                 // Converts device pixels to Unity pixels. Example: an 800 px keyboard,
                 // screenHeight 2400 and Screen.height 1200 give 400.
@@ -125,8 +124,7 @@ public class KeyboardTest : MonoBehaviour {
             }
             else if (Application.platform == RuntimePlatform.IPhonePlayer)
             {
-                float gap = IOSGetKeyboardHeight();
-                height = gap;
+                height = IOSGetKeyboardHeight();
             }
             else
             {
@@ -191,7 +189,7 @@ public class KeyboardTest : MonoBehaviour {
             // On this path lastHeight updates every tick. Without Lua it updates only when the
             // offset changes.
             lastHeight = height;
-            luaF.call((object)height, (object)anchor);
+            luaF.call(height, anchor);
         }
 
         
