@@ -12,12 +12,12 @@ public class WinsManager
 {
 	public static readonly WinsManager instance=new WinsManager();
 	private Dictionary<int,Windows> _winDepot;
-	private Dictionary<int,bool> _tempHash;
+	private Dictionary<int,bool> _visitedWinIds;
 	/// <summary>
 	/// Keys are prefab names whose asset load is in flight; a name present here means a later open
 	/// for it returns early and waits for the load callback.
 	/// </summary>
-	private Hashtable _loadingSn;
+	private Hashtable _loadingPrefabs;
 	private List<WindowsOperData> _openList=new List<WindowsOperData>();
 	
 	/// <summary>
@@ -29,8 +29,8 @@ public class WinsManager
 	public WinsManager()
 	{
 		_winDepot=new Dictionary<int, Windows>();
-		_tempHash=new Dictionary<int, bool>();
-		_loadingSn=new Hashtable();
+		_visitedWinIds=new Dictionary<int, bool>();
+		_loadingPrefabs=new Hashtable();
 	}
 	
 	//打开窗口
@@ -245,11 +245,11 @@ public class WinsManager
 				_forzenTime=TimeUtil.unscaledTime;
 			}
 			
-			if(_loadingSn.ContainsKey(prefab))//在加载中 直接退出，等加载回调回来在打开他
+			if(_loadingPrefabs.ContainsKey(prefab))//在加载中 直接退出，等加载回调回来在打开他
 			{
 				return;
 			}	
-			_loadingSn.Add(prefab,true);
+			_loadingPrefabs.Add(prefab,true);
 			Hashtable loadObj=new Hashtable();
 			loadObj.Add("prefab",prefab);
 			loadObj.Add("layer",layerType);
@@ -261,18 +261,18 @@ public class WinsManager
 	}
 	
 	/// <summary>
-	/// Asset load callback; obj2 is the Hashtable built in RealyOpenWin, with the keys prefab,
+	/// Asset load callback; loadParam is the Hashtable built in RealyOpenWin, with the keys prefab,
 	/// layer, data, back and openParam.
 	/// </summary>
-	private void LoadWinComplete(UnityEngine.Object obj,object obj2)
+	private void LoadWinComplete(UnityEngine.Object asset,object loadParam)
 	{
-		if(obj2==null)
+		if(loadParam==null)
 		{
 			LogManager.instance.LogWarning("WinsManager.LoadWinComplete 回调的obj2的参数有异常 请检查");
 			return;
 		}
 		
-		Hashtable loadObj=obj2 as Hashtable;
+		Hashtable loadObj=loadParam as Hashtable;
 		
 		if(loadObj==null)
 		{
@@ -301,14 +301,14 @@ public class WinsManager
 		Windows win=null;
 		// A missing key means the window was closed while loading, so the loaded asset is dropped
 		// and not opened.
-		if(!_loadingSn.ContainsKey(prefab))
+		if(!_loadingPrefabs.ContainsKey(prefab))
 		{
-			_loadingSn.Remove(prefab);
+			_loadingPrefabs.Remove(prefab);
 			return;
 		}
 		
-		_loadingSn.Remove(prefab);
-		if(obj==null)
+		_loadingPrefabs.Remove(prefab);
+		if(asset==null)
 		{
 			LogManager.instance.LogWarning("WinsManager open的回调 加载结果为null 请检查 prefab："+prefab);
 			return;
@@ -317,7 +317,7 @@ public class WinsManager
 		{
 			// Any failure while instantiating or setting up the window is caught here so the log
 			// keeps the real stack trace; the partly made window is then closed.
-			GameObject go=UnityEngine.Object.Instantiate((GameObject) obj) as GameObject;
+			GameObject go=UnityEngine.Object.Instantiate((GameObject) asset) as GameObject;
 			win = go.GetComponent<Windows>();
 			win.winName = prefab;
 			int sn=SnManager.instance.GetSn();
@@ -451,9 +451,9 @@ public class WinsManager
 		if(win==null)
 		{
 			AssetManager.StopLoadAsset(prefab);
-			if(_loadingSn.ContainsKey(prefab))
+			if(_loadingPrefabs.ContainsKey(prefab))
 			{
-				_loadingSn.Remove(prefab);
+				_loadingPrefabs.Remove(prefab);
 			}
 			return;
 		}
@@ -479,9 +479,9 @@ public class WinsManager
 		if(win==null)
 		{
 			AssetManager.StopLoadAsset(prefab);
-			if(_loadingSn.ContainsKey(prefab))
+			if(_loadingPrefabs.ContainsKey(prefab))
 			{
-				_loadingSn.Remove(prefab);
+				_loadingPrefabs.Remove(prefab);
 			}
 			return;
 		}
@@ -659,7 +659,7 @@ public class WinsManager
 	/// <summary> 查询窗口是否正在展示 或 即将展示(通过接口打开的异步 或 延迟打开) </summary>
 	public bool isWindowShowing(string prefab)
 	{
-		if(_loadingSn.ContainsKey(prefab))
+		if(_loadingPrefabs.ContainsKey(prefab))
 		{
 			return true;
 		}
@@ -692,9 +692,9 @@ public class WinsManager
 	{
 		// Frees the serial number, destroys the GameObject and unloads the asset; the window must
 		// not be used after this.
-		int sign = baseWin.winId;
-		_winDepot.Remove(sign);
-		SnManager.instance.DisposeSn(sign);
+		int sn = baseWin.winId;
+		_winDepot.Remove(sn);
+		SnManager.instance.DisposeSn(sn);
 		baseWin.Dispose();
 		UnityEngine.Object.Destroy(baseWin.gameObject);
 		AssetManager.DestroyAsset(baseWin.winName);
@@ -725,39 +725,39 @@ public class WinsManager
 	public void updateAllWin(string updateType, object obj)
 	{
 		// Guards against visiting one winId twice in a single pass.
-		_tempHash.Clear();
+		_visitedWinIds.Clear();
 		ArrayList values=new ArrayList(_winDepot.Values);
 		for(int i=0,len=values.Count;i<len;i++)
 		{
 			Windows win=values[i] as Windows;
 			int instanceId = win.winId;
-			if (_tempHash.ContainsKey(instanceId))
+			if (_visitedWinIds.ContainsKey(instanceId))
 			{
 				continue;
 			}
-			_tempHash.Add(instanceId, true);
+			_visitedWinIds.Add(instanceId, true);
 			if(!win.isAlive)
 			{
 				continue;
 			}
 			win.GUpdateWins(updateType, obj);
 		}
-		_tempHash.Clear();
+		_visitedWinIds.Clear();
 	}
 
 	public void UpdateOneWins(int winUpdateId, int cmd, object obj)
 	{
-		_tempHash.Clear();
+		_visitedWinIds.Clear();
 		ArrayList values=new ArrayList(_winDepot.Values);
 		for(int i=0,len=values.Count;i<len;i++)
 		{
 			Windows win=values[i] as Windows;
 			int instanceId = win.winId;
-			if (_tempHash.ContainsKey(instanceId))
+			if (_visitedWinIds.ContainsKey(instanceId))
 			{
 				continue;
 			}
-			_tempHash.Add(instanceId, true);
+			_visitedWinIds.Add(instanceId, true);
 			if(!win.isAlive)
 			{
 				continue;
@@ -767,7 +767,7 @@ public class WinsManager
 				win.UpdateWins(winUpdateId, cmd, obj);
 			}
 		}
-		_tempHash.Clear();
+		_visitedWinIds.Clear();
 	}
 	
 	/// <summary>
@@ -831,8 +831,8 @@ public class WinsManager
 	/// <summary> 检察一切需要废弃的窗口 </summary>
 	public void CheckDispose()
 	{
-		_tempHash.Clear();
-		ArrayList tempList=new ArrayList();
+		_visitedWinIds.Clear();
+		ArrayList disposeList=new ArrayList();
 		double curTime=ServerTimeManager.instance.curTime;
 		double interval=0;
 		
@@ -841,11 +841,11 @@ public class WinsManager
 		{
 			Windows win=values[i] as Windows;
 			int instanceId = win.winId;
-			if (_tempHash.ContainsKey(instanceId))
+			if (_visitedWinIds.ContainsKey(instanceId))
 			{
 				continue;
 			}
-			_tempHash.Add(instanceId, true);
+			_visitedWinIds.Add(instanceId, true);
 			
 			if(!win.isAlive)
 			{
@@ -854,31 +854,31 @@ public class WinsManager
 				{
 					if(interval>win.keepTime)
 					{
-						tempList.Add(win);
+						disposeList.Add(win);
 					}
 					else if(PlatformManager.instance.IsLowIphone())
 					{
-						tempList.Add(win);
+						disposeList.Add(win);
 					}
 				}
 			}
 		}
 		
 		//这个必须要加上否则会抱错
-		_tempHash.Clear();
+		_visitedWinIds.Clear();
 		
 		//小于等于0就返回
-		if(tempList.Count<=0)
+		if(disposeList.Count<=0)
 		{
 			return;
 		}
-		for(int i=0,len=tempList.Count;i<len;i++)
+		for(int i=0,len=disposeList.Count;i<len;i++)
 		{
-			Windows win=tempList[i] as Windows;
+			Windows win=disposeList[i] as Windows;
 			KillWin(win);
 		}
 		
-		tempList.Clear();
+		disposeList.Clear();
 	}
 	
 	//判断以下窗口列表里有没有活着的
@@ -940,29 +940,29 @@ public class WinsManager
 			return;
 		}
 		
-		WindowsOperData data1=_openList[0];
+		WindowsOperData operData=_openList[0];
 		_openList.RemoveAt(0);
-		int state=data1.state;
+		int state=operData.state;
 		
-		string prefab=data1.prefab;
+		string prefab=operData.prefab;
 		//先判断窗口是不是即将关闭 再确定是打开窗口还是延时关闭 还是关闭窗口，这实际上是要保证操作一定要比打开窗口要晚 这个判断一定要在操作议程上优化以后
 		//如果有这类情况的出现，第二层不允许这样的情况出现，打开一定要比 关闭早，延时不允许
 		if(state==WindowsOperData.OPEN_STATE)
 		{
-			this._nextFrameOpen=data1;
-			EventManager.instance.SendEvent("WINDOW_LIFE_READY_OPEN",null,prefab,CheckNeedWindowBg(prefab,data1.layerType));
+			this._nextFrameOpen=operData;
+			EventManager.instance.SendEvent("WINDOW_LIFE_READY_OPEN",null,prefab,CheckNeedWindowBg(prefab,operData.layerType));
 		}
 		else if(state==WindowsOperData.DELAY_CLOSE_STATE)
 		{
-			instance.CloseWinDelayControl(prefab,data1.closeParam);
+			instance.CloseWinDelayControl(prefab,operData.closeParam);
 		}
 		else if(state==WindowsOperData.CLOSE_STATE)
 		{
-			instance.RealyCloseWin(prefab,data1.rightNowKill,data1.closeParam);
+			instance.RealyCloseWin(prefab,operData.rightNowKill,operData.closeParam);
 			// A real close releases the freeze so the next request can run on the next frame.
 			_forzenTime=TimeUtil.unscaledTime;
 		}
-		data1=null;
+		operData=null;
 	}
 	
 	/// <summary> 判断窗口需不需打开 关闭操作播放的时候 底图黑灰遮罩 </summary>
