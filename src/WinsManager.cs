@@ -317,7 +317,7 @@ public class WinsManager
 		{
 			// Any failure while instantiating or setting up the window is caught here so the log
 			// keeps the real stack trace; the partly made window is then closed.
-			GameObject go=UnityEngine.Object.Instantiate((GameObject) asset) as GameObject;
+			GameObject go=UnityEngine.Object.Instantiate((GameObject) asset);
 			win = go.GetComponent<Windows>();
 			win.winName = prefab;
 			int sn=SnManager.instance.GetSn();
@@ -887,8 +887,7 @@ public class WinsManager
 		int l = strList.Length;
 		for (int i = 0; i < l; i++)
 		{
-			Windows getWin = GetWin(strList[i]);
-			var win = getWin;
+			Windows win = GetWin(strList[i]);
 			if (win != null && win.isAlive)
 			{
 				return true;
@@ -934,8 +933,7 @@ public class WinsManager
 				return;
 		}
 		
-		float times=TimeUtil.unscaledTime;
-		if(times<_forzenTime)
+		if(TimeUtil.unscaledTime<_forzenTime)
 		{
 			return;
 		}
