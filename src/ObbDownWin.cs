@@ -78,8 +78,8 @@ public class ObbDownWin : MonoBehaviour {
             {
                 // Seconds left = remaining bytes / 1024 / speed in KB/s, floored. Example: 100 MB
                 // at 40% and speed 512 gives 120 s, shown as 00:02:00. Skipped while speed is 0.
-                double sizeKb = System.Convert.ToDouble(ObbHttpManager.instance.size);
-                double sizeTmp = sizeKb - (progress * sizeKb) / 100;
+                double sizeBytes = System.Convert.ToDouble(ObbHttpManager.instance.size);
+                double sizeTmp = sizeBytes - (progress * sizeBytes) / 100;
                 sizeTmp = sizeTmp / 1024 / speed;
                 int sec = (int)System.Math.Floor(sizeTmp);
 
@@ -155,8 +155,7 @@ public class ObbDownWin : MonoBehaviour {
         // A failure only shows the error text. The bar and labels keep updating.
         if (ObbHttpManager.instance.loadFail)
         {
-            string errorString = ObbHttpManager.instance.errorString;
-            DescLabel2.text = errorString;
+            DescLabel2.text = ObbHttpManager.instance.errorString;
         }
 	}
 
