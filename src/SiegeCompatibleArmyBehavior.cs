@@ -131,7 +131,7 @@ public class SiegeCompatibleArmyBehavior : SiegeArmyBehaviorBase
 
         if (motionInCallBack == null)
         {
-            motionInCallBack = new Action<object, SiegeArmyBehaviorBase>(OnMotionInCallBack);
+            motionInCallBack = OnMotionInCallBack;
         }
 
         // Removing before adding keeps an action from being registered twice. Registering the same
@@ -150,7 +150,7 @@ public class SiegeCompatibleArmyBehavior : SiegeArmyBehaviorBase
 
         if (motionOutCallBack == null)
         {
-            motionOutCallBack = new Action<object, SiegeArmyBehaviorBase>(OnMotionOutCallBack);
+            motionOutCallBack = OnMotionOutCallBack;
         }
 
         motionOutCallBack -= action;
@@ -356,7 +356,7 @@ public class SiegeCompatibleArmyBehavior : SiegeArmyBehaviorBase
 
                         // The unit always travels 10 units over 0.5 s of tween time, before the
                         // time scale below is applied.
-                        var val = DOTween.Sequence()
+                        var flight = DOTween.Sequence()
                               .Append(transform.DOMove(transform.position + offset.normalized * 10.0f, 0.5f))
                               .SetTarget(transform)
                               .SetTarget(this)
@@ -372,7 +372,7 @@ public class SiegeCompatibleArmyBehavior : SiegeArmyBehaviorBase
                                   }
                               }).SetAutoKill();//飞行
                         
-                        val.timeScale = val.Duration() / block.dieTime;
+                        flight.timeScale = flight.Duration() / block.dieTime;
                     }
                 }
                 break;
