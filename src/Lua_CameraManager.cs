@@ -13,7 +13,7 @@ public class Lua_CameraManager : LuaObject
     /// Called from Lua as CameraManager(). Pushes the flag and the new object, so it returns 2.
     /// </summary>
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int constructorJXnTT163875(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -29,7 +29,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int initvYwAt333298(IntPtr l)
+    static public int init(IntPtr l)
     {
         try
         {
@@ -46,7 +46,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int InitMainCameraTLILT142748(IntPtr l)
+    static public int InitMainCamera(IntPtr l)
     {
         try
         {
@@ -61,7 +61,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int WorldToUILgMuC238855(IntPtr l)
+    static public int WorldToUI(IntPtr l)
     {
         try
         {
@@ -82,7 +82,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int CameraDistanceJkERd352364(IntPtr l)
+    static public int CameraDistance(IntPtr l)
     {
         try
         {
@@ -100,7 +100,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int DestroyLQORZ345193(IntPtr l)
+    static public int Destroy(IntPtr l)
     {
         try
         {
@@ -120,7 +120,7 @@ public class Lua_CameraManager : LuaObject
     /// addMember below.
     /// </summary>
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_instancexBpgO169343(IntPtr l)
+    static public int get_instance(IntPtr l)
     {
         try
         {
@@ -134,7 +134,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_ratioWHhDxLi40347(IntPtr l)
+    static public int get_ratioWH(IntPtr l)
     {
         try
         {
@@ -149,7 +149,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_ratioWHjEJhs169973(IntPtr l)
+    static public int set_ratioWH(IntPtr l)
     {
         try
         {
@@ -167,7 +167,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_main_cameraacIrk164087(IntPtr l)
+    static public int get_main_camera(IntPtr l)
     {
         try
         {
@@ -183,7 +183,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_ui_cameraHejtp383916(IntPtr l)
+    static public int get_ui_camera(IntPtr l)
     {
         try
         {
@@ -198,7 +198,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_ui_cameraPiEvb12473(IntPtr l)
+    static public int set_ui_camera(IntPtr l)
     {
         try
         {
@@ -215,7 +215,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_ui_uicamerablQhu353065(IntPtr l)
+    static public int get_ui_uicamera(IntPtr l)
     {
         try
         {
@@ -230,7 +230,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_ui_uicamerasmluT310723(IntPtr l)
+    static public int set_ui_uicamera(IntPtr l)
     {
         try
         {
@@ -247,7 +247,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_ui_rootXicwi400109(IntPtr l)
+    static public int get_ui_root(IntPtr l)
     {
         try
         {
@@ -262,7 +262,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_ui_rootViMvF13197(IntPtr l)
+    static public int set_ui_root(IntPtr l)
     {
         try
         {
@@ -279,7 +279,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_NGUIWQMiUO389973(IntPtr l)
+    static public int get_NGUIW(IntPtr l)
     {
         try
         {
@@ -295,7 +295,7 @@ public class Lua_CameraManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_NGUIHXdpte174308(IntPtr l)
+    static public int get_NGUIH(IntPtr l)
     {
         try
         {
@@ -311,28 +311,28 @@ public class Lua_CameraManager : LuaObject
     }
     /// <summary>
     /// Registers the members under the Lua name "CameraManager". The method names and property
-    /// names given here are what scripts use, not the C# wrapper names.
+    /// names given here are what scripts use.
     /// </summary>
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"CameraManager");
-        addMember(l,initvYwAt333298,"init");
-        addMember(l,InitMainCameraTLILT142748,"InitMainCamera");
-        addMember(l,WorldToUILgMuC238855,"WorldToUI");
-        addMember(l,CameraDistanceJkERd352364,"CameraDistance");
-        addMember(l,DestroyLQORZ345193,"Destroy");
+        addMember(l,init,"init");
+        addMember(l,InitMainCamera,"InitMainCamera");
+        addMember(l,WorldToUI,"WorldToUI");
+        addMember(l,CameraDistance,"CameraDistance");
+        addMember(l,Destroy,"Destroy");
         // Static members pass false and instance members pass true in the last argument; keep the
         // two matched to the C# declaration.
-        addMember(l,"instance",get_instancexBpgO169343,null,false);
-        addMember(l,"ratioWH",get_ratioWHhDxLi40347,set_ratioWHjEJhs169973,true);
-        addMember(l,"main_camera",get_main_cameraacIrk164087,null,true);
-        addMember(l,"ui_camera",get_ui_cameraHejtp383916,set_ui_cameraPiEvb12473,true);
-        addMember(l,"ui_uicamera",get_ui_uicamerablQhu353065,set_ui_uicamerasmluT310723,true);
-        addMember(l,"ui_root",get_ui_rootXicwi400109,set_ui_rootViMvF13197,true);
-        addMember(l,"NGUIW",get_NGUIWQMiUO389973,null,true);
-        addMember(l,"NGUIH",get_NGUIHXdpte174308,null,true);
+        addMember(l,"instance",get_instance,null,false);
+        addMember(l,"ratioWH",get_ratioWH,set_ratioWH,true);
+        addMember(l,"main_camera",get_main_camera,null,true);
+        addMember(l,"ui_camera",get_ui_camera,set_ui_camera,true);
+        addMember(l,"ui_uicamera",get_ui_uicamera,set_ui_uicamera,true);
+        addMember(l,"ui_root",get_ui_root,set_ui_root,true);
+        addMember(l,"NGUIW",get_NGUIW,null,true);
+        addMember(l,"NGUIH",get_NGUIH,null,true);
         // The constructor passed here is what lets Lua create a CameraManager; no base type is
         // given.
-        createTypeMetatable(l,constructorJXnTT163875, typeof(CameraManager));
+        createTypeMetatable(l,constructor, typeof(CameraManager));
     }
 }
