@@ -1,7 +1,7 @@
 public class Lua_CameraSprite : SLua.LuaObject {
 
     [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-    static public int get_sourceQtial233578(System.IntPtr l) {
+    static public int get_source(System.IntPtr l) {
         try {
             CameraSprite self = (CameraSprite)checkSelf(l);
             // The leading true tells the Lua side the call succeeded; the value comes after it, so
@@ -16,7 +16,7 @@ public class Lua_CameraSprite : SLua.LuaObject {
     }
 	
     [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-    static public int set_sourcetmaDw441356(System.IntPtr l) {
+    static public int set_source(System.IntPtr l) {
         try {
             CameraSprite self = (CameraSprite)checkSelf(l);
             UnityEngine.RenderTexture v;
@@ -33,7 +33,7 @@ public class Lua_CameraSprite : SLua.LuaObject {
     }
 
     [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-    static public int get_cameraNamefZoAl273123(System.IntPtr l) {
+    static public int get_cameraName(System.IntPtr l) {
         try {
             CameraSprite self = (CameraSprite)checkSelf(l);
             SLua.LuaObject.pushValue(l,true);
@@ -46,7 +46,7 @@ public class Lua_CameraSprite : SLua.LuaObject {
     }
 
     [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-    static public int set_cameraNameyPFyN52256(System.IntPtr l) {
+    static public int set_cameraName(System.IntPtr l) {
         try {
             CameraSprite self = (CameraSprite)checkSelf(l);
             string v;
@@ -64,8 +64,8 @@ public class Lua_CameraSprite : SLua.LuaObject {
 	public static void reg(System.IntPtr l) {
 		getTypeTable(l,"CameraSprite");
 		// The trailing true registers these as instance members, resolved through checkSelf.
-		addMember(l,"source",get_sourceQtial233578,set_sourcetmaDw441356,true);
-		addMember(l,"cameraName",get_cameraNamefZoAl273123,set_cameraNameyPFyN52256,true);
+		addMember(l,"source",get_source,set_source,true);
+		addMember(l,"cameraName",get_cameraName,set_cameraName,true);
 		// Naming MonoBehaviour as parent lets Lua reach inherited members not registered here.
 		createTypeMetatable(l,null, typeof(CameraSprite),typeof(UnityEngine.MonoBehaviour));
 	}
