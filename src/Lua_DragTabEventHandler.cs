@@ -8,7 +8,7 @@ using LuaInterface;
 public class Lua_DragTabEventHandler : LuaObject
 {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_onDragTabEventEcZZS361296(IntPtr l)
+    static public int set_onDragTabEvent(IntPtr l)
     {
         try
         {
@@ -32,7 +32,7 @@ public class Lua_DragTabEventHandler : LuaObject
     {
         getTypeTable(l,"DragTabEventHandler");
         // There is a setter and no getter, so scripts can assign the event but never read it.
-        addMember(l,"onDragTabEvent",null,set_onDragTabEventEcZZS361296,true);
+        addMember(l,"onDragTabEvent",null,set_onDragTabEvent,true);
         createTypeMetatable(l,null, typeof(DragTabEventHandler),typeof(UnityEngine.MonoBehaviour));
     }
 }
