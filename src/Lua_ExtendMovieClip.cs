@@ -14,7 +14,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	/// function pointer; removing it breaks registration on ahead-of-time compiled platforms.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int AddFrameEventsmlNN193022(IntPtr l)
+	static public int AddFrameEvent(IntPtr l)
 	{
 		int result;
 		try
@@ -44,7 +44,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GoToAndPlayAAMdC246335(IntPtr l)
+	static public int GoToAndPlay(IntPtr l)
 	{
 		int result;
 		try
@@ -68,7 +68,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GoToAndStopNwXoa184403(IntPtr l)
+	static public int GoToAndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -92,7 +92,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_srcSpritejnZqf61472(IntPtr l)
+	static public int get_srcSprite(IntPtr l)
 	{
 		int result;
 		try
@@ -111,7 +111,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_srcSpriteEDIMl492465(IntPtr l)
+	static public int set_srcSprite(IntPtr l)
 	{
 		int result;
 		try
@@ -131,7 +131,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_atlasListLVPeE317069(IntPtr l)
+	static public int get_atlasList(IntPtr l)
 	{
 		int result;
 		try
@@ -149,7 +149,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_atlasListgygbn98128(IntPtr l)
+	static public int set_atlasList(IntPtr l)
 	{
 		int result;
 		try
@@ -170,7 +170,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_atlasLoopTagListDyjpF74666(IntPtr l)
+	static public int get_atlasLoopTagList(IntPtr l)
 	{
 		int result;
 		try
@@ -188,7 +188,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_atlasLoopTagListJinwn469095(IntPtr l)
+	static public int set_atlasLoopTagList(IntPtr l)
 	{
 		int result;
 		try
@@ -210,7 +210,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_frameTimeyLDdL324390(IntPtr l)
+	static public int get_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -228,7 +228,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_frameTimejKRMQ288589(IntPtr l)
+	static public int set_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -249,7 +249,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isHidePlayEndiFNyB206011(IntPtr l)
+	static public int get_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -267,7 +267,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isHidePlayEndXTbhL428979(IntPtr l)
+	static public int set_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -287,7 +287,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isPlayingErGJt489055(IntPtr l)
+	static public int get_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -305,7 +305,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isPlayingYLhOs313408(IntPtr l)
+	static public int set_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -327,7 +327,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isEndStopAowjj115489(IntPtr l)
+	static public int get_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -345,7 +345,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isEndStopKRHPu211241(IntPtr l)
+	static public int set_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -371,16 +371,16 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	public static void reg(IntPtr l)
 	{
 		SLua.LuaObject.getTypeTable(l, "ExtendMovieClip");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.AddFrameEventsmlNN193022), "AddFrameEvent");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndPlayAAMdC246335), "GoToAndPlay");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndStopNwXoa184403), "GoToAndStop");
-		SLua.LuaObject.addMember(l, "srcSprite", new LuaCSFunction(Lua_ExtendMovieClip.get_srcSpritejnZqf61472), new LuaCSFunction(Lua_ExtendMovieClip.set_srcSpriteEDIMl492465), true);
-		SLua.LuaObject.addMember(l, "atlasList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasListLVPeE317069), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasListgygbn98128), true);
-		SLua.LuaObject.addMember(l, "atlasLoopTagList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasLoopTagListDyjpF74666), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasLoopTagListJinwn469095), true);
-		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendMovieClip.get_frameTimeyLDdL324390), new LuaCSFunction(Lua_ExtendMovieClip.set_frameTimejKRMQ288589), true);
-		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendMovieClip.get_isHidePlayEndiFNyB206011), new LuaCSFunction(Lua_ExtendMovieClip.set_isHidePlayEndXTbhL428979), true);
-		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendMovieClip.get_isPlayingErGJt489055), new LuaCSFunction(Lua_ExtendMovieClip.set_isPlayingYLhOs313408), true);
-		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendMovieClip.get_isEndStopAowjj115489), new LuaCSFunction(Lua_ExtendMovieClip.set_isEndStopKRHPu211241), true);
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.AddFrameEvent), "AddFrameEvent");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndPlay), "GoToAndPlay");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndStop), "GoToAndStop");
+		SLua.LuaObject.addMember(l, "srcSprite", new LuaCSFunction(Lua_ExtendMovieClip.get_srcSprite), new LuaCSFunction(Lua_ExtendMovieClip.set_srcSprite), true);
+		SLua.LuaObject.addMember(l, "atlasList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasList), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasList), true);
+		SLua.LuaObject.addMember(l, "atlasLoopTagList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasLoopTagList), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasLoopTagList), true);
+		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendMovieClip.get_frameTime), new LuaCSFunction(Lua_ExtendMovieClip.set_frameTime), true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendMovieClip.get_isHidePlayEnd), new LuaCSFunction(Lua_ExtendMovieClip.set_isHidePlayEnd), true);
+		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendMovieClip.get_isPlaying), new LuaCSFunction(Lua_ExtendMovieClip.set_isPlaying), true);
+		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendMovieClip.get_isEndStop), new LuaCSFunction(Lua_ExtendMovieClip.set_isEndStop), true);
 		// No constructor is registered, so scripts cannot create this component with new and must
 		// reach an existing one; MonoBehaviour is given as the parent so its bound members are
 		// also available.
