@@ -9,7 +9,7 @@ using UnityEngine;
 public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GoToAndPlayaHDgG113696(IntPtr l)
+	static public int GoToAndPlay(IntPtr l)
 	{
 		int result;
 		try
@@ -32,7 +32,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_srcTexturexPbBR486323(IntPtr l)
+	static public int get_srcTexture(IntPtr l)
 	{
 		int result;
 		try
@@ -50,7 +50,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_srcTextureXIvoh467631(IntPtr l)
+	static public int set_srcTexture(IntPtr l)
 	{
 		int result;
 		try
@@ -70,7 +70,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_textureListBDWph128686(IntPtr l)
+	static public int get_textureList(IntPtr l)
 	{
 		int result;
 		try
@@ -88,7 +88,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_textureListEqhqt175494(IntPtr l)
+	static public int set_textureList(IntPtr l)
 	{
 		int result;
 		try
@@ -110,7 +110,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_frameTimeXyIXv321796(IntPtr l)
+	static public int get_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -128,7 +128,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_frameTimeXKLHj138329(IntPtr l)
+	static public int set_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -149,7 +149,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isHidePlayEndXsRqF205667(IntPtr l)
+	static public int get_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -167,7 +167,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isHidePlayEndtMGMq342347(IntPtr l)
+	static public int set_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -187,7 +187,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isPlayingbrGNB20176(IntPtr l)
+	static public int get_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -205,7 +205,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isPlayingUYmBA390591(IntPtr l)
+	static public int set_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -226,7 +226,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isEndStopayPxW409416(IntPtr l)
+	static public int get_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -244,7 +244,7 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isEndStopxyUHc171685(IntPtr l)
+	static public int set_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -269,13 +269,13 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	public static void reg(IntPtr l)
 	{
 		SLua.LuaObject.getTypeTable(l, "ExtendTextureMovieClip");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendTextureMovieClip.GoToAndPlayaHDgG113696), "GoToAndPlay");
-		SLua.LuaObject.addMember(l, "srcTexture", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_srcTexturexPbBR486323), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_srcTextureXIvoh467631), true);
-		SLua.LuaObject.addMember(l, "textureList", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_textureListBDWph128686), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_textureListEqhqt175494), true);
-		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_frameTimeXyIXv321796), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_frameTimeXKLHj138329), true);
-		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isHidePlayEndXsRqF205667), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isHidePlayEndtMGMq342347), true);
-		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isPlayingbrGNB20176), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isPlayingUYmBA390591), true);
-		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isEndStopayPxW409416), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isEndStopxyUHc171685), true);
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendTextureMovieClip.GoToAndPlay), "GoToAndPlay");
+		SLua.LuaObject.addMember(l, "srcTexture", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_srcTexture), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_srcTexture), true);
+		SLua.LuaObject.addMember(l, "textureList", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_textureList), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_textureList), true);
+		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_frameTime), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_frameTime), true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isHidePlayEnd), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isHidePlayEnd), true);
+		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isPlaying), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isPlaying), true);
+		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isEndStop), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isEndStop), true);
 		// Passing null as the constructor means script cannot create this component with new;
 		// MonoBehaviour is given as the parent so its bound members are inherited.
 		SLua.LuaObject.createTypeMetatable(l, null, typeof(ExtendTextureMovieClip), typeof(MonoBehaviour));
