@@ -9,7 +9,7 @@ using LuaInterface;
 public class Lua_FogElementSetting : LuaObject
 {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int constructorbmZAx183399(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -25,7 +25,7 @@ public class Lua_FogElementSetting : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int CustomUpdateiIDsq104381(IntPtr l)
+    static public int CustomUpdate(IntPtr l)
     {
         try
         {
@@ -41,7 +41,7 @@ public class Lua_FogElementSetting : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_mValuebGdYK108007(IntPtr l)
+    static public int get_mValue(IntPtr l)
     {
         try
         {
@@ -56,7 +56,7 @@ public class Lua_FogElementSetting : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_mValueImJWu432087(IntPtr l)
+    static public int set_mValue(IntPtr l)
     {
         try
         {
@@ -75,7 +75,7 @@ public class Lua_FogElementSetting : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_delayTimeeCQUO454476(IntPtr l)
+    static public int get_delayTime(IntPtr l)
     {
         try
         {
@@ -90,7 +90,7 @@ public class Lua_FogElementSetting : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_delayTimeRXCGk261009(IntPtr l)
+    static public int set_delayTime(IntPtr l)
     {
         try
         {
@@ -110,11 +110,11 @@ public class Lua_FogElementSetting : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"FogElementSetting");
-        addMember(l,CustomUpdateiIDsq104381,"CustomUpdate");
-        addMember(l,"mValue",get_mValuebGdYK108007,set_mValueImJWu432087,true);
-        addMember(l,"delayTime",get_delayTimeeCQUO454476,set_delayTimeRXCGk261009,true);
+        addMember(l,CustomUpdate,"CustomUpdate");
+        addMember(l,"mValue",get_mValue,set_mValue,true);
+        addMember(l,"delayTime",get_delayTime,set_delayTime,true);
         // Declaring ThreadMonoBehavior as the parent type lets members bound for that type be
         // found through this one.
-        createTypeMetatable(l,constructorbmZAx183399, typeof(FogElementSetting),typeof(ThreadMonoBehavior));
+        createTypeMetatable(l,constructor, typeof(FogElementSetting),typeof(ThreadMonoBehavior));
     }
 }
