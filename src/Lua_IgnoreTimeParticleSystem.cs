@@ -8,7 +8,7 @@ using LuaInterface;
 public class Lua_IgnoreTimeParticleSystem : LuaObject
 {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int InitChildrenCSDDc425799(IntPtr l)
+    static public int InitChildren(IntPtr l)
     {
         try
         {
@@ -25,7 +25,7 @@ public class Lua_IgnoreTimeParticleSystem : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"IgnoreTimeParticleSystem");
-        addMember(l,InitChildrenCSDDc425799,"InitChildren");
+        addMember(l,InitChildren,"InitChildren");
         // Passing null for the constructor means scripts cannot create this component with new;
         // they have to get an existing instance.
         createTypeMetatable(l,null, typeof(IgnoreTimeParticleSystem),typeof(UnityEngine.MonoBehaviour));
