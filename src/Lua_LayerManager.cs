@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class Lua_LayerManager : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorlmjdh416176(IntPtr l) {
+	static public int constructor(IntPtr l) {
 		try {
 			{
 				var self = new LayerManager();
@@ -26,7 +26,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int initJJYMA50439(IntPtr l) {
+	static public int init(IntPtr l) {
 		try {
 			// checkSelf reads the Lua object at stack slot 1; a wrong or missing self throws and
 			// ends in the catch below.
@@ -41,7 +41,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GetDepthZStoR314898(IntPtr l) {
+	static public int GetDepth(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject a1;
@@ -57,7 +57,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_instanceHrUYS394959(IntPtr l) {
+	static public int get_instance(IntPtr l) {
 		try {
 			pushValue(l,true);
 			// Static member, so no self is checked; the value is pushed as LayerManager.instance
@@ -70,7 +70,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_LAYER_POOLifrmL407585(IntPtr l) {
+	static public int get_LAYER_POOL(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -82,7 +82,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_LAYER_POOLEhjlw163069(IntPtr l) {
+	static public int set_LAYER_POOL(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -98,7 +98,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_HUDRNuAQ132872(IntPtr l) {
+	static public int get_HUD(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -110,7 +110,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_HUDfVDjC257389(IntPtr l) {
+	static public int set_HUD(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -124,7 +124,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_SCENElirVg271057(IntPtr l) {
+	static public int get_SCENE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -136,7 +136,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_SCENElDYwe193550(IntPtr l) {
+	static public int set_SCENE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -150,7 +150,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_MENUSmxhK299831(IntPtr l) {
+	static public int get_MENU(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -162,7 +162,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_MENUeCQyH318806(IntPtr l) {
+	static public int set_MENU(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -176,7 +176,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_UIIQHuA383599(IntPtr l) {
+	static public int get_UI(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -188,7 +188,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_UIkRccm453232(IntPtr l) {
+	static public int set_UI(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -202,7 +202,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_TOP_UIKMHPI233805(IntPtr l) {
+	static public int get_TOP_UI(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -214,7 +214,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_TOP_UICLpYd144633(IntPtr l) {
+	static public int set_TOP_UI(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -228,7 +228,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_EFFECTMSxIj394912(IntPtr l) {
+	static public int get_EFFECT(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -240,7 +240,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_EFFECTJPoXR323165(IntPtr l) {
+	static public int set_EFFECT(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -254,7 +254,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_GUIDETtmib135480(IntPtr l) {
+	static public int get_GUIDE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -266,7 +266,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_GUIDEZYjQd251516(IntPtr l) {
+	static public int set_GUIDE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -280,7 +280,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_LOADINGTSoHl475440(IntPtr l) {
+	static public int get_LOADING(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -292,7 +292,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_LOADINGBvjwm82528(IntPtr l) {
+	static public int set_LOADING(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -306,7 +306,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_TIPSsuxKP120198(IntPtr l) {
+	static public int get_TIPS(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -318,7 +318,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_TIPSXtnZJ171883(IntPtr l) {
+	static public int set_TIPS(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -332,7 +332,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_SCREENSHOOT_BGbjphr134936(IntPtr l) {
+	static public int get_SCREENSHOOT_BG(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -344,7 +344,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_SCREENSHOOT_BGHLwYU133909(IntPtr l) {
+	static public int set_SCREENSHOOT_BG(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -358,7 +358,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_SCREENSHOOT_TEXTUREwgOBr343662(IntPtr l) {
+	static public int get_SCREENSHOOT_TEXTURE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			pushValue(l,true);
@@ -370,7 +370,7 @@ public class Lua_LayerManager : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_SCREENSHOOT_TEXTUREcFupw466747(IntPtr l) {
+	static public int set_SCREENSHOOT_TEXTURE(IntPtr l) {
 		try {
 			var self=(LayerManager)checkSelf(l);
 			UnityEngine.GameObject v;
@@ -389,27 +389,27 @@ public class Lua_LayerManager : LuaObject {
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"LayerManager");
-		addMember(l,initJJYMA50439,"init");
-		addMember(l,GetDepthZStoR314898,"GetDepth");
+		addMember(l,init,"init");
+		addMember(l,GetDepth,"GetDepth");
 		// No setter is passed and the last flag is false, so instance is registered read-only and
 		// static.
-		addMember(l,"instance",get_instanceHrUYS394959,null,false);
+		addMember(l,"instance",get_instance,null,false);
 		// Passing true registers the field as an instance member, read and written through a
 		// LayerManager object.
-		addMember(l,"LAYER_POOL",get_LAYER_POOLifrmL407585,set_LAYER_POOLEhjlw163069,true);
-		addMember(l,"HUD",get_HUDRNuAQ132872,set_HUDfVDjC257389,true);
-		addMember(l,"SCENE",get_SCENElirVg271057,set_SCENElDYwe193550,true);
-		addMember(l,"MENU",get_MENUSmxhK299831,set_MENUeCQyH318806,true);
-		addMember(l,"UI",get_UIIQHuA383599,set_UIkRccm453232,true);
-		addMember(l,"TOP_UI",get_TOP_UIKMHPI233805,set_TOP_UICLpYd144633,true);
-		addMember(l,"EFFECT",get_EFFECTMSxIj394912,set_EFFECTJPoXR323165,true);
-		addMember(l,"GUIDE",get_GUIDETtmib135480,set_GUIDEZYjQd251516,true);
-		addMember(l,"LOADING",get_LOADINGTSoHl475440,set_LOADINGBvjwm82528,true);
-		addMember(l,"TIPS",get_TIPSsuxKP120198,set_TIPSXtnZJ171883,true);
-		addMember(l,"SCREENSHOOT_BG",get_SCREENSHOOT_BGbjphr134936,set_SCREENSHOOT_BGHLwYU133909,true);
-		addMember(l,"SCREENSHOOT_TEXTURE",get_SCREENSHOOT_TEXTUREwgOBr343662,set_SCREENSHOOT_TEXTUREcFupw466747,true);
+		addMember(l,"LAYER_POOL",get_LAYER_POOL,set_LAYER_POOL,true);
+		addMember(l,"HUD",get_HUD,set_HUD,true);
+		addMember(l,"SCENE",get_SCENE,set_SCENE,true);
+		addMember(l,"MENU",get_MENU,set_MENU,true);
+		addMember(l,"UI",get_UI,set_UI,true);
+		addMember(l,"TOP_UI",get_TOP_UI,set_TOP_UI,true);
+		addMember(l,"EFFECT",get_EFFECT,set_EFFECT,true);
+		addMember(l,"GUIDE",get_GUIDE,set_GUIDE,true);
+		addMember(l,"LOADING",get_LOADING,set_LOADING,true);
+		addMember(l,"TIPS",get_TIPS,set_TIPS,true);
+		addMember(l,"SCREENSHOOT_BG",get_SCREENSHOOT_BG,set_SCREENSHOOT_BG,true);
+		addMember(l,"SCREENSHOOT_TEXTURE",get_SCREENSHOOT_TEXTURE,set_SCREENSHOOT_TEXTURE,true);
 		// The constructor callback becomes the type's call entry, so Lua builds a LayerManager
 		// through it.
-		createTypeMetatable(l,constructorlmjdh416176, typeof(LayerManager));
+		createTypeMetatable(l,constructor, typeof(LayerManager));
 	}
 }
