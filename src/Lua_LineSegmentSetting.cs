@@ -15,7 +15,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// second result.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int constructorOZTIC406553(IntPtr l) {
+	public static int constructor(IntPtr l) {
 		try {
 			LineSegmentSetting o;
 			o=new LineSegmentSetting();
@@ -32,7 +32,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// order. Swapping checkType indices silently reorders the call's arguments.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetPositionBvpFq398486(IntPtr l) {
+	public static int SetPosition(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Single a1;
@@ -56,7 +56,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// the C# parameter, or the out argument will not compile.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetArmyTimeoKWtB238501(IntPtr l) {
+	public static int SetArmyTime(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Double a1;
@@ -80,7 +80,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// and reaches the catch.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetShowTypendiPr275574(IntPtr l) {
+	public static int SetShowType(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Int32 a1;
@@ -94,7 +94,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int CustomUpdatemnjYd369596(IntPtr l) {
+	public static int CustomUpdate(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			self.CustomUpdate();
@@ -109,7 +109,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// Getter pattern used below: true plus the current value, so Lua receives two results.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_StartCellQOotm107009(IntPtr l) {
+	public static int get_StartCell(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -121,7 +121,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_StartCellfhkUI430918(IntPtr l) {
+	public static int set_StartCell(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			// The second slot must convert to a Vector2. The same applies to EndCell.
@@ -136,7 +136,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_EndCellnMUTD187295(IntPtr l) {
+	public static int get_EndCell(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -148,7 +148,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_EndCellEWVfN331792(IntPtr l) {
+	public static int set_EndCell(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			UnityEngine.Vector2 v;
@@ -162,7 +162,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_LineTypephbUP127484(IntPtr l) {
+	public static int get_LineType(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -174,7 +174,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_LineTypevTLMY201576(IntPtr l) {
+	public static int set_LineType(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Int32 v;
@@ -188,7 +188,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_ShowLengthAHKgv153000(IntPtr l) {
+	public static int get_ShowLength(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -200,7 +200,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_ShowLengthfMLRb135766(IntPtr l) {
+	public static int set_ShowLength(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Single v;
@@ -214,7 +214,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_LineHeightXxtlr458601(IntPtr l) {
+	public static int get_LineHeight(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -226,7 +226,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_LineHeightwpsuR58671(IntPtr l) {
+	public static int set_LineHeight(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Single v;
@@ -240,7 +240,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_SpeedwSAZg64631(IntPtr l) {
+	public static int get_Speed(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -252,7 +252,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_SpeedJqLFe214025(IntPtr l) {
+	public static int set_Speed(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			// Speed is double, while ShowLength, LineHeight and ArmyPos are float. Each setter's
@@ -268,7 +268,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_ArmyPosyVjWk283159(IntPtr l) {
+	public static int get_ArmyPos(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -280,7 +280,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_ArmyPosDBVMB364705(IntPtr l) {
+	public static int set_ArmyPos(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			System.Single v;
@@ -294,7 +294,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_LineMaxSpeedZYgGe311148(IntPtr l) {
+	public static int get_LineMaxSpeed(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			pushValue(l,true);
@@ -306,7 +306,7 @@ public class Lua_LineSegmentSetting : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_LineMaxSpeedQPKrA259308(IntPtr l) {
+	public static int set_LineMaxSpeed(IntPtr l) {
 		try {
 			LineSegmentSetting self=(LineSegmentSetting)checkSelf(l);
 			// LineMaxSpeed is an integer, although Speed is double.
@@ -326,20 +326,20 @@ public class Lua_LineSegmentSetting : LuaObject {
 	/// </summary>
 	public static void reg(IntPtr l) {
 		getTypeTable(l,"LineSegmentSetting");
-		addMember(l,SetPositionBvpFq398486,"SetPosition");
-		addMember(l,SetArmyTimeoKWtB238501,"SetArmyTime");
-		addMember(l,SetShowTypendiPr275574,"SetShowType");
-		addMember(l,CustomUpdatemnjYd369596,"CustomUpdate");
-		addMember(l,"StartCell",get_StartCellQOotm107009,set_StartCellfhkUI430918,true);
-		addMember(l,"EndCell",get_EndCellnMUTD187295,set_EndCellEWVfN331792,true);
-		addMember(l,"LineType",get_LineTypephbUP127484,set_LineTypevTLMY201576,true);
-		addMember(l,"ShowLength",get_ShowLengthAHKgv153000,set_ShowLengthfMLRb135766,true);
-		addMember(l,"LineHeight",get_LineHeightXxtlr458601,set_LineHeightwpsuR58671,true);
-		addMember(l,"Speed",get_SpeedwSAZg64631,set_SpeedJqLFe214025,true);
-		addMember(l,"ArmyPos",get_ArmyPosyVjWk283159,set_ArmyPosDBVMB364705,true);
-		addMember(l,"LineMaxSpeed",get_LineMaxSpeedZYgGe311148,set_LineMaxSpeedQPKrA259308,true);
+		addMember(l,SetPosition,"SetPosition");
+		addMember(l,SetArmyTime,"SetArmyTime");
+		addMember(l,SetShowType,"SetShowType");
+		addMember(l,CustomUpdate,"CustomUpdate");
+		addMember(l,"StartCell",get_StartCell,set_StartCell,true);
+		addMember(l,"EndCell",get_EndCell,set_EndCell,true);
+		addMember(l,"LineType",get_LineType,set_LineType,true);
+		addMember(l,"ShowLength",get_ShowLength,set_ShowLength,true);
+		addMember(l,"LineHeight",get_LineHeight,set_LineHeight,true);
+		addMember(l,"Speed",get_Speed,set_Speed,true);
+		addMember(l,"ArmyPos",get_ArmyPos,set_ArmyPos,true);
+		addMember(l,"LineMaxSpeed",get_LineMaxSpeed,set_LineMaxSpeed,true);
 		// Members missing here are looked up on ThreadMonoBehavior, whose registration also
 		// exposes CustomUpdate. This type's own CustomUpdate entry is found first.
-		createTypeMetatable(l,constructorOZTIC406553, typeof(LineSegmentSetting),typeof(ThreadMonoBehavior));
+		createTypeMetatable(l,constructor, typeof(LineSegmentSetting),typeof(ThreadMonoBehavior));
 	}
 }
