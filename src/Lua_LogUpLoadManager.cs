@@ -7,7 +7,7 @@ using System.IO;
 /// </summary>
 public class Lua_LogUpLoadManager : LuaObject
 {
-    static public int UpLoadLognNsaN257525(IntPtr l)
+    static public int UpLoadLog(IntPtr l)
     {
         try
         {
@@ -32,7 +32,7 @@ public class Lua_LogUpLoadManager : LuaObject
             return error(l, e);
         }
     }
-    static public int UpLoadInfolsvvZ40416(IntPtr l)
+    static public int UpLoadInfo(IntPtr l)
     {
         try
         {
@@ -51,7 +51,7 @@ public class Lua_LogUpLoadManager : LuaObject
             return error(l, e);
         }
     }
-    static public int CopyStream_sIyxyO391353(IntPtr l)
+    static public int CopyStream_s(IntPtr l)
     {
         try
         {
@@ -70,7 +70,7 @@ public class Lua_LogUpLoadManager : LuaObject
             return error(l, e);
         }
     }
-    static public int GetNowTime_sYvuFU39387(IntPtr l)
+    static public int GetNowTime_s(IntPtr l)
     {
         try
         {
@@ -84,7 +84,7 @@ public class Lua_LogUpLoadManager : LuaObject
             return error(l, e);
         }
     }
-    static public int get_instanceisLLm263642(IntPtr l)
+    static public int get_instance(IntPtr l)
     {
         try
         {
@@ -102,11 +102,11 @@ public class Lua_LogUpLoadManager : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"LogUpLoadManager");
-        addMember(l,UpLoadLognNsaN257525,"UpLoadLog");
-        addMember(l,UpLoadInfolsvvZ40416,"UpLoadInfo");
-        addMember(l,CopyStream_sIyxyO391353,"CopyStream_s");
-        addMember(l,GetNowTime_sYvuFU39387,"GetNowTime_s");
-        addMember(l, "instance", get_instanceisLLm263642, null, false);
+        addMember(l,UpLoadLog,"UpLoadLog");
+        addMember(l,UpLoadInfo,"UpLoadInfo");
+        addMember(l,CopyStream_s,"CopyStream_s");
+        addMember(l,GetNowTime_s,"GetNowTime_s");
+        addMember(l, "instance", get_instance, null, false);
         // A null constructor means calling the type from Lua cannot create a LogUpLoadManager.
         createTypeMetatable(l,null, typeof(LogUpLoadManager));
     }
