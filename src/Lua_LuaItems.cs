@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class Lua_LuaItems : LuaObject {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int DoTweenEventVkdYG327228(IntPtr l)
+    static public int DoTweenEvent(IntPtr l)
     {
         try
         {
@@ -24,7 +24,7 @@ public class Lua_LuaItems : LuaObject {
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int NGUITweenEventYBteR148474(IntPtr l)
+    static public int NGUITweenEvent(IntPtr l)
     {
         try
         {
@@ -45,7 +45,7 @@ public class Lua_LuaItems : LuaObject {
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_luaPathAZWFg31729(IntPtr l)
+    static public int get_luaPath(IntPtr l)
     {
         try
         {
@@ -60,7 +60,7 @@ public class Lua_LuaItems : LuaObject {
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int set_luaPathOhSHB342788(IntPtr l)
+    static public int set_luaPath(IntPtr l)
     {
         try
         {
@@ -77,7 +77,7 @@ public class Lua_LuaItems : LuaObject {
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_luaTableGxePm52625(IntPtr l)
+    static public int get_luaTable(IntPtr l)
     {
         try
         {
@@ -98,12 +98,12 @@ public class Lua_LuaItems : LuaObject {
     static public void reg(IntPtr l)
     {
         getTypeTable(l, "LuaItems");
-        addMember(l, DoTweenEventVkdYG327228, "DoTweenEvent");
-        addMember(l, NGUITweenEventYBteR148474, "NGUITweenEvent");
-        addMember(l, "luaPath", get_luaPathAZWFg31729, set_luaPathOhSHB342788, true);
+        addMember(l, DoTweenEvent, "DoTweenEvent");
+        addMember(l, NGUITweenEvent, "NGUITweenEvent");
+        addMember(l, "luaPath", get_luaPath, set_luaPath, true);
         // luaTable has no setter, so scripts can read it but assigning it from Lua raises an
         // error.
-        addMember(l, "luaTable", get_luaTableGxePm52625, null, true);
+        addMember(l, "luaTable", get_luaTable, null, true);
         createTypeMetatable(l, null, typeof(LuaItems), typeof(MonoBehaviour));
     }
 }
