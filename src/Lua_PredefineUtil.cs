@@ -8,7 +8,7 @@ using LuaInterface;
 public class Lua_PredefineUtil : SLua.LuaObject
 {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorHKdTM362863(IntPtr l)
+	static public int constructor(IntPtr l)
 	{
 		int result;
 		try
@@ -27,7 +27,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int SetLoadAB_sLLooY496696(IntPtr l)
+	static public int SetLoadAB_s(IntPtr l)
 	{
 		int result;
 		try
@@ -45,7 +45,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_IS_RESOURCESHIOwP499490(IntPtr l)
+	static public int get_IS_RESOURCES(IntPtr l)
 	{
 		int result;
 		try
@@ -62,7 +62,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_IS_RELEASEZyfQO452549(IntPtr l)
+	static public int get_IS_RELEASE(IntPtr l)
 	{
 		int result;
 		try
@@ -79,7 +79,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_RELEASE_IDyNpHB199836(IntPtr l)
+	static public int get_RELEASE_ID(IntPtr l)
 	{
 		int result;
 		try
@@ -96,7 +96,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_RELEASE_TYPELHHjC289008(IntPtr l)
+	static public int get_RELEASE_TYPE(IntPtr l)
 	{
 		int result;
 		try
@@ -115,7 +115,7 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_IS_SCRIPT_RESOURCEaYTsT10405(IntPtr l)
+	static public int get_IS_SCRIPT_RESOURCE(IntPtr l)
 	{
 		int result;
 		try
@@ -135,16 +135,16 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	{
 		SLua.LuaObject.getTypeTable(l, "PredefineUtil");
 		// Scripts call this as SetLoadAB_s, which differs from the C# method name SetLoadAB.
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_PredefineUtil.SetLoadAB_sLLooY496696), "SetLoadAB_s");
+		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_PredefineUtil.SetLoadAB_s), "SetLoadAB_s");
 		// A null setter with false registers a static property that has no setter, so a script
 		// cannot assign to it.
-		SLua.LuaObject.addMember(l, "IS_RESOURCES", new LuaCSFunction(Lua_PredefineUtil.get_IS_RESOURCESHIOwP499490), null, false);
-		SLua.LuaObject.addMember(l, "IS_RELEASE", new LuaCSFunction(Lua_PredefineUtil.get_IS_RELEASEZyfQO452549), null, false);
-		SLua.LuaObject.addMember(l, "RELEASE_ID", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_IDyNpHB199836), null, false);
-		SLua.LuaObject.addMember(l, "RELEASE_TYPE", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_TYPELHHjC289008), null, false);
-		SLua.LuaObject.addMember(l, "IS_SCRIPT_RESOURCE", new LuaCSFunction(Lua_PredefineUtil.get_IS_SCRIPT_RESOURCEaYTsT10405), null, false);
+		SLua.LuaObject.addMember(l, "IS_RESOURCES", new LuaCSFunction(Lua_PredefineUtil.get_IS_RESOURCES), null, false);
+		SLua.LuaObject.addMember(l, "IS_RELEASE", new LuaCSFunction(Lua_PredefineUtil.get_IS_RELEASE), null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_ID", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_ID), null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_TYPE", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_TYPE), null, false);
+		SLua.LuaObject.addMember(l, "IS_SCRIPT_RESOURCE", new LuaCSFunction(Lua_PredefineUtil.get_IS_SCRIPT_RESOURCE), null, false);
 		// Unlike the component bindings, a constructor is registered here and no parent type is
 		// given.
-		SLua.LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_PredefineUtil.constructorHKdTM362863), typeof(PredefineUtil));
+		SLua.LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_PredefineUtil.constructor), typeof(PredefineUtil));
 	}
 }
