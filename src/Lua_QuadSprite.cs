@@ -4,7 +4,7 @@
 /// </summary>
 public class Lua_QuadSprite : SLua.LuaObject {
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int constructorLlMsL283537(System.IntPtr l) {
+	public static int constructor(System.IntPtr l) {
 		try {
 			QuadSprite o;
 			o=new QuadSprite();
@@ -22,7 +22,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int ReInitAGfaF246684(System.IntPtr l) {
+	public static int ReInit(System.IntPtr l) {
 		try {
 			// checkSelf throws if slot 1 is not a QuadSprite. Calling with a dot instead of a
 			// colon from Lua ends up in the catch below.
@@ -37,7 +37,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int ClearEAVaf292718(System.IntPtr l) {
+	public static int Clear(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			self.Clear();
@@ -50,7 +50,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int UpdateHandlervFbmn29763(System.IntPtr l) {
+	public static int UpdateHandler(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			self.UpdateHandler();
@@ -63,7 +63,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int InitTexturePackMaterialRrGap372865(System.IntPtr l) {
+	public static int InitTexturePackMaterial(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			self.InitTexturePackMaterial();
@@ -76,7 +76,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int UpdateMeshQUPHG293734(System.IntPtr l) {
+	public static int UpdateMesh(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			bool a1;
@@ -94,7 +94,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_TexturePackPrefabemsZV50607(System.IntPtr l) {
+	public static int get_TexturePackPrefab(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			// Getters push the true flag before the value, which gives two results; setters push
@@ -109,7 +109,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_TexturePackPrefabInMDd193742(System.IntPtr l) {
+	public static int set_TexturePackPrefab(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			UnityEngine.GameObject v;
@@ -126,7 +126,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_PixelsPreUnitUOYot298966(System.IntPtr l) {
+	public static int get_PixelsPreUnit(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -139,7 +139,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_PixelsPreUnitvrAcd51589(System.IntPtr l) {
+	public static int set_PixelsPreUnit(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			int v;
@@ -156,7 +156,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_SourceOriginlMwjZ326064(System.IntPtr l) {
+	public static int get_SourceOrigin(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -169,7 +169,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_SourceOriginUtSqv91993(System.IntPtr l) {
+	public static int set_SourceOrigin(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			UnityEngine.Vector2 v;
@@ -186,7 +186,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_IsCenterSourceOriginEgxbq277712(System.IntPtr l) {
+	public static int get_IsCenterSourceOrigin(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -199,7 +199,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_IsCenterSourceOriginIcghQ369646(System.IntPtr l) {
+	public static int set_IsCenterSourceOrigin(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			bool v;
@@ -214,7 +214,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_SpriteNamesahUPV211396(System.IntPtr l) {
+	public static int get_SpriteNames(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -227,7 +227,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_SpriteNamesDJXsy49301(System.IntPtr l) {
+	public static int set_SpriteNames(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			string[] v;
@@ -244,7 +244,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_FPSsChOV170145(System.IntPtr l) {
+	public static int get_FPS(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -257,7 +257,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_FPSgqnrD327567(System.IntPtr l) {
+	public static int set_FPS(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			int v;
@@ -272,7 +272,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_IsLoopXXyIG35632(System.IntPtr l) {
+	public static int get_IsLoop(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -285,7 +285,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_IsLoopxUIgn381279(System.IntPtr l) {
+	public static int set_IsLoop(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			bool v;
@@ -300,7 +300,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_matAFUGo258239(System.IntPtr l) {
+	public static int get_mat(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -313,7 +313,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_mathYlIE232081(System.IntPtr l) {
+	public static int set_mat(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			UnityEngine.Material v;
@@ -330,7 +330,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_frameIndexAvjMm489471(System.IntPtr l) {
+	public static int get_frameIndex(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -343,7 +343,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_frameIndexMEJDM169851(System.IntPtr l) {
+	public static int set_frameIndex(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			int v;
@@ -360,7 +360,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_currFrameNameawxft76775(System.IntPtr l) {
+	public static int get_currFrameName(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -373,7 +373,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_currFrameNamergRHM78319(System.IntPtr l) {
+	public static int set_currFrameName(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			string v;
@@ -390,7 +390,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int get_IsScaleeeHqZ387709(System.IntPtr l) {
+	public static int get_IsScale(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -403,7 +403,7 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	}
 	
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	public static int set_IsScaleIaMru259305(System.IntPtr l) {
+	public static int set_IsScale(System.IntPtr l) {
 		try {
 			QuadSprite self=(QuadSprite)SLua.LuaObject.checkSelf(l);
 			bool v;
@@ -419,27 +419,27 @@ public class Lua_QuadSprite : SLua.LuaObject {
 	
 	public static void reg(System.IntPtr l) {
 		SLua.LuaObject.getTypeTable(l,"QuadSprite");
-		SLua.LuaObject.addMember(l,ReInitAGfaF246684,"ReInit");
-		SLua.LuaObject.addMember(l,ClearEAVaf292718,"Clear");
-		SLua.LuaObject.addMember(l,UpdateHandlervFbmn29763,"UpdateHandler");
-		SLua.LuaObject.addMember(l,InitTexturePackMaterialRrGap372865,"InitTexturePackMaterial");
-		SLua.LuaObject.addMember(l,UpdateMeshQUPHG293734,"UpdateMesh");
+		SLua.LuaObject.addMember(l,ReInit,"ReInit");
+		SLua.LuaObject.addMember(l,Clear,"Clear");
+		SLua.LuaObject.addMember(l,UpdateHandler,"UpdateHandler");
+		SLua.LuaObject.addMember(l,InitTexturePackMaterial,"InitTexturePackMaterial");
+		SLua.LuaObject.addMember(l,UpdateMesh,"UpdateMesh");
 		// The final true marks the property as an instance member, so the getter and setter take
 		// self from the first stack slot.
-		SLua.LuaObject.addMember(l,"TexturePackPrefab",get_TexturePackPrefabemsZV50607,set_TexturePackPrefabInMDd193742,true);
-		SLua.LuaObject.addMember(l,"PixelsPreUnit",get_PixelsPreUnitUOYot298966,set_PixelsPreUnitvrAcd51589,true);
-		SLua.LuaObject.addMember(l,"SourceOrigin",get_SourceOriginlMwjZ326064,set_SourceOriginUtSqv91993,true);
-		SLua.LuaObject.addMember(l,"IsCenterSourceOrigin",get_IsCenterSourceOriginEgxbq277712,set_IsCenterSourceOriginIcghQ369646,true);
-		SLua.LuaObject.addMember(l,"SpriteNames",get_SpriteNamesahUPV211396,set_SpriteNamesDJXsy49301,true);
-		SLua.LuaObject.addMember(l,"FPS",get_FPSsChOV170145,set_FPSgqnrD327567,true);
-		SLua.LuaObject.addMember(l,"IsLoop",get_IsLoopXXyIG35632,set_IsLoopxUIgn381279,true);
-		SLua.LuaObject.addMember(l,"mat",get_matAFUGo258239,set_mathYlIE232081,true);
-		SLua.LuaObject.addMember(l,"frameIndex",get_frameIndexAvjMm489471,set_frameIndexMEJDM169851,true);
-		SLua.LuaObject.addMember(l,"currFrameName",get_currFrameNameawxft76775,set_currFrameNamergRHM78319,true);
-		SLua.LuaObject.addMember(l,"IsScale",get_IsScaleeeHqZ387709,set_IsScaleIaMru259305,true);
+		SLua.LuaObject.addMember(l,"TexturePackPrefab",get_TexturePackPrefab,set_TexturePackPrefab,true);
+		SLua.LuaObject.addMember(l,"PixelsPreUnit",get_PixelsPreUnit,set_PixelsPreUnit,true);
+		SLua.LuaObject.addMember(l,"SourceOrigin",get_SourceOrigin,set_SourceOrigin,true);
+		SLua.LuaObject.addMember(l,"IsCenterSourceOrigin",get_IsCenterSourceOrigin,set_IsCenterSourceOrigin,true);
+		SLua.LuaObject.addMember(l,"SpriteNames",get_SpriteNames,set_SpriteNames,true);
+		SLua.LuaObject.addMember(l,"FPS",get_FPS,set_FPS,true);
+		SLua.LuaObject.addMember(l,"IsLoop",get_IsLoop,set_IsLoop,true);
+		SLua.LuaObject.addMember(l,"mat",get_mat,set_mat,true);
+		SLua.LuaObject.addMember(l,"frameIndex",get_frameIndex,set_frameIndex,true);
+		SLua.LuaObject.addMember(l,"currFrameName",get_currFrameName,set_currFrameName,true);
+		SLua.LuaObject.addMember(l,"IsScale",get_IsScale,set_IsScale,true);
 		// The metatable is created last, after every member is added to the type table. It names
 		// WorldMapBaseQuad as the base type, so Lua lookups that miss here fall through to the
 		// base binding.
-		SLua.LuaObject.createTypeMetatable(l,constructorLlMsL283537, typeof(QuadSprite),typeof(WorldMapBaseQuad));
+		SLua.LuaObject.createTypeMetatable(l,constructor, typeof(QuadSprite),typeof(WorldMapBaseQuad));
 	}
 }
