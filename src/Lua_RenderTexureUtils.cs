@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class Lua_RenderTexureUtils : SLua.LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorLGOIr124886(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			RenderTexureUtils o;
 			o=new RenderTexureUtils();
@@ -20,7 +20,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int BlurRenderTexure_seWHCi236660(System.IntPtr l) {
+	static public int BlurRenderTexure_s(System.IntPtr l) {
 		try {
 			UnityEngine.RenderTexture a1;
 			// Static call, so there is no self and the first argument is at index 1, unlike the
@@ -38,7 +38,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int DoColor_sEFbNL369173(System.IntPtr l) {
+	static public int DoColor_s(System.IntPtr l) {
 		try {
 			UnityEngine.Color[] a1;
 			// Both colour arrays are converted from Lua tables before the call; a bad element
@@ -57,7 +57,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_CurShadernfGur164191(System.IntPtr l) {
+	static public int get_CurShader(System.IntPtr l) {
 		try {
 			pushValue(l,true);
 			pushValue(l,RenderTexureUtils.CurShader);
@@ -68,7 +68,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_CurShaderOmLlI228922(System.IntPtr l) {
+	static public int set_CurShader(System.IntPtr l) {
 		try {
 			UnityEngine.Shader v;
 			// A static setter still reads its value from index 2, because index 1 holds the type
@@ -83,7 +83,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_DownSampleNumkCHTi303187(System.IntPtr l) {
+	static public int get_DownSampleNum(System.IntPtr l) {
 		try {
 			pushValue(l,true);
 			pushValue(l,RenderTexureUtils.DownSampleNum);
@@ -94,7 +94,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_DownSampleNumBXJTW131009(System.IntPtr l) {
+	static public int set_DownSampleNum(System.IntPtr l) {
 		try {
 			System.Int32 v;
 			checkType(l,2,out v);
@@ -109,7 +109,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_BlurSpreadSizeZWFej455746(System.IntPtr l) {
+	static public int get_BlurSpreadSize(System.IntPtr l) {
 		try {
 			pushValue(l,true);
 			pushValue(l,RenderTexureUtils.BlurSpreadSize);
@@ -120,7 +120,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_BlurSpreadSizevNhtC45469(System.IntPtr l) {
+	static public int set_BlurSpreadSize(System.IntPtr l) {
 		try {
 			System.Single v;
 			checkType(l,2,out v);
@@ -133,7 +133,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_BlurIterationswhHet423161(System.IntPtr l) {
+	static public int get_BlurIterations(System.IntPtr l) {
 		try {
 			pushValue(l,true);
 			pushValue(l,RenderTexureUtils.BlurIterations);
@@ -144,7 +144,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_BlurIterationstgwMb40068(System.IntPtr l) {
+	static public int set_BlurIterations(System.IntPtr l) {
 		try {
 			System.Int32 v;
 			checkType(l,2,out v);
@@ -157,7 +157,7 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_materialdDbeG498802(System.IntPtr l) {
+	static public int get_material(System.IntPtr l) {
 		try {
 			pushValue(l,true);
 			pushValue(l,RenderTexureUtils.material);
@@ -173,14 +173,14 @@ public class Lua_RenderTexureUtils : SLua.LuaObject {
 	/// </summary>
 	static public void reg(System.IntPtr l) {
 		getTypeTable(l,"RenderTexureUtils");
-		addMember(l,BlurRenderTexure_seWHCi236660,"BlurRenderTexure_s");
-		addMember(l,DoColor_sEFbNL369173,"DoColor_s");
-		addMember(l,"CurShader",get_CurShadernfGur164191,set_CurShaderOmLlI228922,false);
-		addMember(l,"DownSampleNum",get_DownSampleNumkCHTi303187,set_DownSampleNumBXJTW131009,false);
-		addMember(l,"BlurSpreadSize",get_BlurSpreadSizeZWFej455746,set_BlurSpreadSizevNhtC45469,false);
-		addMember(l,"BlurIterations",get_BlurIterationswhHet423161,set_BlurIterationstgwMb40068,false);
+		addMember(l,BlurRenderTexure_s,"BlurRenderTexure_s");
+		addMember(l,DoColor_s,"DoColor_s");
+		addMember(l,"CurShader",get_CurShader,set_CurShader,false);
+		addMember(l,"DownSampleNum",get_DownSampleNum,set_DownSampleNum,false);
+		addMember(l,"BlurSpreadSize",get_BlurSpreadSize,set_BlurSpreadSize,false);
+		addMember(l,"BlurIterations",get_BlurIterations,set_BlurIterations,false);
 		// material has no setter here, so Lua can only read it.
-		addMember(l,"material",get_materialdDbeG498802,null,false);
-		createTypeMetatable(l,constructorLGOIr124886,typeof(RenderTexureUtils));
+		addMember(l,"material",get_material,null,false);
+		createTypeMetatable(l,constructor,typeof(RenderTexureUtils));
 	}
 }
