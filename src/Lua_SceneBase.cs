@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public class Lua_SceneBase : SLua.LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorcnHDs194589(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			SceneBase o;
 			string a1;
@@ -26,7 +26,7 @@ public class Lua_SceneBase : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int BeforeInitDCxlf344719(System.IntPtr l) {
+	static public int BeforeInit(System.IntPtr l) {
 		try {
 			// Instance methods take self at index 1 and their bool argument at index 2.
 			SceneBase self=(SceneBase)checkSelf(l);
@@ -42,7 +42,7 @@ public class Lua_SceneBase : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int InitlPryx499549(System.IntPtr l) {
+	static public int Init(System.IntPtr l) {
 		try {
 			SceneBase self=(SceneBase)checkSelf(l);
 			System.Boolean a1;
@@ -56,7 +56,7 @@ public class Lua_SceneBase : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int BeforeDisposeZFlTk467592(System.IntPtr l) {
+	static public int BeforeDispose(System.IntPtr l) {
 		try {
 			SceneBase self=(SceneBase)checkSelf(l);
 			System.Boolean a1;
@@ -70,7 +70,7 @@ public class Lua_SceneBase : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int DisposedSVfy17905(System.IntPtr l) {
+	static public int Dispose(System.IntPtr l) {
 		try {
 			SceneBase self=(SceneBase)checkSelf(l);
 			System.Boolean a1;
@@ -88,10 +88,10 @@ public class Lua_SceneBase : SLua.LuaObject {
 	/// </summary>
 	static public void reg(System.IntPtr l) {
 		getTypeTable(l,"SceneBase");
-		addMember(l,BeforeInitDCxlf344719,"BeforeInit");
-		addMember(l,InitlPryx499549,"Init");
-		addMember(l,BeforeDisposeZFlTk467592,"BeforeDispose");
-		addMember(l,DisposedSVfy17905,"Dispose");
-		createTypeMetatable(l,constructorcnHDs194589,typeof(SceneBase));
+		addMember(l,BeforeInit,"BeforeInit");
+		addMember(l,Init,"Init");
+		addMember(l,BeforeDispose,"BeforeDispose");
+		addMember(l,Dispose,"Dispose");
+		createTypeMetatable(l,constructor,typeof(SceneBase));
 	}
 }
