@@ -9,7 +9,7 @@ using SLua;
 /// </summary>
 public class Lua_SiegeArmyBehavior : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorRFBZI184966(IntPtr l) {
+	static public int constructor(IntPtr l) {
 		try {
 			SiegeArmyBehavior o;
 			o=new SiegeArmyBehavior();
@@ -27,7 +27,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 	/// compiled Mono builds require for static callbacks.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int UpdateShaderNamexKAoM202766(IntPtr l) {
+	static public int UpdateShaderName(IntPtr l) {
 		try {
 			// Argument 1 is the receiver. checkSelf throws if it is missing or of the wrong type,
 			// and the catch below turns that into a Lua error.
@@ -41,7 +41,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int SetMotionInCallBackCJYlN423153(IntPtr l) {
+	static public int SetMotionInCallBack(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			SiegeMotionType a1;
@@ -59,7 +59,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int SetMotionOutCallBackyTeVC348207(IntPtr l) {
+	static public int SetMotionOutCallBack(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			SiegeMotionType a1;
@@ -75,7 +75,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int CustomUpdateqpqHS469916(IntPtr l) {
+	static public int CustomUpdate(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			self.CustomUpdate();
@@ -87,7 +87,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GetHitEffectPEqBr186341(IntPtr l) {
+	static public int GetHitEffect(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			// GetHitEffect's return value, if it has one, is discarded, so Lua receives only the
@@ -101,7 +101,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int UpdateAnimEwClU196901(IntPtr l) {
+	static public int UpdateAnim(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			SiegeMotionType a1;
@@ -120,7 +120,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int LighthgVWZ184556(IntPtr l) {
+	static public int Light(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Boolean a1;
@@ -134,7 +134,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int ChangeLayerWUuGc293689(IntPtr l) {
+	static public int ChangeLayer(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Int32 a1;
@@ -148,7 +148,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int StopMoveRRRbH105242(IntPtr l) {
+	static public int StopMove(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			self.StopMove();
@@ -160,7 +160,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_audiosEkYmj231556(IntPtr l) {
+	static public int get_audios(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -172,7 +172,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_audiosavfZn453785(IntPtr l) {
+	static public int set_audios(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			UnityEngine.AudioClip[] v;
@@ -188,7 +188,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_deadDirAnglevllAd14753(IntPtr l) {
+	static public int get_deadDirAngle(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -200,7 +200,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_deadDirAngleqjZTr363073(IntPtr l) {
+	static public int set_deadDirAngle(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -214,7 +214,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_deadFlyDistanceBKQlr173061(IntPtr l) {
+	static public int get_deadFlyDistance(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -226,7 +226,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_deadFlyDistanceFtBCJ305682(IntPtr l) {
+	static public int set_deadFlyDistance(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -240,7 +240,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_deadDownYPosWPFQd377149(IntPtr l) {
+	static public int get_deadDownYPos(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -252,7 +252,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_deadDownYPosqqWGg148190(IntPtr l) {
+	static public int set_deadDownYPos(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -266,7 +266,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_deadDestoryTimeAPfAW40593(IntPtr l) {
+	static public int get_deadDestoryTime(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -278,7 +278,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_deadDestoryTimeMZBDk39448(IntPtr l) {
+	static public int set_deadDestoryTime(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -292,7 +292,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isAutoRotationhCjcp361078(IntPtr l) {
+	static public int get_isAutoRotation(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -304,7 +304,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isAutoRotationAdtnL438627(IntPtr l) {
+	static public int set_isAutoRotation(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Boolean v;
@@ -318,7 +318,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isReverseDirCynWN243756(IntPtr l) {
+	static public int get_isReverseDir(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -330,7 +330,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isReverseDirJZwEg182847(IntPtr l) {
+	static public int set_isReverseDir(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Boolean v;
@@ -344,7 +344,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_hitShaderColorNameBGnOV136152(IntPtr l) {
+	static public int get_hitShaderColorName(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -356,7 +356,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_hitShaderColorNameQmMmo52131(IntPtr l) {
+	static public int set_hitShaderColorName(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.String v;
@@ -370,7 +370,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_receiveLightShaderNameTsymW483049(IntPtr l) {
+	static public int get_receiveLightShaderName(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -382,7 +382,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_receiveLightShaderNameYJZVs18865(IntPtr l) {
+	static public int set_receiveLightShaderName(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.String v;
@@ -396,7 +396,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_hitEffectTimeAMGHv48856(IntPtr l) {
+	static public int get_hitEffectTime(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -408,7 +408,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_hitEffectTimeHDWxO406736(IntPtr l) {
+	static public int set_hitEffectTime(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -422,7 +422,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_hitColorEpTGf493007(IntPtr l) {
+	static public int get_hitColor(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -434,7 +434,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_hitColorwATrK189072(IntPtr l) {
+	static public int set_hitColor(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			UnityEngine.Color v;
@@ -448,7 +448,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_lookAtTargetrIhhW235459(IntPtr l) {
+	static public int get_lookAtTarget(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -460,7 +460,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_lookAtTargetukgjD379421(IntPtr l) {
+	static public int set_lookAtTarget(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			UnityEngine.Vector3 v;
@@ -474,7 +474,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isIgnoreTimeScalehfVmv196479(IntPtr l) {
+	static public int get_isIgnoreTimeScale(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -486,7 +486,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isIgnoreTimeScalevyZZr37105(IntPtr l) {
+	static public int set_isIgnoreTimeScale(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Boolean v;
@@ -500,7 +500,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_moviePlaySpeedovPxa242701(IntPtr l) {
+	static public int get_moviePlaySpeed(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			pushValue(l,true);
@@ -512,7 +512,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_moviePlaySpeedxFPuI406339(IntPtr l) {
+	static public int set_moviePlaySpeed(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -526,7 +526,7 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_maxMoveMovieSpeedWYifK479642(IntPtr l) {
+	static public int set_maxMoveMovieSpeed(IntPtr l) {
 		try {
 			SiegeArmyBehavior self=(SiegeArmyBehavior)checkSelf(l);
 			System.Single v;
@@ -543,35 +543,35 @@ public class Lua_SiegeArmyBehavior : LuaObject {
 		// Every addMember call below writes into the type table opened here, so they must stay
 		// between this call and createTypeMetatable.
 		getTypeTable(l,"SiegeArmyBehavior");
-		addMember(l,UpdateShaderNamexKAoM202766,"UpdateShaderName");
-		addMember(l,SetMotionInCallBackCJYlN423153,"SetMotionInCallBack");
-		addMember(l,SetMotionOutCallBackyTeVC348207,"SetMotionOutCallBack");
-		addMember(l,CustomUpdateqpqHS469916,"CustomUpdate");
-		addMember(l,GetHitEffectPEqBr186341,"GetHitEffect");
-		addMember(l,UpdateAnimEwClU196901,"UpdateAnim");
-		addMember(l,LighthgVWZ184556,"Light");
-		addMember(l,ChangeLayerWUuGc293689,"ChangeLayer");
-		addMember(l,StopMoveRRRbH105242,"StopMove");
-		addMember(l,"audios",get_audiosEkYmj231556,set_audiosavfZn453785,true);
-		addMember(l,"deadDirAngle",get_deadDirAnglevllAd14753,set_deadDirAngleqjZTr363073,true);
-		addMember(l,"deadFlyDistance",get_deadFlyDistanceBKQlr173061,set_deadFlyDistanceFtBCJ305682,true);
-		addMember(l,"deadDownYPos",get_deadDownYPosWPFQd377149,set_deadDownYPosqqWGg148190,true);
-		addMember(l,"deadDestoryTime",get_deadDestoryTimeAPfAW40593,set_deadDestoryTimeMZBDk39448,true);
-		addMember(l,"isAutoRotation",get_isAutoRotationhCjcp361078,set_isAutoRotationAdtnL438627,true);
-		addMember(l,"isReverseDir",get_isReverseDirCynWN243756,set_isReverseDirJZwEg182847,true);
-		addMember(l,"hitShaderColorName",get_hitShaderColorNameBGnOV136152,set_hitShaderColorNameQmMmo52131,true);
-		addMember(l,"receiveLightShaderName",get_receiveLightShaderNameTsymW483049,set_receiveLightShaderNameYJZVs18865,true);
-		addMember(l,"hitEffectTime",get_hitEffectTimeAMGHv48856,set_hitEffectTimeHDWxO406736,true);
-		addMember(l,"hitColor",get_hitColorEpTGf493007,set_hitColorwATrK189072,true);
-		addMember(l,"lookAtTarget",get_lookAtTargetrIhhW235459,set_lookAtTargetukgjD379421,true);
-		addMember(l,"isIgnoreTimeScale",get_isIgnoreTimeScalehfVmv196479,set_isIgnoreTimeScalevyZZr37105,true);
-		addMember(l,"moviePlaySpeed",get_moviePlaySpeedovPxa242701,set_moviePlaySpeedxFPuI406339,true);
+		addMember(l,UpdateShaderName,"UpdateShaderName");
+		addMember(l,SetMotionInCallBack,"SetMotionInCallBack");
+		addMember(l,SetMotionOutCallBack,"SetMotionOutCallBack");
+		addMember(l,CustomUpdate,"CustomUpdate");
+		addMember(l,GetHitEffect,"GetHitEffect");
+		addMember(l,UpdateAnim,"UpdateAnim");
+		addMember(l,Light,"Light");
+		addMember(l,ChangeLayer,"ChangeLayer");
+		addMember(l,StopMove,"StopMove");
+		addMember(l,"audios",get_audios,set_audios,true);
+		addMember(l,"deadDirAngle",get_deadDirAngle,set_deadDirAngle,true);
+		addMember(l,"deadFlyDistance",get_deadFlyDistance,set_deadFlyDistance,true);
+		addMember(l,"deadDownYPos",get_deadDownYPos,set_deadDownYPos,true);
+		addMember(l,"deadDestoryTime",get_deadDestoryTime,set_deadDestoryTime,true);
+		addMember(l,"isAutoRotation",get_isAutoRotation,set_isAutoRotation,true);
+		addMember(l,"isReverseDir",get_isReverseDir,set_isReverseDir,true);
+		addMember(l,"hitShaderColorName",get_hitShaderColorName,set_hitShaderColorName,true);
+		addMember(l,"receiveLightShaderName",get_receiveLightShaderName,set_receiveLightShaderName,true);
+		addMember(l,"hitEffectTime",get_hitEffectTime,set_hitEffectTime,true);
+		addMember(l,"hitColor",get_hitColor,set_hitColor,true);
+		addMember(l,"lookAtTarget",get_lookAtTarget,set_lookAtTarget,true);
+		addMember(l,"isIgnoreTimeScale",get_isIgnoreTimeScale,set_isIgnoreTimeScale,true);
+		addMember(l,"moviePlaySpeed",get_moviePlaySpeed,set_moviePlaySpeed,true);
 		// maxMoveMovieSpeed is registered with a null getter, so Lua can assign it but gets no
 		// getter for reading it back.
-		addMember(l,"maxMoveMovieSpeed",null,set_maxMoveMovieSpeedWYifK479642,true);
+		addMember(l,"maxMoveMovieSpeed",null,set_maxMoveMovieSpeed,true);
 		// The constructor is passed in here, and SiegeArmyBehaviorBase is named as the parent
 		// type, so members registered for the base binding are reachable from Lua on this type
 		// too.
-		createTypeMetatable(l,constructorRFBZI184966, typeof(SiegeArmyBehavior),typeof(SiegeArmyBehaviorBase));
+		createTypeMetatable(l,constructor, typeof(SiegeArmyBehavior),typeof(SiegeArmyBehaviorBase));
 	}
 }
