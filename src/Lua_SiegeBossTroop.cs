@@ -3,7 +3,7 @@
 /// </summary>
 public class Lua_SiegeBossTroop : SLua.LuaObject {
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int constructorKOYps497069(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			SiegeBossTroop o;
 			o=new SiegeBossTroop();
@@ -16,7 +16,7 @@ public class Lua_SiegeBossTroop : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int AddAttackTargetsYqUD398835(System.IntPtr l) {
+	static public int AddAttackTarget(System.IntPtr l) {
 		try {
 			SiegeBossTroop self=(SiegeBossTroop)checkSelf(l);
 			System.Int32 a1;
@@ -32,7 +32,7 @@ public class Lua_SiegeBossTroop : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CustomUpdateBkPYo346815(System.IntPtr l) {
+	static public int CustomUpdate(System.IntPtr l) {
 		try {
 			SiegeBossTroop self=(SiegeBossTroop)checkSelf(l);
 			self.CustomUpdate();
@@ -44,7 +44,7 @@ public class Lua_SiegeBossTroop : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_getAttackIndexsaGoR243865(System.IntPtr l) {
+	static public int set_getAttackIndex(System.IntPtr l) {
 		try {
 			SiegeBossTroop self=(SiegeBossTroop)checkSelf(l);
 			System.Func<SiegeTroopBase,System.Int32> v;
@@ -62,7 +62,7 @@ public class Lua_SiegeBossTroop : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int get_curAttackListIndexEAJfZ249996(System.IntPtr l) {
+	static public int get_curAttackListIndex(System.IntPtr l) {
 		try {
 			SiegeBossTroop self=(SiegeBossTroop)checkSelf(l);
 			pushValue(l,true);
@@ -76,15 +76,15 @@ public class Lua_SiegeBossTroop : SLua.LuaObject {
 	static public void reg(System.IntPtr l) {
 
 		getTypeTable(l,"SiegeBossTroop");
-		// The Lua name matches the C# method AddAttackTarget, not the wrapper's name.
-		addMember(l, AddAttackTargetsYqUD398835, "AddAttackTarget");
-		addMember(l, CustomUpdateBkPYo346815, "CustomUpdate");
+		// The Lua name matches the C# method AddAttackTarget.
+		addMember(l, AddAttackTarget, "AddAttackTarget");
+		addMember(l, CustomUpdate, "CustomUpdate");
 		// With no getter, getAttackIndex can only be written from Lua. curAttackListIndex on the
 		// next line can only be read.
-		addMember(l,"getAttackIndex",null,set_getAttackIndexsaGoR243865,true);
-		addMember(l,"curAttackListIndex",get_curAttackListIndexEAJfZ249996,null,true);
+		addMember(l,"getAttackIndex",null,set_getAttackIndex,true);
+		addMember(l,"curAttackListIndex",get_curAttackListIndex,null,true);
 		// Giving SiegeTroopBase as the parent lets Lua reach base-class members through this
 		// type's metatable.
-		createTypeMetatable(l,constructorKOYps497069, typeof(SiegeBossTroop),typeof(SiegeTroopBase));
+		createTypeMetatable(l,constructor, typeof(SiegeBossTroop),typeof(SiegeTroopBase));
 	}
 }
