@@ -5,7 +5,7 @@ using SLua;
 /// </summary>
 public class Lua_SiegeNormalTroop : LuaObject
 {
-    static public int constructoraQDsT81195(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -21,7 +21,7 @@ public class Lua_SiegeNormalTroop : LuaObject
             return error(l, e);
         }
     }
-    static public int CustomUpdateYiPSo334870(IntPtr l)
+    static public int CustomUpdate(IntPtr l)
     {
         try
         {
@@ -40,9 +40,9 @@ public class Lua_SiegeNormalTroop : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"SiegeNormalTroop");
-        addMember(l, CustomUpdateYiPSo334870, "CustomUpdate");
+        addMember(l, CustomUpdate, "CustomUpdate");
         // Registering SiegeTroopBase as the parent lets scripts reach base-type members through
         // this metatable.
-        createTypeMetatable(l,constructoraQDsT81195, typeof(SiegeNormalTroop), typeof(SiegeTroopBase));
+        createTypeMetatable(l,constructor, typeof(SiegeNormalTroop), typeof(SiegeTroopBase));
     }
 }
