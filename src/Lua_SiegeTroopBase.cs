@@ -11,7 +11,7 @@ using LuaInterface;
 /// </summary>
 public class Lua_SiegeTroopBase : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int constructordRxBt61949(IntPtr l) {
+	public static int constructor(IntPtr l) {
 		try {
 			// The object is built with its parameterless constructor. Any setup Lua needs happens
 			// afterwards through Init and the property setters.
@@ -31,7 +31,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// an Int32 and then two SiegeTroopBase values.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int ReplaceAndAddAttackTargetwfmky50963(IntPtr l) {
+	public static int ReplaceAndAddAttackTarget(IntPtr l) {
 		try {
 			// checkSelf returns an object, and the cast throws if slot 1 is not a SiegeTroopBase.
 			// The catch below turns that into a Lua error.
@@ -54,7 +54,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls AddAttackTarget with an Int32 at index 2 and a SiegeTroopBase at index 3.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int AddAttackTargetHuOGZ477369(IntPtr l) {
+	public static int AddAttackTarget(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Int32 a1;
@@ -74,7 +74,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// checkType fails and the call reports an error.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetAttackTargetsTtngt102396(IntPtr l) {
+	public static int SetAttackTargets(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Int32 a1;
@@ -94,7 +94,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// are read strictly by position.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int InitYGHqR473184(IntPtr l) {
+	public static int Init(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			UnityEngine.Vector3 a1;
@@ -115,7 +115,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls MoveTo with a Vector3 at index 2.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int MoveTojJkYy373066(IntPtr l) {
+	public static int MoveTo(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			UnityEngine.Vector3 a1;
@@ -133,7 +133,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// and index 4 is an arbitrary object passed through with it.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int MoveToAndAllEndCallBackTGRqu306589(IntPtr l) {
+	public static int MoveToAndAllEndCallBack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			UnityEngine.Vector3 a1;
@@ -155,7 +155,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// bool.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int UpdateArmyMotionQcETe191004(IntPtr l) {
+	public static int UpdateArmyMotion(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			SiegeMotionType a1;
@@ -174,7 +174,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls RandomMoveTo with a Vector3 at index 2 and a float at index 3.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int RandomMoveToaNGFk260863(IntPtr l) {
+	public static int RandomMoveTo(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			UnityEngine.Vector3 a1;
@@ -194,7 +194,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// returns two values: the flag, then DamageHandler's result.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int DamageHandlerNWAXy29348(IntPtr l) {
+	public static int DamageHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single a1;
@@ -215,7 +215,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// float, Vector3, float, bool.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int RangeDamageHandlerblNmb356043(IntPtr l) {
+	public static int RangeDamageHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single a1;
@@ -241,7 +241,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// the result.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int IsArmyAttackingymhOF392778(IntPtr l) {
+	public static int IsArmyAttacking(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			SiegeArmyBehaviorBase a1;
@@ -259,7 +259,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls Dead with a bool at index 2.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int DeadRTCHQ156699(IntPtr l) {
+	public static int Dead(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean a1;
@@ -276,7 +276,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// AttackNow, Celebrate, CancleCelebrate and CustomUpdate take no arguments beyond self.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int AttackNowuHdct274118(IntPtr l) {
+	public static int AttackNow(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			self.AttackNow();
@@ -288,7 +288,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int CelebrateMWOxq325787(IntPtr l) {
+	public static int Celebrate(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			self.Celebrate();
@@ -300,7 +300,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int CancleCelebrateVkbyj290351(IntPtr l) {
+	public static int CancleCelebrate(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			self.CancleCelebrate();
@@ -315,7 +315,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls StopMove with a bool at index 2.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int StopMoveaFeFG333268(IntPtr l) {
+	public static int StopMove(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean a1;
@@ -329,7 +329,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int CustomUpdatexrQer192599(IntPtr l) {
+	public static int CustomUpdate(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			self.CustomUpdate();
@@ -344,7 +344,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// Calls ConfigBesetAngle with a SiegeArmyBehaviorBase at index 2.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int ConfigBesetAnglerkcQI201519(IntPtr l) {
+	public static int ConfigBesetAngle(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			SiegeArmyBehaviorBase a1;
@@ -362,7 +362,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// 2, matching the other setters' layout.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_onClientSimulateSearchTargetJaiEN109580(IntPtr l) {
+	public static int set_onClientSimulateSearchTarget(IntPtr l) {
 		try {
 			System.Action<SiegeTroopBase> v;
 			// checkDelegate reports how to apply the value: 0 replaces the handler, 1 adds to it,
@@ -382,7 +382,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isBesetqpHAO360010(IntPtr l) {
+	public static int get_isBeset(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -394,7 +394,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isBesetdWsPX193000(IntPtr l) {
+	public static int set_isBeset(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -408,7 +408,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_canBesettMhHx211498(IntPtr l) {
+	public static int get_canBeset(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -420,7 +420,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_canBesetrGrJW97528(IntPtr l) {
+	public static int set_canBeset(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -434,7 +434,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_besetAnglelgprc220305(IntPtr l) {
+	public static int get_besetAngle(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -449,7 +449,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// besetAngle is read from Lua as a double, not a float.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_besetAngleUmTqk84788(IntPtr l) {
+	public static int set_besetAngle(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Double v;
@@ -463,7 +463,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_armySizeDRLvq158048(IntPtr l) {
+	public static int get_armySize(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -475,7 +475,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_armySizeZAypk372228(IntPtr l) {
+	public static int set_armySize(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -489,7 +489,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_troopTypegoJgq250764(IntPtr l) {
+	public static int get_troopType(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -501,7 +501,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_troopTypeLmXLR27498(IntPtr l) {
+	public static int set_troopType(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.String v;
@@ -515,7 +515,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isCanAttackrTlIY137772(IntPtr l) {
+	public static int get_isCanAttack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -527,7 +527,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isCanAttackIwxou476690(IntPtr l) {
+	public static int set_isCanAttack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -541,7 +541,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isDamagingjhEtT40349(IntPtr l) {
+	public static int get_isDamaging(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -553,7 +553,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isDamagingMFDYq321664(IntPtr l) {
+	public static int set_isDamaging(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -572,7 +572,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// callbacks but cannot read them back.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_onMoveEndHandlerQSWfM37871(IntPtr l) {
+	public static int set_onMoveEndHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Action<System.Object> v;
@@ -588,7 +588,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_onDamageHandlerApRqH118477(IntPtr l) {
+	public static int set_onDamageHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			// The Lua function must fit Func<object, float, SiegeArmyBehaviorBase, bool>, so it
@@ -606,7 +606,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_onInitHandlerhTrdJ169997(IntPtr l) {
+	public static int set_onInitHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			// The Lua function receives an object, a Vector3 and a bool, in that order.
@@ -623,7 +623,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_onDestroyHandlerUMKeW287501(IntPtr l) {
+	public static int set_onDestroyHandler(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Action<System.Object> v;
@@ -639,7 +639,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_yOfferSetrlrXM202499(IntPtr l) {
+	public static int get_yOfferSet(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -651,7 +651,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_yOfferSetIgnAb70116(IntPtr l) {
+	public static int set_yOfferSet(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			UnityEngine.Vector3 v;
@@ -665,7 +665,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_minAttackDistancePOyUu366959(IntPtr l) {
+	public static int get_minAttackDistance(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -677,7 +677,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_minAttackDistanceurOCx480380(IntPtr l) {
+	public static int set_minAttackDistance(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -691,7 +691,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_maxAttackDistanceECXiw478011(IntPtr l) {
+	public static int get_maxAttackDistance(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -703,7 +703,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_maxAttackDistancebvoPk32424(IntPtr l) {
+	public static int set_maxAttackDistance(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -717,7 +717,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isBackMoveeumQZ356324(IntPtr l) {
+	public static int get_isBackMove(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -729,7 +729,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isBackMovewXriK288068(IntPtr l) {
+	public static int set_isBackMove(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -743,7 +743,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isCanMoveFmVwD425778(IntPtr l) {
+	public static int get_isCanMove(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -755,7 +755,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isCanMoveuWmIT102820(IntPtr l) {
+	public static int set_isCanMove(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -769,7 +769,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_maxArmyNummrXmY418820(IntPtr l) {
+	public static int get_maxArmyNum(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -781,7 +781,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_maxArmyNumlcnbn42343(IntPtr l) {
+	public static int set_maxArmyNum(IntPtr l) {
 		// maxArmyNum is read as Int32, so Lua numbers are converted to an integer here.
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
@@ -796,7 +796,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_hptAxsY386656(IntPtr l) {
+	public static int get_hp(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -808,7 +808,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_hpWEVSj86210(IntPtr l) {
+	public static int set_hp(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -822,7 +822,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_maxHpBmCUf396798(IntPtr l) {
+	public static int get_maxHp(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -834,7 +834,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_maxHpZBWSg271392(IntPtr l) {
+	public static int set_maxHp(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -848,7 +848,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_deadVoSpeedQVnFe224387(IntPtr l) {
+	public static int get_deadVoSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -860,7 +860,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_deadVoSpeedFFsFI85259(IntPtr l) {
+	public static int set_deadVoSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -874,7 +874,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_normalMoveSpeedAHxXC20613(IntPtr l) {
+	public static int get_normalMoveSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -886,7 +886,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_normalMoveSpeedIlJrU165704(IntPtr l) {
+	public static int set_normalMoveSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -900,7 +900,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_endDistanceCheckkoNLs74525(IntPtr l) {
+	public static int get_endDistanceCheck(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -912,7 +912,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_endDistanceCheckjxOAM364707(IntPtr l) {
+	public static int set_endDistanceCheck(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -926,7 +926,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_maxStupidTimeFlyOW213069(IntPtr l) {
+	public static int get_maxStupidTime(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -938,7 +938,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_maxStupidTimeLALxP29088(IntPtr l) {
+	public static int set_maxStupidTime(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -952,7 +952,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_parmSelfZRKLT488504(IntPtr l) {
+	public static int get_parmSelf(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -967,7 +967,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// parmSelf accepts any value that converts to object.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_parmSelfqMONR200746(IntPtr l) {
+	public static int set_parmSelf(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Object v;
@@ -981,7 +981,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_maxMoveSpeedtXeNm162388(IntPtr l) {
+	public static int get_maxMoveSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -993,7 +993,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_maxMoveSpeedDZhQU375663(IntPtr l) {
+	public static int set_maxMoveSpeed(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -1007,7 +1007,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isIgnoreTimeScalehLVjO414767(IntPtr l) {
+	public static int get_isIgnoreTimeScale(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1019,7 +1019,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isIgnoreTimeScaleIUToI134274(IntPtr l) {
+	public static int set_isIgnoreTimeScale(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -1037,7 +1037,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// their setters, so Lua cannot assign them.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_attackTargetsgYHqZ417793(IntPtr l) {
+	public static int get_attackTargets(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1049,7 +1049,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isAttackHaooR47718(IntPtr l) {
+	public static int get_isAttack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1061,7 +1061,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isDeadFXbdK364573(IntPtr l) {
+	public static int get_isDead(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1073,7 +1073,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_isOrderAttackugPgW240448(IntPtr l) {
+	public static int get_isOrderAttack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1085,7 +1085,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_isOrderAttackAXGsy273778(IntPtr l) {
+	public static int set_isOrderAttack(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Boolean v;
@@ -1099,7 +1099,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_moveSpeedPercentXGSgD169176(IntPtr l) {
+	public static int get_moveSpeedPercent(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1111,7 +1111,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_moveSpeedPercentGQgXg222923(IntPtr l) {
+	public static int set_moveSpeedPercent(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			System.Single v;
@@ -1125,7 +1125,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_armyListcPuuG283799(IntPtr l) {
+	public static int get_armyList(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1137,7 +1137,7 @@ public class Lua_SiegeTroopBase : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_myPosqlnyL296201(IntPtr l) {
+	public static int get_myPos(IntPtr l) {
 		try {
 			SiegeTroopBase self=(SiegeTroopBase)checkSelf(l);
 			pushValue(l,true);
@@ -1155,62 +1155,62 @@ public class Lua_SiegeTroopBase : LuaObject {
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"SiegeTroopBase");
-		addMember(l,ReplaceAndAddAttackTargetwfmky50963,"ReplaceAndAddAttackTarget");
-		addMember(l,AddAttackTargetHuOGZ477369,"AddAttackTarget");
-		addMember(l,SetAttackTargetsTtngt102396,"SetAttackTargets");
-		addMember(l,InitYGHqR473184,"Init");
-		addMember(l,MoveTojJkYy373066,"MoveTo");
-		addMember(l,MoveToAndAllEndCallBackTGRqu306589,"MoveToAndAllEndCallBack");
-		addMember(l,UpdateArmyMotionQcETe191004,"UpdateArmyMotion");
-		addMember(l,RandomMoveToaNGFk260863,"RandomMoveTo");
-		addMember(l,DamageHandlerNWAXy29348,"DamageHandler");
-		addMember(l,RangeDamageHandlerblNmb356043,"RangeDamageHandler");
-		addMember(l,IsArmyAttackingymhOF392778,"IsArmyAttacking");
-		addMember(l,DeadRTCHQ156699,"Dead");
-		addMember(l,AttackNowuHdct274118,"AttackNow");
-		addMember(l,CelebrateMWOxq325787,"Celebrate");
-		addMember(l,CancleCelebrateVkbyj290351,"CancleCelebrate");
-		addMember(l,StopMoveaFeFG333268,"StopMove");
-		addMember(l,CustomUpdatexrQer192599,"CustomUpdate");
-		addMember(l,ConfigBesetAnglerkcQI201519,"ConfigBesetAngle");
+		addMember(l,ReplaceAndAddAttackTarget,"ReplaceAndAddAttackTarget");
+		addMember(l,AddAttackTarget,"AddAttackTarget");
+		addMember(l,SetAttackTargets,"SetAttackTargets");
+		addMember(l,Init,"Init");
+		addMember(l,MoveTo,"MoveTo");
+		addMember(l,MoveToAndAllEndCallBack,"MoveToAndAllEndCallBack");
+		addMember(l,UpdateArmyMotion,"UpdateArmyMotion");
+		addMember(l,RandomMoveTo,"RandomMoveTo");
+		addMember(l,DamageHandler,"DamageHandler");
+		addMember(l,RangeDamageHandler,"RangeDamageHandler");
+		addMember(l,IsArmyAttacking,"IsArmyAttacking");
+		addMember(l,Dead,"Dead");
+		addMember(l,AttackNow,"AttackNow");
+		addMember(l,Celebrate,"Celebrate");
+		addMember(l,CancleCelebrate,"CancleCelebrate");
+		addMember(l,StopMove,"StopMove");
+		addMember(l,CustomUpdate,"CustomUpdate");
+		addMember(l,ConfigBesetAngle,"ConfigBesetAngle");
 		// The false flag marks onClientSimulateSearchTarget as a static member, unlike the
 		// instance members that follow with true. A null getter makes it write-only.
-		addMember(l,"onClientSimulateSearchTarget",null,set_onClientSimulateSearchTargetJaiEN109580,false);
-		addMember(l,"isBeset",get_isBesetqpHAO360010,set_isBesetdWsPX193000,true);
-		addMember(l,"canBeset",get_canBesettMhHx211498,set_canBesetrGrJW97528,true);
-		addMember(l,"besetAngle",get_besetAnglelgprc220305,set_besetAngleUmTqk84788,true);
-		addMember(l,"armySize",get_armySizeDRLvq158048,set_armySizeZAypk372228,true);
-		addMember(l,"troopType",get_troopTypegoJgq250764,set_troopTypeLmXLR27498,true);
-		addMember(l,"isCanAttack",get_isCanAttackrTlIY137772,set_isCanAttackIwxou476690,true);
-		addMember(l,"isDamaging",get_isDamagingjhEtT40349,set_isDamagingMFDYq321664,true);
-		addMember(l,"onMoveEndHandler",null,set_onMoveEndHandlerQSWfM37871,true);
-		addMember(l,"onDamageHandler",null,set_onDamageHandlerApRqH118477,true);
-		addMember(l,"onInitHandler",null,set_onInitHandlerhTrdJ169997,true);
-		addMember(l,"onDestroyHandler",null,set_onDestroyHandlerUMKeW287501,true);
-		addMember(l,"yOfferSet",get_yOfferSetrlrXM202499,set_yOfferSetIgnAb70116,true);
-		addMember(l,"minAttackDistance",get_minAttackDistancePOyUu366959,set_minAttackDistanceurOCx480380,true);
-		addMember(l,"maxAttackDistance",get_maxAttackDistanceECXiw478011,set_maxAttackDistancebvoPk32424,true);
-		addMember(l,"isBackMove",get_isBackMoveeumQZ356324,set_isBackMovewXriK288068,true);
-		addMember(l,"isCanMove",get_isCanMoveFmVwD425778,set_isCanMoveuWmIT102820,true);
-		addMember(l,"maxArmyNum",get_maxArmyNummrXmY418820,set_maxArmyNumlcnbn42343,true);
-		addMember(l,"hp",get_hptAxsY386656,set_hpWEVSj86210,true);
-		addMember(l,"maxHp",get_maxHpBmCUf396798,set_maxHpZBWSg271392,true);
-		addMember(l,"deadVoSpeed",get_deadVoSpeedQVnFe224387,set_deadVoSpeedFFsFI85259,true);
-		addMember(l,"normalMoveSpeed",get_normalMoveSpeedAHxXC20613,set_normalMoveSpeedIlJrU165704,true);
-		addMember(l,"endDistanceCheck",get_endDistanceCheckkoNLs74525,set_endDistanceCheckjxOAM364707,true);
-		addMember(l,"maxStupidTime",get_maxStupidTimeFlyOW213069,set_maxStupidTimeLALxP29088,true);
-		addMember(l,"parmSelf",get_parmSelfZRKLT488504,set_parmSelfqMONR200746,true);
-		addMember(l,"maxMoveSpeed",get_maxMoveSpeedtXeNm162388,set_maxMoveSpeedDZhQU375663,true);
-		addMember(l,"isIgnoreTimeScale",get_isIgnoreTimeScalehLVjO414767,set_isIgnoreTimeScaleIUToI134274,true);
-		addMember(l,"attackTargets",get_attackTargetsgYHqZ417793,null,true);
-		addMember(l,"isAttack",get_isAttackHaooR47718,null,true);
-		addMember(l,"isDead",get_isDeadFXbdK364573,null,true);
-		addMember(l,"isOrderAttack",get_isOrderAttackugPgW240448,set_isOrderAttackAXGsy273778,true);
-		addMember(l,"moveSpeedPercent",get_moveSpeedPercentXGSgD169176,set_moveSpeedPercentGQgXg222923,true);
-		addMember(l,"armyList",get_armyListcPuuG283799,null,true);
-		addMember(l,"myPos",get_myPosqlnyL296201,null,true);
+		addMember(l,"onClientSimulateSearchTarget",null,set_onClientSimulateSearchTarget,false);
+		addMember(l,"isBeset",get_isBeset,set_isBeset,true);
+		addMember(l,"canBeset",get_canBeset,set_canBeset,true);
+		addMember(l,"besetAngle",get_besetAngle,set_besetAngle,true);
+		addMember(l,"armySize",get_armySize,set_armySize,true);
+		addMember(l,"troopType",get_troopType,set_troopType,true);
+		addMember(l,"isCanAttack",get_isCanAttack,set_isCanAttack,true);
+		addMember(l,"isDamaging",get_isDamaging,set_isDamaging,true);
+		addMember(l,"onMoveEndHandler",null,set_onMoveEndHandler,true);
+		addMember(l,"onDamageHandler",null,set_onDamageHandler,true);
+		addMember(l,"onInitHandler",null,set_onInitHandler,true);
+		addMember(l,"onDestroyHandler",null,set_onDestroyHandler,true);
+		addMember(l,"yOfferSet",get_yOfferSet,set_yOfferSet,true);
+		addMember(l,"minAttackDistance",get_minAttackDistance,set_minAttackDistance,true);
+		addMember(l,"maxAttackDistance",get_maxAttackDistance,set_maxAttackDistance,true);
+		addMember(l,"isBackMove",get_isBackMove,set_isBackMove,true);
+		addMember(l,"isCanMove",get_isCanMove,set_isCanMove,true);
+		addMember(l,"maxArmyNum",get_maxArmyNum,set_maxArmyNum,true);
+		addMember(l,"hp",get_hp,set_hp,true);
+		addMember(l,"maxHp",get_maxHp,set_maxHp,true);
+		addMember(l,"deadVoSpeed",get_deadVoSpeed,set_deadVoSpeed,true);
+		addMember(l,"normalMoveSpeed",get_normalMoveSpeed,set_normalMoveSpeed,true);
+		addMember(l,"endDistanceCheck",get_endDistanceCheck,set_endDistanceCheck,true);
+		addMember(l,"maxStupidTime",get_maxStupidTime,set_maxStupidTime,true);
+		addMember(l,"parmSelf",get_parmSelf,set_parmSelf,true);
+		addMember(l,"maxMoveSpeed",get_maxMoveSpeed,set_maxMoveSpeed,true);
+		addMember(l,"isIgnoreTimeScale",get_isIgnoreTimeScale,set_isIgnoreTimeScale,true);
+		addMember(l,"attackTargets",get_attackTargets,null,true);
+		addMember(l,"isAttack",get_isAttack,null,true);
+		addMember(l,"isDead",get_isDead,null,true);
+		addMember(l,"isOrderAttack",get_isOrderAttack,set_isOrderAttack,true);
+		addMember(l,"moveSpeedPercent",get_moveSpeedPercent,set_moveSpeedPercent,true);
+		addMember(l,"armyList",get_armyList,null,true);
+		addMember(l,"myPos",get_myPos,null,true);
 		// Finishes the type with the constructor, and links its metatable to ThreadMonoBehavior so
 		// inherited members resolve through that parent.
-		createTypeMetatable(l,constructordRxBt61949, typeof(SiegeTroopBase),typeof(ThreadMonoBehavior));
+		createTypeMetatable(l,constructor, typeof(SiegeTroopBase),typeof(ThreadMonoBehavior));
 	}
 }
