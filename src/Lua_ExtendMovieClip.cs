@@ -371,16 +371,16 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	public static void reg(IntPtr l)
 	{
 		SLua.LuaObject.getTypeTable(l, "ExtendMovieClip");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.AddFrameEvent), "AddFrameEvent");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndPlay), "GoToAndPlay");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndStop), "GoToAndStop");
-		SLua.LuaObject.addMember(l, "srcSprite", new LuaCSFunction(Lua_ExtendMovieClip.get_srcSprite), new LuaCSFunction(Lua_ExtendMovieClip.set_srcSprite), true);
-		SLua.LuaObject.addMember(l, "atlasList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasList), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasList), true);
-		SLua.LuaObject.addMember(l, "atlasLoopTagList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasLoopTagList), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasLoopTagList), true);
-		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendMovieClip.get_frameTime), new LuaCSFunction(Lua_ExtendMovieClip.set_frameTime), true);
-		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendMovieClip.get_isHidePlayEnd), new LuaCSFunction(Lua_ExtendMovieClip.set_isHidePlayEnd), true);
-		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendMovieClip.get_isPlaying), new LuaCSFunction(Lua_ExtendMovieClip.set_isPlaying), true);
-		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendMovieClip.get_isEndStop), new LuaCSFunction(Lua_ExtendMovieClip.set_isEndStop), true);
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.AddFrameEvent, "AddFrameEvent");
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.GoToAndPlay, "GoToAndPlay");
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.GoToAndStop, "GoToAndStop");
+		SLua.LuaObject.addMember(l, "srcSprite", Lua_ExtendMovieClip.get_srcSprite, Lua_ExtendMovieClip.set_srcSprite, true);
+		SLua.LuaObject.addMember(l, "atlasList", Lua_ExtendMovieClip.get_atlasList, Lua_ExtendMovieClip.set_atlasList, true);
+		SLua.LuaObject.addMember(l, "atlasLoopTagList", Lua_ExtendMovieClip.get_atlasLoopTagList, Lua_ExtendMovieClip.set_atlasLoopTagList, true);
+		SLua.LuaObject.addMember(l, "frameTime", Lua_ExtendMovieClip.get_frameTime, Lua_ExtendMovieClip.set_frameTime, true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", Lua_ExtendMovieClip.get_isHidePlayEnd, Lua_ExtendMovieClip.set_isHidePlayEnd, true);
+		SLua.LuaObject.addMember(l, "isPlaying", Lua_ExtendMovieClip.get_isPlaying, Lua_ExtendMovieClip.set_isPlaying, true);
+		SLua.LuaObject.addMember(l, "isEndStop", Lua_ExtendMovieClip.get_isEndStop, Lua_ExtendMovieClip.set_isEndStop, true);
 		// No constructor is registered, so scripts cannot create this component with new and must
 		// reach an existing one; MonoBehaviour is given as the parent so its bound members are
 		// also available.
