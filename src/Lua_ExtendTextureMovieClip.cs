@@ -269,13 +269,13 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 	public static void reg(IntPtr l)
 	{
 		SLua.LuaObject.getTypeTable(l, "ExtendTextureMovieClip");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendTextureMovieClip.GoToAndPlay), "GoToAndPlay");
-		SLua.LuaObject.addMember(l, "srcTexture", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_srcTexture), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_srcTexture), true);
-		SLua.LuaObject.addMember(l, "textureList", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_textureList), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_textureList), true);
-		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_frameTime), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_frameTime), true);
-		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isHidePlayEnd), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isHidePlayEnd), true);
-		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isPlaying), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isPlaying), true);
-		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendTextureMovieClip.get_isEndStop), new LuaCSFunction(Lua_ExtendTextureMovieClip.set_isEndStop), true);
+		SLua.LuaObject.addMember(l, Lua_ExtendTextureMovieClip.GoToAndPlay, "GoToAndPlay");
+		SLua.LuaObject.addMember(l, "srcTexture", Lua_ExtendTextureMovieClip.get_srcTexture, Lua_ExtendTextureMovieClip.set_srcTexture, true);
+		SLua.LuaObject.addMember(l, "textureList", Lua_ExtendTextureMovieClip.get_textureList, Lua_ExtendTextureMovieClip.set_textureList, true);
+		SLua.LuaObject.addMember(l, "frameTime", Lua_ExtendTextureMovieClip.get_frameTime, Lua_ExtendTextureMovieClip.set_frameTime, true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", Lua_ExtendTextureMovieClip.get_isHidePlayEnd, Lua_ExtendTextureMovieClip.set_isHidePlayEnd, true);
+		SLua.LuaObject.addMember(l, "isPlaying", Lua_ExtendTextureMovieClip.get_isPlaying, Lua_ExtendTextureMovieClip.set_isPlaying, true);
+		SLua.LuaObject.addMember(l, "isEndStop", Lua_ExtendTextureMovieClip.get_isEndStop, Lua_ExtendTextureMovieClip.set_isEndStop, true);
 		// Passing null as the constructor means script cannot create this component with new;
 		// MonoBehaviour is given as the parent so its bound members are inherited.
 		SLua.LuaObject.createTypeMetatable(l, null, typeof(ExtendTextureMovieClip), typeof(MonoBehaviour));
