@@ -135,16 +135,16 @@ public class Lua_PredefineUtil : SLua.LuaObject
 	{
 		SLua.LuaObject.getTypeTable(l, "PredefineUtil");
 		// Scripts call this as SetLoadAB_s, which differs from the C# method name SetLoadAB.
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_PredefineUtil.SetLoadAB_s), "SetLoadAB_s");
+		SLua.LuaObject.addMember(l, Lua_PredefineUtil.SetLoadAB_s, "SetLoadAB_s");
 		// A null setter with false registers a static property that has no setter, so a script
 		// cannot assign to it.
-		SLua.LuaObject.addMember(l, "IS_RESOURCES", new LuaCSFunction(Lua_PredefineUtil.get_IS_RESOURCES), null, false);
-		SLua.LuaObject.addMember(l, "IS_RELEASE", new LuaCSFunction(Lua_PredefineUtil.get_IS_RELEASE), null, false);
-		SLua.LuaObject.addMember(l, "RELEASE_ID", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_ID), null, false);
-		SLua.LuaObject.addMember(l, "RELEASE_TYPE", new LuaCSFunction(Lua_PredefineUtil.get_RELEASE_TYPE), null, false);
-		SLua.LuaObject.addMember(l, "IS_SCRIPT_RESOURCE", new LuaCSFunction(Lua_PredefineUtil.get_IS_SCRIPT_RESOURCE), null, false);
+		SLua.LuaObject.addMember(l, "IS_RESOURCES", Lua_PredefineUtil.get_IS_RESOURCES, null, false);
+		SLua.LuaObject.addMember(l, "IS_RELEASE", Lua_PredefineUtil.get_IS_RELEASE, null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_ID", Lua_PredefineUtil.get_RELEASE_ID, null, false);
+		SLua.LuaObject.addMember(l, "RELEASE_TYPE", Lua_PredefineUtil.get_RELEASE_TYPE, null, false);
+		SLua.LuaObject.addMember(l, "IS_SCRIPT_RESOURCE", Lua_PredefineUtil.get_IS_SCRIPT_RESOURCE, null, false);
 		// Unlike the component bindings, a constructor is registered here and no parent type is
 		// given.
-		SLua.LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_PredefineUtil.constructor), typeof(PredefineUtil));
+		SLua.LuaObject.createTypeMetatable(l, Lua_PredefineUtil.constructor, typeof(PredefineUtil));
 	}
 }
