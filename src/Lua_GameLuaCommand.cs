@@ -17,7 +17,7 @@ public class Lua_GameLuaCommand : SLua.LuaObject {
             // SLua's calling convention pushes a success flag first; the return count includes it,
             // so this returns 2 values for one result.
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)command);
+            SLua.LuaObject.pushValue(l, command);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -82,10 +82,10 @@ public class Lua_GameLuaCommand : SLua.LuaObject {
         // Members must be added after the type table is opened and before the metatable is
         // created.
         SLua.LuaObject.getTypeTable(l, "GameLuaCommand");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)FlyErrorCode, "FlyErrorCode");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)FlyErrorCodeByCustomMid, "FlyErrorCodeByCustomMid");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)LuaRegisterHandler, "LuaRegisterHandler");
+        SLua.LuaObject.addMember(l, FlyErrorCode, "FlyErrorCode");
+        SLua.LuaObject.addMember(l, FlyErrorCodeByCustomMid, "FlyErrorCodeByCustomMid");
+        SLua.LuaObject.addMember(l, LuaRegisterHandler, "LuaRegisterHandler");
         // Passing GameCommandBase as the parent lets scripts reach members bound on the base type.
-        SLua.LuaObject.createTypeMetatable(l, (LuaInterface.LuaCSFunction)constructor, typeof(GameLuaCommand), typeof(GameCommandBase));
+        SLua.LuaObject.createTypeMetatable(l, constructor, typeof(GameLuaCommand), typeof(GameCommandBase));
     }
 }
