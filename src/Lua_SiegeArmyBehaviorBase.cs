@@ -16,7 +16,7 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
       SiegeArmyBehaviorBase a = new SiegeArmyBehaviorBase();
       // Success flag pushed ahead of the new object, which is why the count returned is 2.
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, (UnityEngine.Object)a);
+      SLua.LuaObject.pushValue(l, a);
       return 2;
     }
     catch (System.Exception c) {
@@ -684,9 +684,7 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      // The array is cast to System.Array so SLua pushes it as an array value rather than as some
-      // other object form.
-      SLua.LuaObject.pushValue(l, (System.Array)a.hitPos);
+      SLua.LuaObject.pushValue(l, a.hitPos);
       return 2;
     }
     catch (System.Exception c) {
@@ -712,9 +710,8 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      // Cast to UnityEngine.Object so SLua pushes it as a Unity object; a destroyed target can
-      // still arrive in Lua as a reference that is not nil.
-      SLua.LuaObject.pushValue(l, (UnityEngine.Object)a.attackTargetArmy);
+      // A destroyed target can still arrive in Lua as a reference that is not nil.
+      SLua.LuaObject.pushValue(l, a.attackTargetArmy);
       return 2;
     }
     catch (System.Exception c) {
@@ -740,7 +737,7 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, (UnityEngine.Object)a.myTroop);
+      SLua.LuaObject.pushValue(l, a.myTroop);
       return 2;
     }
     catch (System.Exception c) {
@@ -837,7 +834,7 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, (UnityEngine.Object)a.shaderMotionControl);
+      SLua.LuaObject.pushValue(l, a.shaderMotionControl);
       return 2;
     }
     catch (System.Exception c) {
@@ -864,60 +861,60 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   /// </summary>
   public static void reg(System.IntPtr l) {
     SLua.LuaObject.getTypeTable(l, "SiegeArmyBehaviorBase");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)UpdateCurPosition, "UpdateCurPosition");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)UpdateCurRotation, "UpdateCurRotation");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)InitTroop, "InitTroop");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)MoveTo, "MoveTo");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)StopMove, "StopMove");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)Light, "Light");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ChangeLayer, "ChangeLayer");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)Impact, "Impact");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ImpactTween, "ImpactTween");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ImpactEndCallBack, "ImpactEndCallBack");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ImpactEnd, "ImpactEnd");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)UpdateAnim, "UpdateAnim");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)SearchAttackTarget, "SearchAttackTarget");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)Attack, "Attack");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)Celebrate, "Celebrate");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)CancleCelebrate, "CancleCelebrate");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)DamageHandler, "DamageHandler");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)GetHitEffect, "GetHitEffect");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)Dead, "Dead");
-    SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)CustomUpdate, "CustomUpdate");
+    SLua.LuaObject.addMember(l, UpdateCurPosition, "UpdateCurPosition");
+    SLua.LuaObject.addMember(l, UpdateCurRotation, "UpdateCurRotation");
+    SLua.LuaObject.addMember(l, InitTroop, "InitTroop");
+    SLua.LuaObject.addMember(l, MoveTo, "MoveTo");
+    SLua.LuaObject.addMember(l, StopMove, "StopMove");
+    SLua.LuaObject.addMember(l, Light, "Light");
+    SLua.LuaObject.addMember(l, ChangeLayer, "ChangeLayer");
+    SLua.LuaObject.addMember(l, Impact, "Impact");
+    SLua.LuaObject.addMember(l, ImpactTween, "ImpactTween");
+    SLua.LuaObject.addMember(l, ImpactEndCallBack, "ImpactEndCallBack");
+    SLua.LuaObject.addMember(l, ImpactEnd, "ImpactEnd");
+    SLua.LuaObject.addMember(l, UpdateAnim, "UpdateAnim");
+    SLua.LuaObject.addMember(l, SearchAttackTarget, "SearchAttackTarget");
+    SLua.LuaObject.addMember(l, Attack, "Attack");
+    SLua.LuaObject.addMember(l, Celebrate, "Celebrate");
+    SLua.LuaObject.addMember(l, CancleCelebrate, "CancleCelebrate");
+    SLua.LuaObject.addMember(l, DamageHandler, "DamageHandler");
+    SLua.LuaObject.addMember(l, GetHitEffect, "GetHitEffect");
+    SLua.LuaObject.addMember(l, Dead, "Dead");
+    SLua.LuaObject.addMember(l, CustomUpdate, "CustomUpdate");
     // Passing false marks isPriorAttack as a static member, matching its static setter. With a
     // null getter, Lua can assign it but cannot read it.
-    SLua.LuaObject.addMember(l, "isPriorAttack", null, (LuaInterface.LuaCSFunction)set_isPriorAttack, false);
+    SLua.LuaObject.addMember(l, "isPriorAttack", null, set_isPriorAttack, false);
     // Event delegates have setters only, so Lua can attach or detach handlers but never read the
     // current invocation list.
-    SLua.LuaObject.addMember(l, "onAttack", null, (LuaInterface.LuaCSFunction)set_onAttack, true);
-    SLua.LuaObject.addMember(l, "onDead", null, (LuaInterface.LuaCSFunction)set_onDead, true);
-    SLua.LuaObject.addMember(l, "onMoveEnd", null, (LuaInterface.LuaCSFunction)set_onMoveEnd, true);
-    SLua.LuaObject.addMember(l, "onImpact", null, (LuaInterface.LuaCSFunction)set_onImpact, true);
-    SLua.LuaObject.addMember(l, "onImpactEnd", null, (LuaInterface.LuaCSFunction)set_onImpactEnd, true);
-    SLua.LuaObject.addMember(l, "getAttackMotion", null, (LuaInterface.LuaCSFunction)set_getAttackMotion, true);
-    SLua.LuaObject.addMember(l, "isCanImpact", (LuaInterface.LuaCSFunction)get_isCanImpact, (LuaInterface.LuaCSFunction)set_isCanImpact, true);
-    SLua.LuaObject.addMember(l, "moveSpeedDampTime", (LuaInterface.LuaCSFunction)get_moveSpeedDampTime, (LuaInterface.LuaCSFunction)set_moveSpeedDampTime, true);
-    SLua.LuaObject.addMember(l, "tempMoveOffsetPos", (LuaInterface.LuaCSFunction)get_tempMoveOffsetPos, (LuaInterface.LuaCSFunction)set_tempMoveOffsetPos, true);
-    SLua.LuaObject.addMember(l, "minAttackDistance", (LuaInterface.LuaCSFunction)get_minAttackDistance, (LuaInterface.LuaCSFunction)set_minAttackDistance, true);
-    SLua.LuaObject.addMember(l, "maxAttackDistance", (LuaInterface.LuaCSFunction)get_maxAttackDistance, (LuaInterface.LuaCSFunction)set_maxAttackDistance, true);
-    SLua.LuaObject.addMember(l, "attackCD", (LuaInterface.LuaCSFunction)get_attackCD, (LuaInterface.LuaCSFunction)set_attackCD, true);
-    SLua.LuaObject.addMember(l, "parmSelf", (LuaInterface.LuaCSFunction)get_parmSelf, (LuaInterface.LuaCSFunction)set_parmSelf, true);
+    SLua.LuaObject.addMember(l, "onAttack", null, set_onAttack, true);
+    SLua.LuaObject.addMember(l, "onDead", null, set_onDead, true);
+    SLua.LuaObject.addMember(l, "onMoveEnd", null, set_onMoveEnd, true);
+    SLua.LuaObject.addMember(l, "onImpact", null, set_onImpact, true);
+    SLua.LuaObject.addMember(l, "onImpactEnd", null, set_onImpactEnd, true);
+    SLua.LuaObject.addMember(l, "getAttackMotion", null, set_getAttackMotion, true);
+    SLua.LuaObject.addMember(l, "isCanImpact", get_isCanImpact, set_isCanImpact, true);
+    SLua.LuaObject.addMember(l, "moveSpeedDampTime", get_moveSpeedDampTime, set_moveSpeedDampTime, true);
+    SLua.LuaObject.addMember(l, "tempMoveOffsetPos", get_tempMoveOffsetPos, set_tempMoveOffsetPos, true);
+    SLua.LuaObject.addMember(l, "minAttackDistance", get_minAttackDistance, set_minAttackDistance, true);
+    SLua.LuaObject.addMember(l, "maxAttackDistance", get_maxAttackDistance, set_maxAttackDistance, true);
+    SLua.LuaObject.addMember(l, "attackCD", get_attackCD, set_attackCD, true);
+    SLua.LuaObject.addMember(l, "parmSelf", get_parmSelf, set_parmSelf, true);
     // Members with a null setter are read-only from Lua; assigning to them from a script fails.
-    SLua.LuaObject.addMember(l, "hitPos", (LuaInterface.LuaCSFunction)get_hitPos, null, true);
-    SLua.LuaObject.addMember(l, "hitPosOffset", (LuaInterface.LuaCSFunction)get_hitPosOffset, null, true);
-    SLua.LuaObject.addMember(l, "attackTargetArmy", (LuaInterface.LuaCSFunction)get_attackTargetArmy, null, true);
-    SLua.LuaObject.addMember(l, "isDead", (LuaInterface.LuaCSFunction)get_isDead, null, true);
-    SLua.LuaObject.addMember(l, "myTroop", (LuaInterface.LuaCSFunction)get_myTroop, null, true);
-    SLua.LuaObject.addMember(l, "troopOffsetPos", (LuaInterface.LuaCSFunction)get_troopOffsetPos, null, true);
-    SLua.LuaObject.addMember(l, "isIgnoreTimeScale", (LuaInterface.LuaCSFunction)get_isIgnoreTimeScale, (LuaInterface.LuaCSFunction)set_isIgnoreTimeScale, true);
-    SLua.LuaObject.addMember(l, "moviePlaySpeed", (LuaInterface.LuaCSFunction)get_moviePlaySpeed, (LuaInterface.LuaCSFunction)set_moviePlaySpeed, true);
+    SLua.LuaObject.addMember(l, "hitPos", get_hitPos, null, true);
+    SLua.LuaObject.addMember(l, "hitPosOffset", get_hitPosOffset, null, true);
+    SLua.LuaObject.addMember(l, "attackTargetArmy", get_attackTargetArmy, null, true);
+    SLua.LuaObject.addMember(l, "isDead", get_isDead, null, true);
+    SLua.LuaObject.addMember(l, "myTroop", get_myTroop, null, true);
+    SLua.LuaObject.addMember(l, "troopOffsetPos", get_troopOffsetPos, null, true);
+    SLua.LuaObject.addMember(l, "isIgnoreTimeScale", get_isIgnoreTimeScale, set_isIgnoreTimeScale, true);
+    SLua.LuaObject.addMember(l, "moviePlaySpeed", get_moviePlaySpeed, set_moviePlaySpeed, true);
     // maxMoveMovieSpeed is write-only from Lua because no getter is registered.
-    SLua.LuaObject.addMember(l, "maxMoveMovieSpeed", null, (LuaInterface.LuaCSFunction)set_maxMoveMovieSpeed, true);
-    SLua.LuaObject.addMember(l, "shaderMotionControl", (LuaInterface.LuaCSFunction)get_shaderMotionControl, null, true);
-    SLua.LuaObject.addMember(l, "myPos", (LuaInterface.LuaCSFunction)get_myPos, null, true);
+    SLua.LuaObject.addMember(l, "maxMoveMovieSpeed", null, set_maxMoveMovieSpeed, true);
+    SLua.LuaObject.addMember(l, "shaderMotionControl", get_shaderMotionControl, null, true);
+    SLua.LuaObject.addMember(l, "myPos", get_myPos, null, true);
     // createTypeMetatable must run last, after every member has been added. It binds the
     // constructor and records ThreadMonoBehavior as the base type so inherited members resolve
     // through it.
-    SLua.LuaObject.createTypeMetatable(l, (LuaInterface.LuaCSFunction)constructor, typeof(SiegeArmyBehaviorBase), typeof(ThreadMonoBehavior));
+    SLua.LuaObject.createTypeMetatable(l, constructor, typeof(SiegeArmyBehaviorBase), typeof(ThreadMonoBehavior));
   }
 }
