@@ -16,9 +16,7 @@ public class Lua_BigDataManager : LuaObject
         {
             BigDataManager manager = new BigDataManager();
             pushValue(l, true);
-            // The cast to object picks the generic push overload, since BigDataManager is not a
-            // UnityEngine.Object.
-            pushValue(l, (object)manager);
+            pushValue(l, manager);
             return 2;
         }
         catch (Exception e)
@@ -69,7 +67,7 @@ public class Lua_BigDataManager : LuaObject
         try
         {
             pushValue(l, true);
-            pushValue(l, (object)BigDataManager.instance);
+            pushValue(l, BigDataManager.instance);
             return 2;
         }
         catch (Exception e)
