@@ -91,7 +91,7 @@ public class Lua_LogUpLoadManager : LuaObject
             pushValue(l, true);
             // Returns whatever the static instance holds at call time, which may be null if it has
             // not been assigned.
-            pushValue(l, (object)LogUpLoadManager.instance);
+            pushValue(l, LogUpLoadManager.instance);
             return 2;
         }
         catch(Exception e)
