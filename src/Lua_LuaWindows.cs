@@ -13,13 +13,10 @@ public class Lua_LuaWindows : LuaObject
     {
         try
         {
-            // The window is created with new, not AddComponent, yet it is pushed as a
-            // UnityEngine.Object. What that means depends on what Windows derives from.
+            // The window is created with new, not AddComponent.
             LuaWindows window = new LuaWindows();
             pushValue(l, true);
-            // The cast to UnityEngine.Object picks the engine-object push overload, so the value
-            // reaches Lua the same way the other window references do.
-            pushValue(l, (UnityEngine.Object)window);
+            pushValue(l, window);
             return 2;
         }
         catch (Exception e)
