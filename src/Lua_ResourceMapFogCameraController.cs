@@ -12,8 +12,7 @@ public class Lua_ResourceMapFogCameraController : LuaObject
 		{
 			ResourceMapFogCameraController self = (ResourceMapFogCameraController)checkSelf(l);
 			pushValue(l, true);
-			// The cast to UnityEngine.Object picks the push overload meant for engine objects.
-			pushValue(l, (UnityEngine.Object)self.material);
+			pushValue(l, self.material);
 			return 2;
 		}
 		catch (Exception e)
