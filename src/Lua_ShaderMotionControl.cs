@@ -115,9 +115,7 @@ public class Lua_ShaderMotionControl : LuaObject {
         {
             ShaderMotionControl self = (ShaderMotionControl)checkSelf(l);
             pushValue(l, true);
-            // The array is cast to Array so it is pushed as an array value rather than matched to
-            // another overload.
-            pushValue(l, (Array)self.shaderMotionProtertyTypes);
+            pushValue(l, self.shaderMotionProtertyTypes);
             return 2;
         }
         catch (Exception e)
@@ -153,7 +151,7 @@ public class Lua_ShaderMotionControl : LuaObject {
         {
             ShaderMotionControl self = (ShaderMotionControl)checkSelf(l);
             pushValue(l, true);
-            pushValue(l, (Array)self.shaderMotionProtertys);
+            pushValue(l, self.shaderMotionProtertys);
             return 2;
         }
         catch (Exception e)
