@@ -16,7 +16,7 @@ public class Lua_SiegeCompatibleArmyBehavior : LuaObject
         {
             SiegeCompatibleArmyBehavior behavior = new SiegeCompatibleArmyBehavior();
             pushValue(l, true);
-            pushValue(l, (UnityEngine.Object)behavior);
+            pushValue(l, behavior);
             return 2;
         }
         catch (Exception e)
@@ -206,7 +206,7 @@ public class Lua_SiegeCompatibleArmyBehavior : LuaObject
             SiegeCompatibleArmyBehavior self = (SiegeCompatibleArmyBehavior)checkSelf(l);
             pushValue(l, true);
             // The array is pushed as-is. A null field reaches Lua as nil.
-            pushValue(l, (Array)self.audios);
+            pushValue(l, self.audios);
             return 2;
         }
         catch (Exception e)
