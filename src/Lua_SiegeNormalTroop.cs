@@ -12,8 +12,7 @@ public class Lua_SiegeNormalTroop : LuaObject
             SiegeNormalTroop o;
             o = new SiegeNormalTroop();
             pushValue(l, true);
-            // Pushed as UnityEngine.Object so it is wrapped through the Unity object path.
-            pushValue(l, (UnityEngine.Object)o);
+            pushValue(l, o);
             return 2;
         }
         catch(Exception e)
