@@ -6,12 +6,12 @@ using System;
 public class Lua_SiegeMotionType : SLua.LuaObject {
     public static void reg(IntPtr l) {
         getEnumTable(l, "SiegeMotionType");
-        addMember(l, 0, "None");
-        addMember(l, 1, "Move");
-        addMember(l, 2, "Attack");
-        addMember(l, 4, "Hit");
-        addMember(l, 8, "Dead");
-        addMember(l, 16, "Other");
+        addMember(l, (int)SiegeMotionType.None, "None");
+        addMember(l, (int)SiegeMotionType.Move, "Move");
+        addMember(l, (int)SiegeMotionType.Attack, "Attack");
+        addMember(l, (int)SiegeMotionType.Hit, "Hit");
+        addMember(l, (int)SiegeMotionType.Dead, "Dead");
+        addMember(l, (int)SiegeMotionType.Other, "Other");
         LuaInterface.LuaDLL.lua_pop(l, 1);
     }
 }
