@@ -13,16 +13,16 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       // The object is made with new rather than AddComponent, so it is not attached to any
       // GameObject; Lua receives it as a UnityEngine.Object.
-      SiegeArmyBehaviorBase a = new SiegeArmyBehaviorBase();
+      SiegeArmyBehaviorBase o = new SiegeArmyBehaviorBase();
       // Success flag pushed ahead of the new object, which is why the count returned is 2.
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a);
+      SLua.LuaObject.pushValue(l, o);
       return 2;
     }
-    catch (System.Exception c) {
+    catch (System.Exception e) {
       // Any exception from the wrapped call is turned into a Lua error here instead of crossing
       // the native boundary, where it could not be caught.
-      return SLua.LuaObject.error(l, c);
+      return SLua.LuaObject.error(l, e);
     }
   }
   
@@ -31,39 +31,39 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       // checkSelf reads the instance from stack slot 1, so Lua must call these with colon syntax;
       // argument slots therefore start at 2.
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.UpdateCurPosition();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.UpdateCurPosition();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int UpdateCurRotation(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.UpdateCurRotation();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.UpdateCurRotation();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int InitTroop(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      SiegeTroopBase b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeTroopBase a1;
       // Slot 2 is the troop and slot 3 the position; the order must match the Lua call.
-      SLua.LuaObject.checkType<SiegeTroopBase>(l, 2, out b);
-      UnityEngine.Vector3 c;
-      SLua.LuaObject.checkType(l, 3, out c);
-      a.InitTroop(b, c);
+      SLua.LuaObject.checkType<SiegeTroopBase>(l, 2, out a1);
+      UnityEngine.Vector3 a2;
+      SLua.LuaObject.checkType(l, 3, out a2);
+      self.InitTroop(a1, a2);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -75,14 +75,14 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int MoveTo(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      UnityEngine.Vector3 b;
-      SLua.LuaObject.checkType(l, 2, out b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      UnityEngine.Vector3 a1;
+      SLua.LuaObject.checkType(l, 2, out a1);
       // Two results go back to Lua: the success flag and the bool from MoveTo, so a Lua caller
       // reads the second value to get the move result.
-      bool c = a.MoveTo(b);
+      bool ret = self.MoveTo(a1);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, c);
+      SLua.LuaObject.pushValue(l, ret);
       return 2;
     }
     catch (System.Exception e) {
@@ -93,245 +93,245 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int StopMove(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.StopMove();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.StopMove();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int Light(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      bool b;
-      SLua.LuaObject.checkType(l, 2, out b);
-      a.Light(b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      bool a1;
+      SLua.LuaObject.checkType(l, 2, out a1);
+      self.Light(a1);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int ChangeLayer(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      int b;
-      SLua.LuaObject.checkType(l, 2, out b);
-      a.ChangeLayer(b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      int a1;
+      SLua.LuaObject.checkType(l, 2, out a1);
+      self.ChangeLayer(a1);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int Impact(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      float b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      float a1;
       // Slots 2 to 4 are a float, a Vector3 and a bool, read in that order; swapping arguments on
       // the Lua side fails the type check and raises an error.
-      SLua.LuaObject.checkType(l, 2, out b);
-      UnityEngine.Vector3 c;
-      SLua.LuaObject.checkType(l, 3, out c);
-      bool d;
-      SLua.LuaObject.checkType(l, 4, out d);
-      a.Impact(b, c, d);
+      SLua.LuaObject.checkType(l, 2, out a1);
+      UnityEngine.Vector3 a2;
+      SLua.LuaObject.checkType(l, 3, out a2);
+      bool a3;
+      SLua.LuaObject.checkType(l, 4, out a3);
+      self.Impact(a1, a2, a3);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception f) {
-      return SLua.LuaObject.error(l, f);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int ImpactTween(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      float b;
-      SLua.LuaObject.checkType(l, 2, out b);
-      a.ImpactTween(b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      float a1;
+      SLua.LuaObject.checkType(l, 2, out a1);
+      self.ImpactTween(a1);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int ImpactEndCallBack(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.ImpactEndCallBack();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.ImpactEndCallBack();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int ImpactEnd(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.ImpactEnd();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.ImpactEnd();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int UpdateAnim(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      SiegeMotionType b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeMotionType a1;
       // checkEnum converts the Lua value in slot 2 into SiegeMotionType; the float in slot 4 comes
       // after the bool in slot 3.
-      SLua.LuaObject.checkEnum<SiegeMotionType>(l, 2, out b);
-      bool c;
-      SLua.LuaObject.checkType(l, 3, out c);
-      float d;
-      SLua.LuaObject.checkType(l, 4, out d);
-      a.UpdateAnim(b, c, d);
+      SLua.LuaObject.checkEnum<SiegeMotionType>(l, 2, out a1);
+      bool a2;
+      SLua.LuaObject.checkType(l, 3, out a2);
+      float a3;
+      SLua.LuaObject.checkType(l, 4, out a3);
+      self.UpdateAnim(a1, a2, a3);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception f) {
-      return SLua.LuaObject.error(l, f);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int SearchAttackTarget(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Collections.Generic.List<SiegeArmyBehaviorBase> b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Collections.Generic.List<SiegeArmyBehaviorBase> a1;
       // The Lua value must already be a List of SiegeArmyBehaviorBase on the C# side; a plain Lua
       // table does not satisfy this check.
-      SLua.LuaObject.checkType<System.Collections.Generic.List<SiegeArmyBehaviorBase>>(l, 2, out b);
-      a.SearchAttackTarget(b);
+      SLua.LuaObject.checkType<System.Collections.Generic.List<SiegeArmyBehaviorBase>>(l, 2, out a1);
+      self.SearchAttackTarget(a1);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int Attack(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      bool b;
-      SLua.LuaObject.checkType(l, 2, out b);
-      a.Attack(b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      bool a1;
+      SLua.LuaObject.checkType(l, 2, out a1);
+      self.Attack(a1);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int Celebrate(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.Celebrate();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.Celebrate();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int CancleCelebrate(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.CancleCelebrate();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.CancleCelebrate();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int DamageHandler(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      float b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      float a1;
       // Four arguments in slots 2 to 5: float, Vector3, float, bool.
-      SLua.LuaObject.checkType(l, 2, out b);
-      UnityEngine.Vector3 c;
-      SLua.LuaObject.checkType(l, 3, out c);
-      float d;
-      SLua.LuaObject.checkType(l, 4, out d);
-      bool e;
-      SLua.LuaObject.checkType(l, 5, out e);
-      a.DamageHandler(b, c, d, e);
+      SLua.LuaObject.checkType(l, 2, out a1);
+      UnityEngine.Vector3 a2;
+      SLua.LuaObject.checkType(l, 3, out a2);
+      float a3;
+      SLua.LuaObject.checkType(l, 4, out a3);
+      bool a4;
+      SLua.LuaObject.checkType(l, 5, out a4);
+      self.DamageHandler(a1, a2, a3, a4);
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception g) {
-      return SLua.LuaObject.error(l, g);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int GetHitEffect(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.GetHitEffect();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.GetHitEffect();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int Dead(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.Dead();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.Dead();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int CustomUpdate(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      a.CustomUpdate();
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      self.CustomUpdate();
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
@@ -340,21 +340,21 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
     try {
       // isPriorAttack is static, so no self is read; one Lua assignment changes the predicate for
       // every instance at once.
-      System.Func<SiegeTroopBase, bool> a;
-      int b = SLua.LuaDelegation.checkDelegate(l, 2, out a);
+      System.Func<SiegeTroopBase, bool> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
       // checkDelegate reports the operation: 0 replaces the delegate, 1 adds to it, 2 removes from
       // it. Any other code leaves the field unchanged but still reports success.
-      if (b == 0)
-        SiegeArmyBehaviorBase.isPriorAttack = a;
-      else if (b == 1)
-        SiegeArmyBehaviorBase.isPriorAttack += a;
-      else if (b == 2)
-        SiegeArmyBehaviorBase.isPriorAttack -= a;
+      if (op == 0)
+        SiegeArmyBehaviorBase.isPriorAttack = v;
+      else if (op == 1)
+        SiegeArmyBehaviorBase.isPriorAttack += v;
+      else if (op == 2)
+        SiegeArmyBehaviorBase.isPriorAttack -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
-    catch (System.Exception d) {
-      return SLua.LuaObject.error(l, d);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
@@ -362,15 +362,15 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   public static int set_onAttack(System.IntPtr l) {
     try {
       // onAttack belongs to each instance, so handlers set here affect only this unit.
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Action<object, SiegeArmyBehaviorBase> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
-      if (c == 0)
-        a.onAttack = b;
-      else if (c == 1)
-        a.onAttack += b;
-      else if (c == 2)
-        a.onAttack -= b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Action<object, SiegeArmyBehaviorBase> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
+      if (op == 0)
+        self.onAttack = v;
+      else if (op == 1)
+        self.onAttack += v;
+      else if (op == 2)
+        self.onAttack -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -382,15 +382,15 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_onDead(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Action<object, SiegeArmyBehaviorBase> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
-      if (c == 0)
-        a.onDead = b;
-      else if (c == 1)
-        a.onDead += b;
-      else if (c == 2)
-        a.onDead -= b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Action<object, SiegeArmyBehaviorBase> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
+      if (op == 0)
+        self.onDead = v;
+      else if (op == 1)
+        self.onDead += v;
+      else if (op == 2)
+        self.onDead -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -402,15 +402,15 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_onMoveEnd(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Action<object, SiegeArmyBehaviorBase> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
-      if (c == 0)
-        a.onMoveEnd = b;
-      else if (c == 1)
-        a.onMoveEnd += b;
-      else if (c == 2)
-        a.onMoveEnd -= b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Action<object, SiegeArmyBehaviorBase> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
+      if (op == 0)
+        self.onMoveEnd = v;
+      else if (op == 1)
+        self.onMoveEnd += v;
+      else if (op == 2)
+        self.onMoveEnd -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -422,16 +422,16 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_onImpact(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Action<object, SiegeArmyBehaviorBase, float> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Action<object, SiegeArmyBehaviorBase, float> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
       // onImpact also passes a float to its handlers, unlike the other event delegates.
-      if (c == 0)
-        a.onImpact = b;
-      else if (c == 1)
-        a.onImpact += b;
-      else if (c == 2)
-        a.onImpact -= b;
+      if (op == 0)
+        self.onImpact = v;
+      else if (op == 1)
+        self.onImpact += v;
+      else if (op == 2)
+        self.onImpact -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -443,15 +443,15 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_onImpactEnd(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Action<object, SiegeArmyBehaviorBase> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
-      if (c == 0)
-        a.onImpactEnd = b;
-      else if (c == 1)
-        a.onImpactEnd += b;
-      else if (c == 2)
-        a.onImpactEnd -= b;
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Action<object, SiegeArmyBehaviorBase> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
+      if (op == 0)
+        self.onImpactEnd = v;
+      else if (op == 1)
+        self.onImpactEnd += v;
+      else if (op == 2)
+        self.onImpactEnd -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -463,17 +463,17 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_getAttackMotion(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
-      System.Func<object, SiegeArmyBehaviorBase, bool, SiegeMotionType> b;
-      int c = SLua.LuaDelegation.checkDelegate(l, 2, out b);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      System.Func<object, SiegeArmyBehaviorBase, bool, SiegeMotionType> v;
+      int op = SLua.LuaDelegation.checkDelegate(l, 2, out v);
       // With several Func delegates combined through code 1, invoking the delegate yields only the
       // last handler's SiegeMotionType, so adding handlers here does not merge their results.
-      if (c == 0)
-        a.getAttackMotion = b;
-      else if (c == 1)
-        a.getAttackMotion += b;
-      else if (c == 2)
-        a.getAttackMotion -= b;
+      if (op == 0)
+        self.getAttackMotion = v;
+      else if (op == 1)
+        self.getAttackMotion += v;
+      else if (op == 2)
+        self.getAttackMotion -= v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -485,23 +485,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_isCanImpact(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.isCanImpact);
+      SLua.LuaObject.pushValue(l, self.isCanImpact);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_isCanImpact(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       bool v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.isCanImpact = v;
+      self.isCanImpact = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -513,23 +513,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_moveSpeedDampTime(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.moveSpeedDampTime);
+      SLua.LuaObject.pushValue(l, self.moveSpeedDampTime);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_moveSpeedDampTime(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.moveSpeedDampTime = v;
+      self.moveSpeedDampTime = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -541,23 +541,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_tempMoveOffsetPos(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.tempMoveOffsetPos);
+      SLua.LuaObject.pushValue(l, self.tempMoveOffsetPos);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_tempMoveOffsetPos(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       UnityEngine.Vector3 v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.tempMoveOffsetPos = v;
+      self.tempMoveOffsetPos = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -569,23 +569,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_minAttackDistance(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.minAttackDistance);
+      SLua.LuaObject.pushValue(l, self.minAttackDistance);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_minAttackDistance(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.minAttackDistance = v;
+      self.minAttackDistance = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -597,23 +597,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_maxAttackDistance(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.maxAttackDistance);
+      SLua.LuaObject.pushValue(l, self.maxAttackDistance);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_maxAttackDistance(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.maxAttackDistance = v;
+      self.maxAttackDistance = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -625,23 +625,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_attackCD(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.attackCD);
+      SLua.LuaObject.pushValue(l, self.attackCD);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_attackCD(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.attackCD = v;
+      self.attackCD = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -653,24 +653,24 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_parmSelf(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.parmSelf);
+      SLua.LuaObject.pushValue(l, self.parmSelf);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_parmSelf(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       object v;
       // Any Lua value is accepted and stored as object; the bridge does not check its type.
       SLua.LuaObject.checkType<object>(l, 2, out v);
-      a.parmSelf = v;
+      self.parmSelf = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -682,102 +682,102 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_hitPos(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.hitPos);
+      SLua.LuaObject.pushValue(l, self.hitPos);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_hitPosOffset(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.hitPosOffset);
+      SLua.LuaObject.pushValue(l, self.hitPosOffset);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_attackTargetArmy(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
       // A destroyed target can still arrive in Lua as a reference that is not nil.
-      SLua.LuaObject.pushValue(l, a.attackTargetArmy);
+      SLua.LuaObject.pushValue(l, self.attackTargetArmy);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_isDead(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.isDead);
+      SLua.LuaObject.pushValue(l, self.isDead);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_myTroop(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.myTroop);
+      SLua.LuaObject.pushValue(l, self.myTroop);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_troopOffsetPos(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.troopOffsetPos);
+      SLua.LuaObject.pushValue(l, self.troopOffsetPos);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_isIgnoreTimeScale(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.isIgnoreTimeScale);
+      SLua.LuaObject.pushValue(l, self.isIgnoreTimeScale);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_isIgnoreTimeScale(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       bool v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.isIgnoreTimeScale = v;
+      self.isIgnoreTimeScale = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -789,23 +789,23 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_moviePlaySpeed(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.moviePlaySpeed);
+      SLua.LuaObject.pushValue(l, self.moviePlaySpeed);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_moviePlaySpeed(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.moviePlaySpeed = v;
+      self.moviePlaySpeed = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -817,10 +817,10 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int set_maxMoveMovieSpeed(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       float v;
       SLua.LuaObject.checkType(l, 2, out v);
-      a.maxMoveMovieSpeed = v;
+      self.maxMoveMovieSpeed = v;
       SLua.LuaObject.pushValue(l, true);
       return 1;
     }
@@ -832,26 +832,26 @@ public class Lua_SiegeArmyBehaviorBase : SLua.LuaObject {
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_shaderMotionControl(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.shaderMotionControl);
+      SLua.LuaObject.pushValue(l, self.shaderMotionControl);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
   [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
   public static int get_myPos(System.IntPtr l) {
     try {
-      SiegeArmyBehaviorBase a = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
+      SiegeArmyBehaviorBase self = (SiegeArmyBehaviorBase)SLua.LuaObject.checkSelf(l);
       SLua.LuaObject.pushValue(l, true);
-      SLua.LuaObject.pushValue(l, a.myPos);
+      SLua.LuaObject.pushValue(l, self.myPos);
       return 2;
     }
-    catch (System.Exception c) {
-      return SLua.LuaObject.error(l, c);
+    catch (System.Exception e) {
+      return SLua.LuaObject.error(l, e);
     }
   }
   
