@@ -36,9 +36,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			// Only the success flag is pushed, so the count is 1.
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -60,9 +60,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -84,9 +84,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -103,9 +103,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.srcSprite);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -123,9 +123,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -141,9 +141,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.atlasList);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -162,9 +162,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -180,9 +180,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.atlasLoopTagList);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -202,9 +202,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -220,9 +220,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.frameTime);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -241,9 +241,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -259,9 +259,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isHidePlayEnd);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -279,9 +279,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -297,9 +297,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isPlaying);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -319,9 +319,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -337,9 +337,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isEndStop);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -357,9 +357,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
