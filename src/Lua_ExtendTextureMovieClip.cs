@@ -24,9 +24,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -42,9 +42,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.srcTexture);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -62,9 +62,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -80,9 +80,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.textureList);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -102,9 +102,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -120,9 +120,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.frameTime);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -141,9 +141,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -159,9 +159,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.isHidePlayEnd);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -179,9 +179,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -197,9 +197,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.isPlaying);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -218,9 +218,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -236,9 +236,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendTextureMovieClip.isEndStop);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -256,9 +256,9 @@ public class Lua_ExtendTextureMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
