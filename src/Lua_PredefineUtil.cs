@@ -19,9 +19,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, o);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -37,9 +37,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -54,9 +54,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, PredefineUtil.IS_RESOURCES);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -71,9 +71,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, PredefineUtil.IS_RELEASE);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -88,9 +88,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, PredefineUtil.RELEASE_ID);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -107,9 +107,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushEnum(l, (int)PredefineUtil.RELEASE_TYPE);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -124,9 +124,9 @@ public class Lua_PredefineUtil : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, PredefineUtil.IS_SCRIPT_RESOURCE);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
