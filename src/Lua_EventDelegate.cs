@@ -16,36 +16,36 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            int num = LuaDLL.lua_gettop(l);
+            int argc = LuaDLL.lua_gettop(l);
             EventDelegate o;
             // lua_gettop counts the class table or self at slot 1, so one value means no
             // constructor arguments, two means a callback and three means a target plus method
             // name. Any other count is reported as an error, not thrown.
-            if (num == 1)
+            if (argc == 1)
             {
                 o = new EventDelegate();
                 pushValue(l, true);
                 pushValue(l, o);
                 result = 2;
             }
-            else if (num == 2)
+            else if (argc == 2)
             {
-                EventDelegate.Callback arg;
+                EventDelegate.Callback call;
                 // The Lua function at slot 2 is wrapped as an EventDelegate.Callback through
                 // SLua's delegate bridge, so the new delegate calls back into Lua.
-                LuaDelegation.checkDelegate(l, 2, out arg);
-                o = new EventDelegate(arg);
+                LuaDelegation.checkDelegate(l, 2, out call);
+                o = new EventDelegate(call);
                 pushValue(l, true);
                 pushValue(l, o);
                 result = 2;
             }
-            else if (num == 3)
+            else if (argc == 3)
             {
-                UnityEngine.MonoBehaviour arg2;
-                checkType<UnityEngine.MonoBehaviour>(l, 2, out arg2);
-                string text;
-                checkType(l, 3, out text);
-                o = new EventDelegate(arg2, text);
+                UnityEngine.MonoBehaviour target;
+                checkType<UnityEngine.MonoBehaviour>(l, 2, out target);
+                string methodName;
+                checkType(l, 3, out methodName);
+                o = new EventDelegate(target, methodName);
                 pushValue(l, true);
                 pushValue(l, o);
                 result = 2;
@@ -71,11 +71,11 @@ public class Lua_EventDelegate : LuaObject
         try
         {
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
-            UnityEngine.MonoBehaviour arg;
-            checkType<UnityEngine.MonoBehaviour>(l, 2, out arg);
-            string arg2;
-            checkType(l, 3, out arg2);
-            eventDelegate.Set(arg, arg2);
+            UnityEngine.MonoBehaviour target;
+            checkType<UnityEngine.MonoBehaviour>(l, 2, out target);
+            string methodName;
+            checkType(l, 3, out methodName);
+            eventDelegate.Set(target, methodName);
             pushValue(l, true);
             result = 1;
         }
@@ -95,9 +95,9 @@ public class Lua_EventDelegate : LuaObject
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
             // Both the success flag and Execute's own bool are returned, so Lua receives two
             // values: true and the result.
-            bool b = eventDelegate.Execute();
+            bool ret = eventDelegate.Execute();
             pushValue(l, true);
-            pushValue(l, b);
+            pushValue(l, ret);
             result = 2;
         }
         catch (Exception e)
@@ -131,9 +131,9 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            List<EventDelegate> arg;
-            checkType<List<EventDelegate>>(l, 1, out arg);
-            EventDelegate.Execute(arg);
+            List<EventDelegate> list;
+            checkType<List<EventDelegate>>(l, 1, out list);
+            EventDelegate.Execute(list);
             pushValue(l, true);
             result = 1;
         }
@@ -150,11 +150,11 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            List<EventDelegate> arg;
-            checkType<List<EventDelegate>>(l, 1, out arg);
-            bool b = EventDelegate.IsValid(arg);
+            List<EventDelegate> list;
+            checkType<List<EventDelegate>>(l, 1, out list);
+            bool ret = EventDelegate.IsValid(list);
             pushValue(l, true);
-            pushValue(l, b);
+            pushValue(l, ret);
             result = 2;
         }
         catch (Exception e)
@@ -170,47 +170,47 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            int num = LuaDLL.lua_gettop(l);
+            int argc = LuaDLL.lua_gettop(l);
             // Overloads are tried in order by runtime type. A value that is an EventDelegate
             // matches the first branch before the Callback branch is considered, so the order of
             // these checks decides which Set runs.
-            if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
+            if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
             {
-                List<EventDelegate> arg;
-                checkType<List<EventDelegate>>(l, 1, out arg);
-                EventDelegate arg2;
-                checkType<EventDelegate>(l, 2, out arg2);
-                EventDelegate.Set(arg, arg2);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate del;
+                checkType<EventDelegate>(l, 2, out del);
+                EventDelegate.Set(list, del);
                 pushValue(l, true);
                 result = 1;
             }
-            else if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
+            else if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
             {
-                List<EventDelegate> arg3;
-                checkType<List<EventDelegate>>(l, 1, out arg3);
-                EventDelegate.Callback arg4;
-                LuaDelegation.checkDelegate(l, 2, out arg4);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate.Callback callback;
+                LuaDelegation.checkDelegate(l, 2, out callback);
                 // Only the Callback and Action overloads push the EventDelegate that Set builds.
                 // The EventDelegate overload pushes just the flag, so Lua gets one value or two
                 // depending on the argument type.
-                EventDelegate o = EventDelegate.Set(arg3, arg4);
+                EventDelegate o = EventDelegate.Set(list, callback);
                 pushValue(l, true);
                 pushValue(l, o);
                 result = 2;
             }
-            else if (num == 3)
+            else if (argc == 3)
             {
-                List<EventDelegate> arg5;
-                checkType<List<EventDelegate>>(l, 1, out arg5);
-                Action<object> arg6;
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                Action<object> action;
                 // The Lua function is bridged as Action<object>, and slot 3 is passed as the
                 // object argument that Set stores with it.
-                LuaDelegation.checkDelegate(l, 2, out arg6);
-                object arg7;
-                checkType<object>(l, 3, out arg7);
-                EventDelegate o2 = EventDelegate.Set(arg5, arg6, arg7);
+                LuaDelegation.checkDelegate(l, 2, out action);
+                object param;
+                checkType<object>(l, 3, out param);
+                EventDelegate o = EventDelegate.Set(list, action, param);
                 pushValue(l, true);
-                pushValue(l, o2);
+                pushValue(l, o);
                 result = 2;
             }
             else
@@ -235,54 +235,54 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            int num = LuaDLL.lua_gettop(l);
+            int argc = LuaDLL.lua_gettop(l);
             // Two-argument forms are tested before three-argument ones. matchType compares against
             // the full argument count, so a trailing bool selects the later branches and never the
             // earlier ones.
-            if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
+            if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
             {
-                List<EventDelegate> arg;
-                checkType<List<EventDelegate>>(l, 1, out arg);
-                EventDelegate arg2;
-                checkType<EventDelegate>(l, 2, out arg2);
-                EventDelegate.Add(arg, arg2);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate ev;
+                checkType<EventDelegate>(l, 2, out ev);
+                EventDelegate.Add(list, ev);
                 pushValue(l, true);
                 result = 1;
             }
-            else if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
+            else if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
             {
-                List<EventDelegate> arg3;
-                checkType<List<EventDelegate>>(l, 1, out arg3);
-                EventDelegate.Callback arg4;
-                LuaDelegation.checkDelegate(l, 2, out arg4);
-                EventDelegate o = EventDelegate.Add(arg3, arg4);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate.Callback callback;
+                LuaDelegation.checkDelegate(l, 2, out callback);
+                EventDelegate o = EventDelegate.Add(list, callback);
                 pushValue(l, true);
                 pushValue(l, o);
                 result = 2;
             }
-            else if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate), typeof(bool)))
+            else if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate), typeof(bool)))
             {
-                List<EventDelegate> arg5;
-                checkType<List<EventDelegate>>(l, 1, out arg5);
-                EventDelegate arg6;
-                checkType<EventDelegate>(l, 2, out arg6);
-                bool arg7;
-                checkType(l, 3, out arg7);
-                EventDelegate.Add(arg5, arg6, arg7);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate ev;
+                checkType<EventDelegate>(l, 2, out ev);
+                bool oneShot;
+                checkType(l, 3, out oneShot);
+                EventDelegate.Add(list, ev, oneShot);
                 pushValue(l, true);
                 result = 1;
             }
-            else if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback), typeof(bool)))
+            else if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback), typeof(bool)))
             {
-                List<EventDelegate> arg8;
-                checkType<List<EventDelegate>>(l, 1, out arg8);
-                EventDelegate.Callback arg9;
-                LuaDelegation.checkDelegate(l, 2, out arg9);
-                bool arg10;
-                checkType(l, 3, out arg10);
-                EventDelegate o2 = EventDelegate.Add(arg8, arg9, arg10);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate.Callback callback;
+                LuaDelegation.checkDelegate(l, 2, out callback);
+                bool oneShot;
+                checkType(l, 3, out oneShot);
+                EventDelegate o = EventDelegate.Add(list, callback, oneShot);
                 pushValue(l, true);
-                pushValue(l, o2);
+                pushValue(l, o);
                 result = 2;
             }
             else
@@ -305,29 +305,29 @@ public class Lua_EventDelegate : LuaObject
         int result;
         try
         {
-            int num = LuaDLL.lua_gettop(l);
-            if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
+            int argc = LuaDLL.lua_gettop(l);
+            if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate)))
             {
-                List<EventDelegate> arg;
-                checkType<List<EventDelegate>>(l, 1, out arg);
-                EventDelegate arg2;
-                checkType<EventDelegate>(l, 2, out arg2);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate ev;
+                checkType<EventDelegate>(l, 2, out ev);
                 // Both Remove forms return the bool from EventDelegate.Remove after the success
                 // flag, so Lua always gets two values on a match.
-                bool b = EventDelegate.Remove(arg, arg2);
+                bool ret = EventDelegate.Remove(list, ev);
                 pushValue(l, true);
-                pushValue(l, b);
+                pushValue(l, ret);
                 result = 2;
             }
-            else if (matchType(l, num, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
+            else if (matchType(l, argc, 1, typeof(List<EventDelegate>), typeof(EventDelegate.Callback)))
             {
-                List<EventDelegate> arg3;
-                checkType<List<EventDelegate>>(l, 1, out arg3);
-                EventDelegate.Callback arg4;
-                LuaDelegation.checkDelegate(l, 2, out arg4);
-                bool b2 = EventDelegate.Remove(arg3, arg4);
+                List<EventDelegate> list;
+                checkType<List<EventDelegate>>(l, 1, out list);
+                EventDelegate.Callback callback;
+                LuaDelegation.checkDelegate(l, 2, out callback);
+                bool ret = EventDelegate.Remove(list, callback);
                 pushValue(l, true);
-                pushValue(l, b2);
+                pushValue(l, ret);
                 result = 2;
             }
             else
@@ -369,9 +369,9 @@ public class Lua_EventDelegate : LuaObject
         try
         {
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
-            bool arg;
-            checkType(l, 2, out arg);
-            eventDelegate.oneShot = arg;
+            bool oneShot;
+            checkType(l, 2, out oneShot);
+            eventDelegate.oneShot = oneShot;
             pushValue(l, true);
             result = 1;
         }
@@ -407,11 +407,11 @@ public class Lua_EventDelegate : LuaObject
         try
         {
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
-            object arg;
+            object luaTableObject;
             // Any Lua value is accepted and stored as a plain object, and get_luaTableObject hands
             // the same object back.
-            checkType<object>(l, 2, out arg);
-            eventDelegate.luaTableObject = arg;
+            checkType<object>(l, 2, out luaTableObject);
+            eventDelegate.luaTableObject = luaTableObject;
             pushValue(l, true);
             result = 1;
         }
@@ -487,9 +487,9 @@ public class Lua_EventDelegate : LuaObject
         try
         {
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
-            string arg;
-            checkType(l, 2, out arg);
-            eventDelegate.methodName = arg;
+            string methodName;
+            checkType(l, 2, out methodName);
+            eventDelegate.methodName = methodName;
             pushValue(l, true);
             result = 1;
         }
@@ -525,11 +525,11 @@ public class Lua_EventDelegate : LuaObject
         try
         {
             EventDelegate eventDelegate = (EventDelegate)checkSelf(l);
-            EventDelegate.Parameter[] arg;
+            EventDelegate.Parameter[] parameters;
             // The Lua array is converted into a new Parameter[] and assigned as a whole, replacing
             // the existing parameters.
-            checkArray<EventDelegate.Parameter>(l, 2, out arg);
-            eventDelegate.parameters = arg;
+            checkArray<EventDelegate.Parameter>(l, 2, out parameters);
+            eventDelegate.parameters = parameters;
             pushValue(l, true);
             result = 1;
         }
