@@ -30,9 +30,9 @@ public class Lua_GameLuaCommand : SLua.LuaObject {
             GameLuaCommand self = (GameLuaCommand)SLua.LuaObject.checkSelf(l);
             int errorCode;
             SLua.LuaObject.checkType(l, 2, out errorCode);
-            bool flag;
-            SLua.LuaObject.checkType(l, 3, out flag);
-            bool ret = self.FlyErrorCode(errorCode, flag);
+            bool flyTxt;
+            SLua.LuaObject.checkType(l, 3, out flyTxt);
+            bool ret = self.FlyErrorCode(errorCode, flyTxt);
             SLua.LuaObject.pushValue(l, true);
             SLua.LuaObject.pushValue(l, ret);
             return 2;
@@ -46,11 +46,11 @@ public class Lua_GameLuaCommand : SLua.LuaObject {
             GameLuaCommand self = (GameLuaCommand)SLua.LuaObject.checkSelf(l);
             int errorCode;
             SLua.LuaObject.checkType(l, 2, out errorCode);
-            bool flag;
-            SLua.LuaObject.checkType(l, 3, out flag);
+            bool flyTxt;
+            SLua.LuaObject.checkType(l, 3, out flyTxt);
             int customMid;
             SLua.LuaObject.checkType(l, 4, out customMid);
-            bool ret = self.FlyErrorCodeByCustomMid(errorCode, flag, customMid);
+            bool ret = self.FlyErrorCodeByCustomMid(errorCode, flyTxt, customMid);
             SLua.LuaObject.pushValue(l, true);
             SLua.LuaObject.pushValue(l, ret);
             return 2;
