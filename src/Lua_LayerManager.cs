@@ -11,11 +11,11 @@ public class Lua_LayerManager : LuaObject {
 	static public int constructor(IntPtr l) {
 		try {
 			{
-				var self = new LayerManager();
+				var o = new LayerManager();
 				// The leading true marks success; returning 2 tells Lua two values sit on the
 				// stack, the flag and the new object.
 				pushValue(l,true);
-				pushValue(l,self);
+				pushValue(l,o);
 				return 2;
 			}
 		}
