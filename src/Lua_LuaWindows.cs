@@ -47,13 +47,13 @@ public class Lua_LuaWindows : LuaObject
         try
         {
             LuaWindows self = (LuaWindows)checkSelf(l);
-            object first;
+            object data;
             // Both arguments are read as plain objects, so any Lua value, including nil, is
             // forwarded unchecked.
-            checkType<object>(l, 2, out first);
-            object second;
-            checkType<object>(l, 3, out second);
-            self.OpenWins(first, second);
+            checkType<object>(l, 2, out data);
+            object openParam;
+            checkType<object>(l, 3, out openParam);
+            self.OpenWins(data, openParam);
             pushValue(l, true);
             return 1;
         }
@@ -69,15 +69,15 @@ public class Lua_LuaWindows : LuaObject
         try
         {
             LuaWindows self = (LuaWindows)checkSelf(l);
-            int first;
+            int winUpdateId;
             // Slots 2 and 3 must be numbers that convert to int, or checkType throws. Slot 4 can
             // be any value.
-            checkType(l, 2, out first);
-            int second;
-            checkType(l, 3, out second);
+            checkType(l, 2, out winUpdateId);
+            int cmd;
+            checkType(l, 3, out cmd);
             object data;
             checkType<object>(l, 4, out data);
-            self.UpdateWins(first, second, data);
+            self.UpdateWins(winUpdateId, cmd, data);
             pushValue(l, true);
             return 1;
         }
