@@ -14,7 +14,7 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	/// function pointer; removing it breaks registration on ahead-of-time compiled platforms.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int AddFrameEventsmlNN193022(IntPtr l)
+	static public int AddFrameEvent(IntPtr l)
 	{
 		int result;
 		try
@@ -36,15 +36,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			// Only the success flag is pushed, so the count is 1.
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GoToAndPlayAAMdC246335(IntPtr l)
+	static public int GoToAndPlay(IntPtr l)
 	{
 		int result;
 		try
@@ -60,15 +60,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GoToAndStopNwXoa184403(IntPtr l)
+	static public int GoToAndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -84,15 +84,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_srcSpritejnZqf61472(IntPtr l)
+	static public int get_srcSprite(IntPtr l)
 	{
 		int result;
 		try
@@ -103,15 +103,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.srcSprite);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_srcSpriteEDIMl492465(IntPtr l)
+	static public int set_srcSprite(IntPtr l)
 	{
 		int result;
 		try
@@ -123,15 +123,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_atlasListLVPeE317069(IntPtr l)
+	static public int get_atlasList(IntPtr l)
 	{
 		int result;
 		try
@@ -141,15 +141,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.atlasList);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_atlasListgygbn98128(IntPtr l)
+	static public int set_atlasList(IntPtr l)
 	{
 		int result;
 		try
@@ -162,15 +162,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_atlasLoopTagListDyjpF74666(IntPtr l)
+	static public int get_atlasLoopTagList(IntPtr l)
 	{
 		int result;
 		try
@@ -180,15 +180,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.atlasLoopTagList);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_atlasLoopTagListJinwn469095(IntPtr l)
+	static public int set_atlasLoopTagList(IntPtr l)
 	{
 		int result;
 		try
@@ -202,15 +202,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_frameTimeyLDdL324390(IntPtr l)
+	static public int get_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -220,15 +220,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.frameTime);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_frameTimejKRMQ288589(IntPtr l)
+	static public int set_frameTime(IntPtr l)
 	{
 		int result;
 		try
@@ -241,15 +241,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isHidePlayEndiFNyB206011(IntPtr l)
+	static public int get_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -259,15 +259,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isHidePlayEnd);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isHidePlayEndXTbhL428979(IntPtr l)
+	static public int set_isHidePlayEnd(IntPtr l)
 	{
 		int result;
 		try
@@ -279,15 +279,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isPlayingErGJt489055(IntPtr l)
+	static public int get_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -297,15 +297,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isPlaying);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isPlayingYLhOs313408(IntPtr l)
+	static public int set_isPlaying(IntPtr l)
 	{
 		int result;
 		try
@@ -319,15 +319,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_isEndStopAowjj115489(IntPtr l)
+	static public int get_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -337,15 +337,15 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, extendMovieClip.isEndStop);
 			result = 2;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_isEndStopKRHPu211241(IntPtr l)
+	static public int set_isEndStop(IntPtr l)
 	{
 		int result;
 		try
@@ -357,9 +357,9 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 			SLua.LuaObject.pushValue(l, true);
 			result = 1;
 		}
-		catch (Exception arg)
+		catch (Exception e)
 		{
-			result = SLua.LuaObject.error(l, arg);
+			result = SLua.LuaObject.error(l, e);
 		}
 		return result;
 	}
@@ -371,16 +371,16 @@ public class Lua_ExtendMovieClip : SLua.LuaObject
 	public static void reg(IntPtr l)
 	{
 		SLua.LuaObject.getTypeTable(l, "ExtendMovieClip");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.AddFrameEventsmlNN193022), "AddFrameEvent");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndPlayAAMdC246335), "GoToAndPlay");
-		SLua.LuaObject.addMember(l, new LuaCSFunction(Lua_ExtendMovieClip.GoToAndStopNwXoa184403), "GoToAndStop");
-		SLua.LuaObject.addMember(l, "srcSprite", new LuaCSFunction(Lua_ExtendMovieClip.get_srcSpritejnZqf61472), new LuaCSFunction(Lua_ExtendMovieClip.set_srcSpriteEDIMl492465), true);
-		SLua.LuaObject.addMember(l, "atlasList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasListLVPeE317069), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasListgygbn98128), true);
-		SLua.LuaObject.addMember(l, "atlasLoopTagList", new LuaCSFunction(Lua_ExtendMovieClip.get_atlasLoopTagListDyjpF74666), new LuaCSFunction(Lua_ExtendMovieClip.set_atlasLoopTagListJinwn469095), true);
-		SLua.LuaObject.addMember(l, "frameTime", new LuaCSFunction(Lua_ExtendMovieClip.get_frameTimeyLDdL324390), new LuaCSFunction(Lua_ExtendMovieClip.set_frameTimejKRMQ288589), true);
-		SLua.LuaObject.addMember(l, "isHidePlayEnd", new LuaCSFunction(Lua_ExtendMovieClip.get_isHidePlayEndiFNyB206011), new LuaCSFunction(Lua_ExtendMovieClip.set_isHidePlayEndXTbhL428979), true);
-		SLua.LuaObject.addMember(l, "isPlaying", new LuaCSFunction(Lua_ExtendMovieClip.get_isPlayingErGJt489055), new LuaCSFunction(Lua_ExtendMovieClip.set_isPlayingYLhOs313408), true);
-		SLua.LuaObject.addMember(l, "isEndStop", new LuaCSFunction(Lua_ExtendMovieClip.get_isEndStopAowjj115489), new LuaCSFunction(Lua_ExtendMovieClip.set_isEndStopKRHPu211241), true);
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.AddFrameEvent, "AddFrameEvent");
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.GoToAndPlay, "GoToAndPlay");
+		SLua.LuaObject.addMember(l, Lua_ExtendMovieClip.GoToAndStop, "GoToAndStop");
+		SLua.LuaObject.addMember(l, "srcSprite", Lua_ExtendMovieClip.get_srcSprite, Lua_ExtendMovieClip.set_srcSprite, true);
+		SLua.LuaObject.addMember(l, "atlasList", Lua_ExtendMovieClip.get_atlasList, Lua_ExtendMovieClip.set_atlasList, true);
+		SLua.LuaObject.addMember(l, "atlasLoopTagList", Lua_ExtendMovieClip.get_atlasLoopTagList, Lua_ExtendMovieClip.set_atlasLoopTagList, true);
+		SLua.LuaObject.addMember(l, "frameTime", Lua_ExtendMovieClip.get_frameTime, Lua_ExtendMovieClip.set_frameTime, true);
+		SLua.LuaObject.addMember(l, "isHidePlayEnd", Lua_ExtendMovieClip.get_isHidePlayEnd, Lua_ExtendMovieClip.set_isHidePlayEnd, true);
+		SLua.LuaObject.addMember(l, "isPlaying", Lua_ExtendMovieClip.get_isPlaying, Lua_ExtendMovieClip.set_isPlaying, true);
+		SLua.LuaObject.addMember(l, "isEndStop", Lua_ExtendMovieClip.get_isEndStop, Lua_ExtendMovieClip.set_isEndStop, true);
 		// No constructor is registered, so scripts cannot create this component with new and must
 		// reach an existing one; MonoBehaviour is given as the parent so its bound members are
 		// also available.

@@ -13,13 +13,10 @@ public class Lua_LuaWindows : LuaObject
     {
         try
         {
-            // The window is created with new, not AddComponent, yet it is pushed as a
-            // UnityEngine.Object. What that means depends on what Windows derives from.
+            // The window is created with new, not AddComponent.
             LuaWindows window = new LuaWindows();
             pushValue(l, true);
-            // The cast to UnityEngine.Object picks the engine-object push overload, so the value
-            // reaches Lua the same way the other window references do.
-            pushValue(l, (UnityEngine.Object)window);
+            pushValue(l, window);
             return 2;
         }
         catch (Exception e)
@@ -50,13 +47,13 @@ public class Lua_LuaWindows : LuaObject
         try
         {
             LuaWindows self = (LuaWindows)checkSelf(l);
-            object first;
+            object data;
             // Both arguments are read as plain objects, so any Lua value, including nil, is
             // forwarded unchecked.
-            checkType<object>(l, 2, out first);
-            object second;
-            checkType<object>(l, 3, out second);
-            self.OpenWins(first, second);
+            checkType<object>(l, 2, out data);
+            object openParam;
+            checkType<object>(l, 3, out openParam);
+            self.OpenWins(data, openParam);
             pushValue(l, true);
             return 1;
         }
@@ -72,15 +69,15 @@ public class Lua_LuaWindows : LuaObject
         try
         {
             LuaWindows self = (LuaWindows)checkSelf(l);
-            int first;
+            int winUpdateId;
             // Slots 2 and 3 must be numbers that convert to int, or checkType throws. Slot 4 can
             // be any value.
-            checkType(l, 2, out first);
-            int second;
-            checkType(l, 3, out second);
+            checkType(l, 2, out winUpdateId);
+            int cmd;
+            checkType(l, 3, out cmd);
             object data;
             checkType<object>(l, 4, out data);
-            self.UpdateWins(first, second, data);
+            self.UpdateWins(winUpdateId, cmd, data);
             pushValue(l, true);
             return 1;
         }

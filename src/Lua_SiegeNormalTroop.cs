@@ -5,15 +5,14 @@ using SLua;
 /// </summary>
 public class Lua_SiegeNormalTroop : LuaObject
 {
-    static public int constructoraQDsT81195(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
             SiegeNormalTroop o;
             o = new SiegeNormalTroop();
             pushValue(l, true);
-            // Pushed as UnityEngine.Object so it is wrapped through the Unity object path.
-            pushValue(l, (UnityEngine.Object)o);
+            pushValue(l, o);
             return 2;
         }
         catch(Exception e)
@@ -21,7 +20,7 @@ public class Lua_SiegeNormalTroop : LuaObject
             return error(l, e);
         }
     }
-    static public int CustomUpdateYiPSo334870(IntPtr l)
+    static public int CustomUpdate(IntPtr l)
     {
         try
         {
@@ -40,9 +39,9 @@ public class Lua_SiegeNormalTroop : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"SiegeNormalTroop");
-        addMember(l, CustomUpdateYiPSo334870, "CustomUpdate");
+        addMember(l, CustomUpdate, "CustomUpdate");
         // Registering SiegeTroopBase as the parent lets scripts reach base-type members through
         // this metatable.
-        createTypeMetatable(l,constructoraQDsT81195, typeof(SiegeNormalTroop), typeof(SiegeTroopBase));
+        createTypeMetatable(l,constructor, typeof(SiegeNormalTroop), typeof(SiegeTroopBase));
     }
 }
