@@ -7,7 +7,7 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class Lua_SolreMex_AsynErrorVO : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorwgMfJ314471(IntPtr l) {
+	static public int constructor(IntPtr l) {
 		try {
 			{
 				var self = new SolreMex.AsynErrorVO();
@@ -21,7 +21,7 @@ public class Lua_SolreMex_AsynErrorVO : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_msguVdcX299752(IntPtr l) {
+	static public int get_msg(IntPtr l) {
 		try {
 			SolreMex.AsynErrorVO self=(SolreMex.AsynErrorVO)checkSelf(l);
 			pushValue(l,true);
@@ -33,7 +33,7 @@ public class Lua_SolreMex_AsynErrorVO : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_msgWXLhe305041(IntPtr l) {
+	static public int set_msg(IntPtr l) {
 		try {
 			SolreMex.AsynErrorVO self=(SolreMex.AsynErrorVO)checkSelf(l);
 			System.String v;
@@ -53,7 +53,7 @@ public class Lua_SolreMex_AsynErrorVO : LuaObject {
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"SolreMex.AsynErrorVO");
-		addMember(l,"msg",get_msguVdcX299752,set_msgWXLhe305041,true);
-		createTypeMetatable(l,constructorwgMfJ314471, typeof(SolreMex.AsynErrorVO));
+		addMember(l,"msg",get_msg,set_msg,true);
+		createTypeMetatable(l,constructor, typeof(SolreMex.AsynErrorVO));
 	}
 }
