@@ -10,16 +10,16 @@ using Object = UnityEngine.Object;
 public class Lua_SolreMex_CommandBase : LuaObject {
     static public void reg(IntPtr l) {
         getTypeTable(l,"CommandBase");
-        addMember(l,SetIsLuaReceivedgqcU431682,"SetIsLuaReceive");
-        addMember(l,SetCustomDecompresshvWWI457893,"SetCustomDecompress");
-        addMember(l,isLuaReceive_ssRyRm154976,"isLuaReceive_s");
-        addMember(l,getCustomDecompress_scPYYL367804,"getCustomDecompress_s");
-        addMember(l,customDecompressMarks_sPAJlR270525,"customDecompressMarks_s");
-        createTypeMetatable(l,constructorQoyVq165442, typeof(SolreMex.CommandBase));
+        addMember(l,SetIsLuaReceive,"SetIsLuaReceive");
+        addMember(l,SetCustomDecompress,"SetCustomDecompress");
+        addMember(l,isLuaReceive_s,"isLuaReceive_s");
+        addMember(l,getCustomDecompress_s,"getCustomDecompress_s");
+        addMember(l,customDecompressMarks_s,"customDecompressMarks_s");
+        createTypeMetatable(l,constructor, typeof(SolreMex.CommandBase));
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int constructorQoyVq165442(IntPtr l) {
+    static public int constructor(IntPtr l) {
         try {
             SolreMex.CommandBase o;
             int a1;
@@ -40,7 +40,7 @@ public class Lua_SolreMex_CommandBase : LuaObject {
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int SetIsLuaReceivedgqcU431682(IntPtr l) {
+    static public int SetIsLuaReceive(IntPtr l) {
         try {
             // Instance methods read self from index 1, so their arguments start at index 2.
             SolreMex.CommandBase self=(SolreMex.CommandBase)checkSelf(l);
@@ -59,7 +59,7 @@ public class Lua_SolreMex_CommandBase : LuaObject {
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int SetCustomDecompresshvWWI457893(IntPtr l) {
+    static public int SetCustomDecompress(IntPtr l) {
         try {
             SolreMex.CommandBase self=(SolreMex.CommandBase)checkSelf(l);
             int a1;
@@ -80,7 +80,7 @@ public class Lua_SolreMex_CommandBase : LuaObject {
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int isLuaReceive_ssRyRm154976(IntPtr l) {
+    static public int isLuaReceive_s(IntPtr l) {
         // The static members take no self, so their arguments start at index 1.
         try {
             int a1;
@@ -98,7 +98,7 @@ public class Lua_SolreMex_CommandBase : LuaObject {
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int getCustomDecompress_scPYYL367804(IntPtr l) {
+    static public int getCustomDecompress_s(IntPtr l) {
         try {
             int a1;
             checkType(l,1,out a1);
@@ -116,7 +116,7 @@ public class Lua_SolreMex_CommandBase : LuaObject {
     }
 
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int customDecompressMarks_sPAJlR270525(IntPtr l) {
+    static public int customDecompressMarks_s(IntPtr l) {
         try {
             int a1;
             checkType(l,1,out a1);
