@@ -8,7 +8,7 @@ using LuaInterface;
 public class Lua_SolreMex_EventManager : LuaObject
 {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int constructorskgZQ398220(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -24,7 +24,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int InitMMApS377740(IntPtr l)
+    static public int Init(IntPtr l)
     {
         try
         {
@@ -39,7 +39,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int IsRegisterCCnFY174784(IntPtr l)
+    static public int IsRegister(IntPtr l)
     {
         try
         {
@@ -68,7 +68,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int AddHandlereJGex117848(IntPtr l)
+    static public int AddHandler(IntPtr l)
     {
         try
         {
@@ -93,7 +93,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int DelHandlerqNfKA320912(IntPtr l)
+    static public int DelHandler(IntPtr l)
     {
         try
         {
@@ -114,7 +114,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int SendEventDsUCo172584(IntPtr l)
+    static public int SendEvent(IntPtr l)
     {
         try
         {
@@ -137,7 +137,7 @@ public class Lua_SolreMex_EventManager : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int get_instanceOKlSE196766(IntPtr l)
+    static public int get_instance(IntPtr l)
     {
         try
         {
@@ -155,12 +155,12 @@ public class Lua_SolreMex_EventManager : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"SolreMex.EventManager");
-        addMember(l,InitMMApS377740,"Init");
-        addMember(l,IsRegisterCCnFY174784,"IsRegister");
-        addMember(l,AddHandlereJGex117848,"AddHandler");
-        addMember(l,DelHandlerqNfKA320912,"DelHandler");
-        addMember(l,SendEventDsUCo172584,"SendEvent");
-        addMember(l,"instance",get_instanceOKlSE196766,null,false);
-        createTypeMetatable(l,constructorskgZQ398220, typeof(SolreMex.EventManager));
+        addMember(l,Init,"Init");
+        addMember(l,IsRegister,"IsRegister");
+        addMember(l,AddHandler,"AddHandler");
+        addMember(l,DelHandler,"DelHandler");
+        addMember(l,SendEvent,"SendEvent");
+        addMember(l,"instance",get_instance,null,false);
+        createTypeMetatable(l,constructor, typeof(SolreMex.EventManager));
     }
 }
