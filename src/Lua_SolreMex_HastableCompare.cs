@@ -7,7 +7,7 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class Lua_SolreMex_HastableCompare : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorlXNkm299649(IntPtr l) {
+	static public int constructor(IntPtr l) {
 		try {
 			{
 				var self = new SolreMex.HastableCompare();
@@ -21,7 +21,7 @@ public class Lua_SolreMex_HastableCompare : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int CompareTxiqH333822(IntPtr l) {
+	static public int Compare(IntPtr l) {
 		try {
 			var self=(SolreMex.HastableCompare)checkSelf(l);
 			System.Object a1;
@@ -43,7 +43,7 @@ public class Lua_SolreMex_HastableCompare : LuaObject {
 	}
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"SolreMex.HastableCompare");
-		addMember(l,CompareTxiqH333822,"Compare");
-		createTypeMetatable(l,constructorlXNkm299649, typeof(SolreMex.HastableCompare));
+		addMember(l,Compare,"Compare");
+		createTypeMetatable(l,constructor, typeof(SolreMex.HastableCompare));
 	}
 }
