@@ -17,7 +17,7 @@ public class Lua_SolreMex_HorizonGrid : LuaObject
 	/// static callback with the LuaCSFunction signature.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-public static int RegisterMethodIheJP369351(IntPtr L) {
+public static int RegisterMethod(IntPtr L) {
 		try {
 			// Argument 1 is always the grid instance, so real arguments start at stack index 2.
 			// checkSelf fails if the object is of the wrong type.
@@ -37,7 +37,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetDestroyInfonvFsm441880(IntPtr L) {
+	public static int SetDestroyInfo(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			UnityEngine.Transform a1;
@@ -53,7 +53,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int initGameObjGridKXKhH435595(IntPtr L) {
+	public static int initGameObjGrid(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			UnityEngine.GameObject a1;
@@ -67,7 +67,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int ResetSizeIePdQ249693(IntPtr L) {
+	public static int ResetSize(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			self.ResetSize();
@@ -79,7 +79,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int GetPanelPosXotJNb206946(IntPtr L) {
+	public static int GetPanelPosX(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Single ret=self.GetPanelPosX();
@@ -94,7 +94,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetDataxDZKT494405(IntPtr L) {
+	public static int SetData(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Object a1;
@@ -112,7 +112,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int ClearDataxuKSG110906(IntPtr L) {
+	public static int ClearData(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			self.ClearData();
@@ -124,7 +124,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int UpdateItemlijOA262866(IntPtr L) {
+	public static int UpdateItem(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			self.UpdateItem();
@@ -136,7 +136,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int RemoveItemORvIj347264(IntPtr L) {
+	public static int RemoveItem(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Collections.Generic.List<SolreMex.CustomGridItem> a1;
@@ -150,7 +150,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int SetAllItemDataWMUZH238032(IntPtr L) {
+	public static int SetAllItemData(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			SolreMex.CustomGridItem[] a1;
@@ -170,7 +170,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int RefreshAllItemPGNZn239872(IntPtr L) {
+	public static int RefreshAllItem(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			self.RefreshAllItem();
@@ -182,7 +182,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int RemoveFromStageHRGAV207235(IntPtr L) {
+	public static int RemoveFromStage(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			self.RemoveFromStage();
@@ -194,7 +194,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int GetScrollViewInfoEnGAj135626(IntPtr L) {
+	public static int GetScrollViewInfo(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			UnityEngine.Vector2 ret=self.GetScrollViewInfo();
@@ -207,7 +207,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int GetPosListByLuaBVLjj154287(IntPtr L) {
+	public static int GetPosListByLua(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			SolreMex.CustomGridPosVO[] ret=self.GetPosListByLua();
@@ -222,7 +222,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_itemMinWidthXhtOx495024(IntPtr L) {
+	public static int get_itemMinWidth(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			pushValue(L,true);
@@ -234,7 +234,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_itemMinWidthIrIQY152532(IntPtr L) {
+	public static int set_itemMinWidth(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Int32 v;
@@ -248,7 +248,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_fixedWidthMksSK68666(IntPtr L) {
+	public static int get_fixedWidth(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			pushValue(L,true);
@@ -260,7 +260,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_fixedWidthodIgb103102(IntPtr L) {
+	public static int set_fixedWidth(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Boolean v;
@@ -274,7 +274,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_moreItemJPQgC293704(IntPtr L) {
+	public static int get_moreItem(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			pushValue(L,true);
@@ -286,7 +286,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_moreItemxkwSt304915(IntPtr L) {
+	public static int set_moreItem(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Int32 v;
@@ -300,7 +300,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int get_fixedScrollhEBDS271900(IntPtr L) {
+	public static int get_fixedScroll(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			pushValue(L,true);
@@ -312,7 +312,7 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int set_fixedScrolllAZKd160691(IntPtr L) {
+	public static int set_fixedScroll(IntPtr L) {
 		try {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			System.Boolean v;
@@ -326,31 +326,31 @@ public static int RegisterMethodIheJP369351(IntPtr L) {
 		}
 	}
 	/// <summary>
-	/// The Lua-visible names are the plain member names, not the suffixed C# method names. Renaming
-	/// a wrapper only needs this table kept in step.
+	/// The Lua-visible names are the plain member names given here. Renaming a wrapper only needs
+	/// this table kept in step.
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"SolreMex.HorizonGrid");
-		addMember(l,RegisterMethodIheJP369351,"RegisterMethod");
-		addMember(l,SetDestroyInfonvFsm441880,"SetDestroyInfo");
-		addMember(l,initGameObjGridKXKhH435595,"initGameObjGrid");
-		addMember(l,ResetSizeIePdQ249693,"ResetSize");
-		addMember(l,GetPanelPosXotJNb206946,"GetPanelPosX");
-		addMember(l,SetDataxDZKT494405,"SetData");
-		addMember(l,ClearDataxuKSG110906,"ClearData");
-		addMember(l,UpdateItemlijOA262866,"UpdateItem");
-		addMember(l,RemoveItemORvIj347264,"RemoveItem");
-		addMember(l,SetAllItemDataWMUZH238032,"SetAllItemData");
-		addMember(l,RefreshAllItemPGNZn239872,"RefreshAllItem");
-		addMember(l,RemoveFromStageHRGAV207235,"RemoveFromStage");
-		addMember(l,GetScrollViewInfoEnGAj135626,"GetScrollViewInfo");
-		addMember(l,GetPosListByLuaBVLjj154287,"GetPosListByLua");
+		addMember(l,RegisterMethod,"RegisterMethod");
+		addMember(l,SetDestroyInfo,"SetDestroyInfo");
+		addMember(l,initGameObjGrid,"initGameObjGrid");
+		addMember(l,ResetSize,"ResetSize");
+		addMember(l,GetPanelPosX,"GetPanelPosX");
+		addMember(l,SetData,"SetData");
+		addMember(l,ClearData,"ClearData");
+		addMember(l,UpdateItem,"UpdateItem");
+		addMember(l,RemoveItem,"RemoveItem");
+		addMember(l,SetAllItemData,"SetAllItemData");
+		addMember(l,RefreshAllItem,"RefreshAllItem");
+		addMember(l,RemoveFromStage,"RemoveFromStage");
+		addMember(l,GetScrollViewInfo,"GetScrollViewInfo");
+		addMember(l,GetPosListByLua,"GetPosListByLua");
 		// Each property pairs a getter and setter. The final true registers it as an instance
 		// member rather than a static one.
-		addMember(l,"itemMinWidth",get_itemMinWidthXhtOx495024,set_itemMinWidthIrIQY152532,true);
-		addMember(l,"fixedWidth",get_fixedWidthMksSK68666,set_fixedWidthodIgb103102,true);
-		addMember(l,"moreItem",get_moreItemJPQgC293704,set_moreItemxkwSt304915,true);
-		addMember(l,"fixedScroll",get_fixedScrollhEBDS271900,set_fixedScrolllAZKd160691,true);
+		addMember(l,"itemMinWidth",get_itemMinWidth,set_itemMinWidth,true);
+		addMember(l,"fixedWidth",get_fixedWidth,set_fixedWidth,true);
+		addMember(l,"moreItem",get_moreItem,set_moreItem,true);
+		addMember(l,"fixedScroll",get_fixedScroll,set_fixedScroll,true);
 		// The metatable chains to MonoBehaviour, so inherited members resolve through the base
 		// type table.
 		createTypeMetatable(l,null, typeof(HorizonGrid),typeof(UnityEngine.MonoBehaviour));
