@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorTXDvR433855(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			// argc counts the type table too, so 1 means no arguments and 5 means four strings.
 			int argc = LuaDLL.lua_gettop(l);
@@ -43,7 +43,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_tableNameLhHCj235962(System.IntPtr l) {
+	static public int get_tableName(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			pushValue(l,true);
@@ -55,7 +55,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_tableNamePZoWQ152545(System.IntPtr l) {
+	static public int set_tableName(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			System.String v;
@@ -71,7 +71,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_idittuC227609(System.IntPtr l) {
+	static public int get_id(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			pushValue(l,true);
@@ -83,7 +83,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_idsypmS468123(System.IntPtr l) {
+	static public int set_id(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			System.String v;
@@ -97,7 +97,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_tableKeygTHDo349857(System.IntPtr l) {
+	static public int get_tableKey(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			pushValue(l,true);
@@ -109,7 +109,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_tableKeyLkVXy226052(System.IntPtr l) {
+	static public int set_tableKey(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			System.String v;
@@ -123,7 +123,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_numberValueFvCpO217592(System.IntPtr l) {
+	static public int get_numberValue(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			pushValue(l,true);
@@ -135,7 +135,7 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_numberValueuLNUj385727(System.IntPtr l) {
+	static public int set_numberValue(System.IntPtr l) {
 		try {
 			SolreMex.LocationParmVO self=(SolreMex.LocationParmVO)checkSelf(l);
 			System.String v;
@@ -156,10 +156,10 @@ public class Lua_SolreMex_LocationParmVO : SLua.LuaObject {
 		getTypeTable(l,"SolreMex.LocationParmVO");
 		// Each property pairs a getter and setter; Lua field access on the object is routed to
 		// them.
-		addMember(l,"tableName",get_tableNameLhHCj235962,set_tableNamePZoWQ152545,true);
-		addMember(l,"id",get_idittuC227609,set_idsypmS468123,true);
-		addMember(l,"tableKey",get_tableKeygTHDo349857,set_tableKeyLkVXy226052,true);
-		addMember(l,"numberValue",get_numberValueFvCpO217592,set_numberValueuLNUj385727,true);
-		createTypeMetatable(l,constructorTXDvR433855,typeof(SolreMex.LocationParmVO));
+		addMember(l,"tableName",get_tableName,set_tableName,true);
+		addMember(l,"id",get_id,set_id,true);
+		addMember(l,"tableKey",get_tableKey,set_tableKey,true);
+		addMember(l,"numberValue",get_numberValue,set_numberValue,true);
+		createTypeMetatable(l,constructor,typeof(SolreMex.LocationParmVO));
 	}
 }
