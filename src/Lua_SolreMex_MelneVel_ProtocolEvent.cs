@@ -11,7 +11,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
     /// Stack index 1 holds the type table when called from Lua, so the four constructor arguments
     /// are read from indices 2 to 5.
     /// </summary>
-    static public int constructorUviWV280403(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -40,7 +40,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
     /// <summary>
     /// This is a static member, so no self is checked. It always yields the same fixed string.
     /// </summary>
-    static public int get_PROTOCOL_STATE_ERRORxQVOR49915(IntPtr l)
+    static public int get_PROTOCOL_STATE_ERROR(IntPtr l)
     {
         try
         {
@@ -53,7 +53,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
             return error(l, e);
         }
     }
-    static public int get_typeKSCeE152426(IntPtr l)
+    static public int get_type(IntPtr l)
     {
         try
         {
@@ -68,7 +68,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
             return error(l, e);
         }
     }
-    static public int get_stateYwxxt197522(IntPtr l)
+    static public int get_state(IntPtr l)
     {
         try
         {
@@ -82,7 +82,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
             return error(l, e);
         }
     }
-    static public int get_errorDescwQlpS341986(IntPtr l)
+    static public int get_errorDesc(IntPtr l)
     {
         try
         {
@@ -96,7 +96,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
             return error(l, e);
         }
     }
-    static public int get_responseBpddm443071(IntPtr l)
+    static public int get_response(IntPtr l)
     {
         try
         {
@@ -118,11 +118,11 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
         getTypeTable(l,"SolreMex.ProtocolEvent");
         // The final flag marks static (false) versus instance (true) members. None of these
         // members has a setter.
-        addMember(l, "PROTOCOL_STATE_ERROR", get_PROTOCOL_STATE_ERRORxQVOR49915, null, false);
-        addMember(l, "type", get_typeKSCeE152426, null, true);
-        addMember(l, "state", get_stateYwxxt197522, null, true);
-        addMember(l, "errorDesc", get_errorDescwQlpS341986, null, true);
-        addMember(l, "response", get_responseBpddm443071, null, true);
-        createTypeMetatable(l,constructorUviWV280403, typeof(SolreMex.MelneVel.ProtocolEvent));
+        addMember(l, "PROTOCOL_STATE_ERROR", get_PROTOCOL_STATE_ERROR, null, false);
+        addMember(l, "type", get_type, null, true);
+        addMember(l, "state", get_state, null, true);
+        addMember(l, "errorDesc", get_errorDesc, null, true);
+        addMember(l, "response", get_response, null, true);
+        createTypeMetatable(l,constructor, typeof(SolreMex.MelneVel.ProtocolEvent));
     }
 }
