@@ -10,7 +10,7 @@ using SolreMex;
 public class Lua_SolreMex_PoolGameObjectData : LuaObject
 {
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int DataNameqvlVt157387(IntPtr l)
+    static public int DataName(IntPtr l)
     {
         try
         {
@@ -26,7 +26,7 @@ public class Lua_SolreMex_PoolGameObjectData : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int InitsUBUl388113(IntPtr l)
+    static public int Init(IntPtr l)
     {
         try
         {
@@ -45,7 +45,7 @@ public class Lua_SolreMex_PoolGameObjectData : LuaObject
         }
     }
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
-    static public int DestoryUWNkr206643(IntPtr l)
+    static public int Destory(IntPtr l)
     {
         try
         {
@@ -65,9 +65,9 @@ public class Lua_SolreMex_PoolGameObjectData : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"SolreMex.PoolGameObjectData");
-        addMember(l,DataNameqvlVt157387,"DataName");
-        addMember(l,InitsUBUl388113,"Init");
-        addMember(l,DestoryUWNkr206643,"Destory");
+        addMember(l,DataName,"DataName");
+        addMember(l,Init,"Init");
+        addMember(l,Destory,"Destory");
         // There is no constructor, so scripts must get existing instances. MonoBehaviour is the
         // declared parent type.
         createTypeMetatable(l,null, typeof(SolreMex.PoolGameObjectData),typeof(UnityEngine.MonoBehaviour));
