@@ -6,7 +6,7 @@
 public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 	 
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int constructorAyfXD469490(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			SolreMex.SamePropertyObjectUtil o;
 			{
@@ -23,7 +23,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int GetStringForBytes_sxZVlx94183(System.IntPtr l) {
+	static public int GetStringForBytes_s(System.IntPtr l) {
 		try {
 			System.String a1;
 			// These are static functions with no self, so the first argument is at stack index 1.
@@ -38,7 +38,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CopyHashtableToLO_sHFDoG130305(System.IntPtr l) {
+	static public int CopyHashtableToLO_s(System.IntPtr l) {
 		try {
 			System.Collections.Hashtable a1;
 			checkType(l,1,out a1);
@@ -54,7 +54,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CloneObject_sKgkSN337369(System.IntPtr l) {
+	static public int CloneObject_s(System.IntPtr l) {
 		try {
 			System.Object a1;
 			checkType(l,1,out a1);
@@ -68,7 +68,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CopyObjToJson_sQOUTi125334(System.IntPtr l) {
+	static public int CopyObjToJson_s(System.IntPtr l) {
 		try {
 			System.Object a1;
 			checkType(l,1,out a1);
@@ -83,7 +83,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int ArrayToJson_sMlKJm37130(System.IntPtr l) {
+	static public int ArrayToJson_s(System.IntPtr l) {
 		try {
 			System.Collections.ArrayList a1;
 			checkType(l,1,out a1);
@@ -97,7 +97,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int HashtableToJson_sCvxUB255338(System.IntPtr l) {
+	static public int HashtableToJson_s(System.IntPtr l) {
 		try {
 			System.Collections.Hashtable a1;
 			checkType(l,1,out a1);
@@ -111,7 +111,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CopyJsonValue_soYCpx452037(System.IntPtr l) {
+	static public int CopyJsonValue_s(System.IntPtr l) {
 		try {
 			SolreMex.JSONNode a1;
 			checkType(l,1,out a1);
@@ -128,7 +128,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int CopyJsonToHashtable_sMIJOT116398(System.IntPtr l) {
+	static public int CopyJsonToHashtable_s(System.IntPtr l) {
 		try {
 			SolreMex.JSONNode a1;
 			checkType(l,1,out a1);
@@ -149,15 +149,15 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		// Lua sees the static members under the names ending in "_s" below, not under the C#
 		// method names.
 		getTypeTable(l,"SolreMex.SamePropertyObjectUtil");
-		addMember(l, GetStringForBytes_sxZVlx94183, "GetStringForBytes_s");
-		addMember(l, CopyHashtableToLO_sHFDoG130305, "CopyHashtableToLO_s");
-		addMember(l, CloneObject_sKgkSN337369, "CloneObject_s");
-		addMember(l, CopyObjToJson_sQOUTi125334, "CopyObjToJson_s");
-		addMember(l, ArrayToJson_sMlKJm37130, "ArrayToJson_s");
-		addMember(l, HashtableToJson_sCvxUB255338, "HashtableToJson_s");
-		addMember(l, CopyJsonValue_soYCpx452037, "CopyJsonValue_s");
-		addMember(l, CopyJsonToHashtable_sMIJOT116398, "CopyJsonToHashtable_s");
+		addMember(l, GetStringForBytes_s, "GetStringForBytes_s");
+		addMember(l, CopyHashtableToLO_s, "CopyHashtableToLO_s");
+		addMember(l, CloneObject_s, "CloneObject_s");
+		addMember(l, CopyObjToJson_s, "CopyObjToJson_s");
+		addMember(l, ArrayToJson_s, "ArrayToJson_s");
+		addMember(l, HashtableToJson_s, "HashtableToJson_s");
+		addMember(l, CopyJsonValue_s, "CopyJsonValue_s");
+		addMember(l, CopyJsonToHashtable_s, "CopyJsonToHashtable_s");
 		// The constructor wrapper passed here is what Lua calls to create an instance.
-		createTypeMetatable(l,constructorAyfXD469490, typeof(SolreMex.SamePropertyObjectUtil));
+		createTypeMetatable(l,constructor, typeof(SolreMex.SamePropertyObjectUtil));
 	}
 }
