@@ -7,7 +7,7 @@ using SolreMex;
 /// </summary>
 public class Lua_SolreMex_StreamingFileUtil : LuaObject
 {
-    static public int constructorSylOS390164(IntPtr l)
+    static public int constructor(IntPtr l)
     {
         try
         {
@@ -25,7 +25,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
     /// <summary>
     /// Static members take their arguments from index 1, because there is no self.
     /// </summary>
-    static public int InitStreamPath_skxxXG334171(IntPtr l)
+    static public int InitStreamPath_s(IntPtr l)
     {
         try
         {
@@ -40,7 +40,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int GetWWWStreamFilePath_sPrSuk413533(IntPtr l)
+    static public int GetWWWStreamFilePath_s(IntPtr l)
     {
         try
         {
@@ -58,7 +58,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int GetStreamFileReadPath_selMZd404583(IntPtr l)
+    static public int GetStreamFileReadPath_s(IntPtr l)
     {
         try
         {
@@ -74,7 +74,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int get_STREAMING_WWW_ASSETS_PATHVioIf298363(IntPtr l)
+    static public int get_STREAMING_WWW_ASSETS_PATH(IntPtr l)
     {
         try
         {
@@ -87,7 +87,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int set_STREAMING_WWW_ASSETS_PATHpCnNF41856(IntPtr l)
+    static public int set_STREAMING_WWW_ASSETS_PATH(IntPtr l)
     {
         try
         {
@@ -106,7 +106,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int get_STREAMING_FILE_ASSETS_PATHjivxW295539(IntPtr l)
+    static public int get_STREAMING_FILE_ASSETS_PATH(IntPtr l)
     {
         try
         {
@@ -119,7 +119,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             return error(l, e);
         }
     }
-    static public int set_STREAMING_FILE_ASSETS_PATHxvihG93038(IntPtr l)
+    static public int set_STREAMING_FILE_ASSETS_PATH(IntPtr l)
     {
         try
         {
@@ -137,13 +137,13 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
     static public void reg(IntPtr l)
     {
         getTypeTable(l,"StreamingFileUtil");
-        addMember(l,InitStreamPath_skxxXG334171,"InitStreamPath_s");
-        addMember(l,GetWWWStreamFilePath_sPrSuk413533,"GetWWWStreamFilePath_s");
-        addMember(l,GetStreamFileReadPath_selMZd404583,"GetStreamFileReadPath_s");
+        addMember(l,InitStreamPath_s,"InitStreamPath_s");
+        addMember(l,GetWWWStreamFilePath_s,"GetWWWStreamFilePath_s");
+        addMember(l,GetStreamFileReadPath_s,"GetStreamFileReadPath_s");
         // Both path members pass a setter and are marked static, so scripts can read and replace
         // them.
-        addMember(l, "STREAMING_WWW_ASSETS_PATH", get_STREAMING_WWW_ASSETS_PATHVioIf298363, set_STREAMING_WWW_ASSETS_PATHpCnNF41856, false);
-        addMember(l, "STREAMING_FILE_ASSETS_PATH", get_STREAMING_FILE_ASSETS_PATHjivxW295539, set_STREAMING_FILE_ASSETS_PATHxvihG93038, false);
-        createTypeMetatable(l,constructorSylOS390164, typeof(SolreMex.StreamingFileUtil));
+        addMember(l, "STREAMING_WWW_ASSETS_PATH", get_STREAMING_WWW_ASSETS_PATH, set_STREAMING_WWW_ASSETS_PATH, false);
+        addMember(l, "STREAMING_FILE_ASSETS_PATH", get_STREAMING_FILE_ASSETS_PATH, set_STREAMING_FILE_ASSETS_PATH, false);
+        createTypeMetatable(l,constructor, typeof(SolreMex.StreamingFileUtil));
     }
 }
