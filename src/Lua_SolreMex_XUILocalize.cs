@@ -20,7 +20,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Function Text
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int TextRkphq291593(IntPtr l) {
+	static public int Text(IntPtr l) {
         try {
             // Choose the overload by argument count, where stack slot 1 is the instance. For
             // example, obj:Text("k") gives 2 and obj:Text("k","v") gives 3.
@@ -69,7 +69,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Function ChangeKeyAndReplace
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int ChangeKeyAndReplacedGCgY290253(IntPtr l) {
+	static public int ChangeKeyAndReplace(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
 
@@ -91,7 +91,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Function ReplaceTextString
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int ReplaceTextStringKZlBD53968(IntPtr l) {
+	static public int ReplaceTextString(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
 
@@ -109,7 +109,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Function ReplaceTextLabel
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int ReplaceTextLabelTKXqF233028(IntPtr l) {
+	static public int ReplaceTextLabel(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
 
@@ -128,7 +128,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Get fileName
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int get_fileNameKZiFC395414(IntPtr l) {
+	static public int get_fileName(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             // Getters return two values: true first, then the field. A script reading the field
@@ -144,7 +144,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Set fileName
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int set_fileNameKfBBP424463(IntPtr l) {
+	static public int set_fileName(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             System.String v;
@@ -161,7 +161,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Get DEBUGSHOWPATH
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int get_DEBUGSHOWPATHCWZmD441833(IntPtr l) {
+	static public int get_DEBUGSHOWPATH(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             pushValue(l,true);
@@ -175,7 +175,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Set DEBUGSHOWPATH
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int set_DEBUGSHOWPATHeQLPw83852(IntPtr l) {
+	static public int set_DEBUGSHOWPATH(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             System.String v;
@@ -191,7 +191,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Get languageName
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int get_languageNameqJWfv474373(IntPtr l) {
+	static public int get_languageName(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             pushValue(l,true);
@@ -205,7 +205,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Set languageName
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int set_languageNameMUqJf270737(IntPtr l) {
+	static public int set_languageName(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             System.String v;
@@ -221,7 +221,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Get key
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int get_keyXttKB383096(IntPtr l) {
+	static public int get_key(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             pushValue(l,true);
@@ -235,7 +235,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Set key
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int set_keyuwAyA334219(IntPtr l) {
+	static public int set_key(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             System.String v;
@@ -251,7 +251,7 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
 
     //Wraper Set value
     [MonoPInvokeCallback(typeof(LuaCSFunction))]	
-	static public int set_valueQjGsP201939(IntPtr l) {
+	static public int set_value(IntPtr l) {
         try {
             SolreMex.XUILocalize self=(SolreMex.XUILocalize)checkSelf(l);
             System.String v;
@@ -272,15 +272,15 @@ public class Lua_SolreMex_XUILocalize : LuaObject {
     /// </summary>
     static public void reg(IntPtr l) {
         getTypeTable(l,"XUILocalize");
-        addMember(l,TextRkphq291593,"Text");
-        addMember(l,ChangeKeyAndReplacedGCgY290253,"ChangeKeyAndReplace");
-        addMember(l,ReplaceTextStringKZlBD53968,"ReplaceTextString");
-        addMember(l,ReplaceTextLabelTKXqF233028,"ReplaceTextLabel");
-        addMember(l,"fileName",get_fileNameKZiFC395414,set_fileNameKfBBP424463,true);
-        addMember(l,"DEBUGSHOWPATH",get_DEBUGSHOWPATHCWZmD441833,set_DEBUGSHOWPATHeQLPw83852,true);
-        addMember(l,"languageName",get_languageNameqJWfv474373,set_languageNameMUqJf270737,true);
-        addMember(l,"key",get_keyXttKB383096,set_keyuwAyA334219,true);
-        addMember(l,"value",null,set_valueQjGsP201939,true);
+        addMember(l,Text,"Text");
+        addMember(l,ChangeKeyAndReplace,"ChangeKeyAndReplace");
+        addMember(l,ReplaceTextString,"ReplaceTextString");
+        addMember(l,ReplaceTextLabel,"ReplaceTextLabel");
+        addMember(l,"fileName",get_fileName,set_fileName,true);
+        addMember(l,"DEBUGSHOWPATH",get_DEBUGSHOWPATH,set_DEBUGSHOWPATH,true);
+        addMember(l,"languageName",get_languageName,set_languageName,true);
+        addMember(l,"key",get_key,set_key,true);
+        addMember(l,"value",null,set_value,true);
         // MonoBehaviour is given as the parent type, so members not listed above are looked up
         // through that type's metatable.
         createTypeMetatable(l,null, typeof(SolreMex.XUILocalize),typeof(UnityEngine.MonoBehaviour));
