@@ -11,7 +11,7 @@ public class Lua_ThreadMonoBehavior : LuaObject {
 	/// into a Lua error instead of letting it escape.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int CustomUpdatewggDg152465(IntPtr l) {
+	public static int CustomUpdate(IntPtr l) {
 		try {
 			ThreadMonoBehavior self=(ThreadMonoBehavior)checkSelf(l);
 			self.CustomUpdate();
@@ -23,7 +23,7 @@ public class Lua_ThreadMonoBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int StaticUpdate_shwcbL51313(IntPtr l) {
+	public static int StaticUpdate_s(IntPtr l) {
 		try {
 			ThreadMonoBehavior.StaticUpdate();
 			pushValue(l,true);
@@ -34,7 +34,7 @@ public class Lua_ThreadMonoBehavior : LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	public static int DestroyThread_sgCTGv95683(IntPtr l) {
+	public static int DestroyThread_s(IntPtr l) {
 		try {
 			ThreadMonoBehavior.DestroyThread();
 			pushValue(l,true);
@@ -46,10 +46,10 @@ public class Lua_ThreadMonoBehavior : LuaObject {
 	}
 	public static void reg(IntPtr l) {
 		getTypeTable(l,"ThreadMonoBehavior");
-		addMember(l,CustomUpdatewggDg152465,"CustomUpdate");
+		addMember(l,CustomUpdate,"CustomUpdate");
 		// Static members are exposed with an _s suffix, and scripts must call these names.
-		addMember(l,StaticUpdate_shwcbL51313,"StaticUpdate_s");
-		addMember(l,DestroyThread_sgCTGv95683,"DestroyThread_s");
+		addMember(l,StaticUpdate_s,"StaticUpdate_s");
+		addMember(l,DestroyThread_s,"DestroyThread_s");
 		// With a null constructor, scripts cannot create this type.
 		createTypeMetatable(l,null, typeof(ThreadMonoBehavior),typeof(UnityEngine.MonoBehaviour));
 	}
