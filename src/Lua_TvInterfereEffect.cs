@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public class Lua_TvInterfereEffect : SLua.LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int constructorIAaYQ152465(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			TvInterfereEffect o;
 			// Takes no arguments; any extra ones passed from Lua are ignored.
@@ -22,7 +22,7 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int InterfereSjTIL51313(System.IntPtr l) {
+	static public int Interfere(System.IntPtr l) {
 		try {
 			TvInterfereEffect self=(TvInterfereEffect)checkSelf(l);
 			// Interfere takes no arguments, so timing must be set through the properties before
@@ -36,7 +36,7 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_effectLifeTimeuJURM95683(System.IntPtr l) {
+	static public int get_effectLifeTime(System.IntPtr l) {
 		try {
 			TvInterfereEffect self=(TvInterfereEffect)checkSelf(l);
 			pushValue(l,true);
@@ -48,7 +48,7 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_effectLifeTimemxcJe70687(System.IntPtr l) {
+	static public int set_effectLifeTime(System.IntPtr l) {
 		try {
 			TvInterfereEffect self=(TvInterfereEffect)checkSelf(l);
 			System.Single v;
@@ -63,7 +63,7 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int get_smoothTimesnTNn353584(System.IntPtr l) {
+	static public int get_smoothTime(System.IntPtr l) {
 		try {
 			TvInterfereEffect self=(TvInterfereEffect)checkSelf(l);
 			pushValue(l,true);
@@ -75,7 +75,7 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int set_smoothTimehfeCb349731(System.IntPtr l) {
+	static public int set_smoothTime(System.IntPtr l) {
 		try {
 			TvInterfereEffect self=(TvInterfereEffect)checkSelf(l);
 			System.Single v;
@@ -90,11 +90,11 @@ public class Lua_TvInterfereEffect : SLua.LuaObject {
 	}
 	static public void reg(System.IntPtr l) {
 		getTypeTable(l,"TvInterfereEffect");
-		addMember(l,InterfereSjTIL51313,"Interfere");
-		addMember(l,"effectLifeTime",get_effectLifeTimeuJURM95683,set_effectLifeTimemxcJe70687,true);
-		addMember(l,"smoothTime",get_smoothTimesnTNn353584,set_smoothTimehfeCb349731,true);
+		addMember(l,Interfere,"Interfere");
+		addMember(l,"effectLifeTime",get_effectLifeTime,set_effectLifeTime,true);
+		addMember(l,"smoothTime",get_smoothTime,set_smoothTime,true);
 		// Passing the base type links the metatables so inherited members are looked up after this
 		// type's own.
-		createTypeMetatable(l,constructorIAaYQ152465,typeof(TvInterfereEffect),typeof(PostEffectBase));
+		createTypeMetatable(l,constructor,typeof(TvInterfereEffect),typeof(PostEffectBase));
 	}
 }
