@@ -12,7 +12,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 	/// registered in reg without it can fail at runtime on AOT platforms.
 	/// </summary>
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int Get_sYfFtk360797 (System.IntPtr l) {
+	static public int Get_s (System.IntPtr l) {
 		try {
 			UnityEngine.GameObject a;
 			// Slot 1 must be a GameObject. A mismatched type throws, and the throw is reported
@@ -35,7 +35,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int Add_sxAHjm379487 (System.IntPtr l) {
+	static public int Add_s (System.IntPtr l) {
 		try {
 			UnityEngine.GameObject a;
 			// The first argument is the target GameObject and the second is any value. checkType
@@ -55,7 +55,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int get_parameterLTHBc226355 (System.IntPtr l) {
+	static public int get_parameter (System.IntPtr l) {
 		try {
 			// checkSelf takes the receiver from slot 1 and the cast assumes it is a
 			// UIEventListener. The cast throws for any other type, and the throw ends up in the
@@ -72,7 +72,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_parameterpXRZs449305 (System.IntPtr l) {
+	static public int set_parameter (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			System.Object v;
@@ -88,7 +88,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int get_delegateObjectBSHOE212909 (System.IntPtr l) {
+	static public int get_delegateObject (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
@@ -100,7 +100,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_delegateObjectTAQbx55909 (System.IntPtr l) {
+	static public int set_delegateObject (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			System.Object v;
@@ -115,7 +115,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onChangePueIh449158 (System.IntPtr l) {
+	static public int set_onChange (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -137,7 +137,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addChangeFYVnr88532 (System.IntPtr l) {
+	static public int set_addChange (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -157,7 +157,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onSubmiteDhrd294409 (System.IntPtr l) {
+	static public int set_onSubmit (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -173,7 +173,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addSubmitbUrgu52224 (System.IntPtr l) {
+	static public int set_addSubmit (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -189,7 +189,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onClickqYbjg232010 (System.IntPtr l) {
+	static public int set_onClick (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -205,7 +205,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addClickkCCcP134562 (System.IntPtr l) {
+	static public int set_addClick (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -221,7 +221,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDoubleClickZYVda122791 (System.IntPtr l) {
+	static public int set_onDoubleClick (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -237,7 +237,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDoubleClickQvurh31133 (System.IntPtr l) {
+	static public int set_addDoubleClick (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -253,7 +253,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onHoverlrcok20366 (System.IntPtr l) {
+	static public int set_onHover (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// Hover, press, select and tooltip handlers take a BoolDelegate, so the Lua function
@@ -271,7 +271,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addHoverqOoVJ61599 (System.IntPtr l) {
+	static public int set_addHover (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// ParamBoolDelegate is the Param counterpart of BoolDelegate, shared by addHover,
@@ -289,7 +289,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onPressQyhTQ405845 (System.IntPtr l) {
+	static public int set_onPress (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.BoolDelegate v;
@@ -305,7 +305,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addPressbTKKV114565 (System.IntPtr l) {
+	static public int set_addPress (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamBoolDelegate v;
@@ -321,7 +321,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onSelectShOpL152827 (System.IntPtr l) {
+	static public int set_onSelect (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.BoolDelegate v;
@@ -337,7 +337,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addSelectWWkbF142899 (System.IntPtr l) {
+	static public int set_addSelect (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamBoolDelegate v;
@@ -353,7 +353,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onScrollCqMiZ208862 (System.IntPtr l) {
+	static public int set_onScroll (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// Scroll handlers take a FloatDelegate, so the Lua function receives a number.
@@ -370,7 +370,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addScrollewYLU323386 (System.IntPtr l) {
+	static public int set_addScroll (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamFloatDelegate v;
@@ -386,7 +386,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDragStarttinNX429220 (System.IntPtr l) {
+	static public int set_onDragStart (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -402,7 +402,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDragStarthOFfB472152 (System.IntPtr l) {
+	static public int set_addDragStart (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -418,7 +418,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDragwfwBT69382 (System.IntPtr l) {
+	static public int set_onDrag (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// onDrag alone among the drag handlers takes a VectorDelegate. Drag start, over, out
@@ -436,7 +436,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDragrZaXH58641 (System.IntPtr l) {
+	static public int set_addDrag (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamVectorDelegate v;
@@ -452,7 +452,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDragOverUFpeB220460 (System.IntPtr l) {
+	static public int set_onDragOver (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -468,7 +468,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDragOverRjVfB301586 (System.IntPtr l) {
+	static public int set_addDragOver (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -484,7 +484,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDragOutKOqyM81444 (System.IntPtr l) {
+	static public int set_onDragOut (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -500,7 +500,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDragOutOfRGK92429 (System.IntPtr l) {
+	static public int set_addDragOut (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -516,7 +516,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDragEndBxTlA424325 (System.IntPtr l) {
+	static public int set_onDragEnd (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.VoidDelegate v;
@@ -532,7 +532,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDragEndiUhpC143935 (System.IntPtr l) {
+	static public int set_addDragEnd (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamDelegate v;
@@ -548,7 +548,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onDropatyTt343813 (System.IntPtr l) {
+	static public int set_onDrop (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// Drop handlers take an ObjectDelegate, so the Lua function receives an object as
@@ -566,7 +566,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addDropCaTDq449256 (System.IntPtr l) {
+	static public int set_addDrop (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamObjectDelegate v;
@@ -582,7 +582,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onKeymsGbc74136 (System.IntPtr l) {
+	static public int set_onKey (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			// Key handlers take a KeyCodeDelegate rather than a plain callback.
@@ -599,7 +599,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addKeyGRpXI176110 (System.IntPtr l) {
+	static public int set_addKey (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamKeyCodeDelegate v;
@@ -615,7 +615,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_onTooltipWrdaI281970 (System.IntPtr l) {
+	static public int set_onTooltip (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.BoolDelegate v;
@@ -631,7 +631,7 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		}
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_addTooltipOtovr97760 (System.IntPtr l) {
+	static public int set_addTooltip (System.IntPtr l) {
 		try {
 			UIEventListener self = (UIEventListener)SLua.LuaObject.checkSelf(l);
 			UIEventListener.ParamBoolDelegate v;
@@ -655,47 +655,47 @@ public class Lua_UIEventListener : SLua.LuaObject {
 		SLua.LuaObject.getTypeTable(l,"UIEventListener");
 		// The "_s" suffix is the name scripts use for these static members. Renaming it breaks
 		// every script that calls Get_s or Add_s.
-		SLua.LuaObject.addMember(l,Get_sYfFtk360797,"Get_s");
-		SLua.LuaObject.addMember(l,Add_sxAHjm379487,"Add_s");
+		SLua.LuaObject.addMember(l,Get_s,"Get_s");
+		SLua.LuaObject.addMember(l,Add_s,"Add_s");
 		// The final true marks parameter and delegateObject as instance members. Both keep a
 		// getter and a setter, unlike the handlers below.
-		SLua.LuaObject.addMember(l,"parameter",get_parameterLTHBc226355,set_parameterpXRZs449305,true);
-		SLua.LuaObject.addMember(l,"delegateObject",get_delegateObjectBSHOE212909,set_delegateObjectTAQbx55909,true);
+		SLua.LuaObject.addMember(l,"parameter",get_parameter,set_parameter,true);
+		SLua.LuaObject.addMember(l,"delegateObject",get_delegateObject,set_delegateObject,true);
 		// Every handler is registered with a null getter, so from Lua each handler is write-only:
 		// scripts can assign, add or remove but never read back the current delegate. Adding a
 		// getter later means adding a matching get_ function.
-		SLua.LuaObject.addMember(l,"onChange",null,set_onChangePueIh449158,true);
-		SLua.LuaObject.addMember(l,"addChange",null,set_addChangeFYVnr88532,true);
-		SLua.LuaObject.addMember(l,"onSubmit",null,set_onSubmiteDhrd294409,true);
-		SLua.LuaObject.addMember(l,"addSubmit",null,set_addSubmitbUrgu52224,true);
-		SLua.LuaObject.addMember(l,"onClick",null,set_onClickqYbjg232010,true);
-		SLua.LuaObject.addMember(l,"addClick",null,set_addClickkCCcP134562,true);
-		SLua.LuaObject.addMember(l,"onDoubleClick",null,set_onDoubleClickZYVda122791,true);
-		SLua.LuaObject.addMember(l,"addDoubleClick",null,set_addDoubleClickQvurh31133,true);
-		SLua.LuaObject.addMember(l,"onHover",null,set_onHoverlrcok20366,true);
-		SLua.LuaObject.addMember(l,"addHover",null,set_addHoverqOoVJ61599,true);
-		SLua.LuaObject.addMember(l,"onPress",null,set_onPressQyhTQ405845,true);
-		SLua.LuaObject.addMember(l,"addPress",null,set_addPressbTKKV114565,true);
-		SLua.LuaObject.addMember(l,"onSelect",null,set_onSelectShOpL152827,true);
-		SLua.LuaObject.addMember(l,"addSelect",null,set_addSelectWWkbF142899,true);
-		SLua.LuaObject.addMember(l,"onScroll",null,set_onScrollCqMiZ208862,true);
-		SLua.LuaObject.addMember(l,"addScroll",null,set_addScrollewYLU323386,true);
-		SLua.LuaObject.addMember(l,"onDragStart",null,set_onDragStarttinNX429220,true);
-		SLua.LuaObject.addMember(l,"addDragStart",null,set_addDragStarthOFfB472152,true);
-		SLua.LuaObject.addMember(l,"onDrag",null,set_onDragwfwBT69382,true);
-		SLua.LuaObject.addMember(l,"addDrag",null,set_addDragrZaXH58641,true);
-		SLua.LuaObject.addMember(l,"onDragOver",null,set_onDragOverUFpeB220460,true);
-		SLua.LuaObject.addMember(l,"addDragOver",null,set_addDragOverRjVfB301586,true);
-		SLua.LuaObject.addMember(l,"onDragOut",null,set_onDragOutKOqyM81444,true);
-		SLua.LuaObject.addMember(l,"addDragOut",null,set_addDragOutOfRGK92429,true);
-		SLua.LuaObject.addMember(l,"onDragEnd",null,set_onDragEndBxTlA424325,true);
-		SLua.LuaObject.addMember(l,"addDragEnd",null,set_addDragEndiUhpC143935,true);
-		SLua.LuaObject.addMember(l,"onDrop",null,set_onDropatyTt343813,true);
-		SLua.LuaObject.addMember(l,"addDrop",null,set_addDropCaTDq449256,true);
-		SLua.LuaObject.addMember(l,"onKey",null,set_onKeymsGbc74136,true);
-		SLua.LuaObject.addMember(l,"addKey",null,set_addKeyGRpXI176110,true);
-		SLua.LuaObject.addMember(l,"onTooltip",null,set_onTooltipWrdaI281970,true);
-		SLua.LuaObject.addMember(l,"addTooltip",null,set_addTooltipOtovr97760,true);
+		SLua.LuaObject.addMember(l,"onChange",null,set_onChange,true);
+		SLua.LuaObject.addMember(l,"addChange",null,set_addChange,true);
+		SLua.LuaObject.addMember(l,"onSubmit",null,set_onSubmit,true);
+		SLua.LuaObject.addMember(l,"addSubmit",null,set_addSubmit,true);
+		SLua.LuaObject.addMember(l,"onClick",null,set_onClick,true);
+		SLua.LuaObject.addMember(l,"addClick",null,set_addClick,true);
+		SLua.LuaObject.addMember(l,"onDoubleClick",null,set_onDoubleClick,true);
+		SLua.LuaObject.addMember(l,"addDoubleClick",null,set_addDoubleClick,true);
+		SLua.LuaObject.addMember(l,"onHover",null,set_onHover,true);
+		SLua.LuaObject.addMember(l,"addHover",null,set_addHover,true);
+		SLua.LuaObject.addMember(l,"onPress",null,set_onPress,true);
+		SLua.LuaObject.addMember(l,"addPress",null,set_addPress,true);
+		SLua.LuaObject.addMember(l,"onSelect",null,set_onSelect,true);
+		SLua.LuaObject.addMember(l,"addSelect",null,set_addSelect,true);
+		SLua.LuaObject.addMember(l,"onScroll",null,set_onScroll,true);
+		SLua.LuaObject.addMember(l,"addScroll",null,set_addScroll,true);
+		SLua.LuaObject.addMember(l,"onDragStart",null,set_onDragStart,true);
+		SLua.LuaObject.addMember(l,"addDragStart",null,set_addDragStart,true);
+		SLua.LuaObject.addMember(l,"onDrag",null,set_onDrag,true);
+		SLua.LuaObject.addMember(l,"addDrag",null,set_addDrag,true);
+		SLua.LuaObject.addMember(l,"onDragOver",null,set_onDragOver,true);
+		SLua.LuaObject.addMember(l,"addDragOver",null,set_addDragOver,true);
+		SLua.LuaObject.addMember(l,"onDragOut",null,set_onDragOut,true);
+		SLua.LuaObject.addMember(l,"addDragOut",null,set_addDragOut,true);
+		SLua.LuaObject.addMember(l,"onDragEnd",null,set_onDragEnd,true);
+		SLua.LuaObject.addMember(l,"addDragEnd",null,set_addDragEnd,true);
+		SLua.LuaObject.addMember(l,"onDrop",null,set_onDrop,true);
+		SLua.LuaObject.addMember(l,"addDrop",null,set_addDrop,true);
+		SLua.LuaObject.addMember(l,"onKey",null,set_onKey,true);
+		SLua.LuaObject.addMember(l,"addKey",null,set_addKey,true);
+		SLua.LuaObject.addMember(l,"onTooltip",null,set_onTooltip,true);
+		SLua.LuaObject.addMember(l,"addTooltip",null,set_addTooltip,true);
 		// Passing MonoBehaviour as the base type lets Lua scripts reach inherited members
 		// (gameObject, enabled and so on) through the base type's metatable, so they are not
 		// re-registered here.
