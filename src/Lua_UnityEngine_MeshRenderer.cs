@@ -1,7 +1,7 @@
 public class Lua_UnityEngine_MeshRenderer : SLua.LuaObject
 {
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int constructorqbgLf257745(System.IntPtr l)
+	static public int constructor(System.IntPtr l)
 	{
 		try
 		{
@@ -19,7 +19,7 @@ public class Lua_UnityEngine_MeshRenderer : SLua.LuaObject
 	}
 
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int get_additionalVertexStreamsNynQL82063(System.IntPtr l)
+	static public int get_additionalVertexStreams(System.IntPtr l)
 	{
 		try
 		{
@@ -34,7 +34,7 @@ public class Lua_UnityEngine_MeshRenderer : SLua.LuaObject
 		}
 	}
 	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
-	static public int set_additionalVertexStreamswtCvw46876(System.IntPtr l)
+	static public int set_additionalVertexStreams(System.IntPtr l)
 	{
 		try
 		{
@@ -56,8 +56,8 @@ public class Lua_UnityEngine_MeshRenderer : SLua.LuaObject
 	static public void reg(System.IntPtr l)
 	{
 		getTypeTable(l,"UnityEngine.MeshRenderer");
-		addMember(l,"additionalVertexStreams",get_additionalVertexStreamsNynQL82063,set_additionalVertexStreamswtCvw46876,true);
+		addMember(l,"additionalVertexStreams",get_additionalVertexStreams,set_additionalVertexStreams,true);
 		// Runs after the members are added, and links Renderer as the base type.
-		createTypeMetatable(l,constructorqbgLf257745, typeof(UnityEngine.MeshRenderer),typeof(UnityEngine.Renderer));
+		createTypeMetatable(l,constructor, typeof(UnityEngine.MeshRenderer),typeof(UnityEngine.Renderer));
 	}
 }
