@@ -3,7 +3,7 @@ using SLua;
 
 public class Lua_WinsManager : SLua.LuaObject {
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int constructordHSTW229725(System.IntPtr l) {
+	static public int constructor(System.IntPtr l) {
 		try {
 			WinsManager o;
 			o=new WinsManager();
@@ -21,7 +21,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int OpenWinGPZcp184116(System.IntPtr l) {
+	static public int OpenWin(System.IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l);
 			// The Lua stack holds self in slot 1, so argc is the script's argument count plus one.
@@ -92,7 +92,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int RealyOpenWindKMlM29321(System.IntPtr l) {
+	static public int RealyOpenWin(System.IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l);
 			// The two RealyOpenWin overloads take five arguments each, so argument count alone
@@ -141,7 +141,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int HideWinJMoVB490229(System.IntPtr l) {
+	static public int HideWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -157,7 +157,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int ShowWinUMZNc193628(System.IntPtr l) {
+	static public int ShowWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -173,7 +173,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int CloseWinYQYGa111907(System.IntPtr l) {
+	static public int CloseWin(System.IntPtr l) {
 		try {
 			int argc = LuaDLL.lua_gettop(l);
 			// CloseWin has only two- and three-argument forms. The bool in slot 3 is required in
@@ -209,7 +209,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int RealyCloseWingYIAv167619(System.IntPtr l) {
+	static public int RealyCloseWin(System.IntPtr l) {
 		try {
 			// RealyCloseWin does not dispatch on argc. It always reads slots 2 to 4, and a wrong
 			// or missing type surfaces as an exception from checkType.
@@ -229,7 +229,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int HasWinOpenInLayernybOj204870(System.IntPtr l) {
+	static public int HasWinOpenInLayer(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			UnityEngine.GameObject a1;
@@ -248,7 +248,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int WinIsTopInLayermiISE86177(System.IntPtr l) {
+	static public int WinIsTopInLayer(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -263,7 +263,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int CloseWinTyperoGIE247181(System.IntPtr l) {
+	static public int CloseWinType(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			UnityEngine.GameObject a1;
@@ -281,7 +281,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int GetWindowsByLayerTfnbH299464(System.IntPtr l) {
+	static public int GetWindowsByLayer(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			UnityEngine.GameObject a1;
@@ -300,7 +300,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int GetWinIKSOR321329(System.IntPtr l) {
+	static public int GetWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -315,7 +315,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int HasInstanceVdWke340511(System.IntPtr l) {
+	static public int HasInstance(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -330,7 +330,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int isWindowShowingRTrVF306196(System.IntPtr l) {
+	static public int isWindowShowing(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -345,7 +345,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int KillWinZvkNS32745(System.IntPtr l) {
+	static public int KillWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			Windows a1;
@@ -359,7 +359,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int KillAllWinCsHIs236461(System.IntPtr l) {
+	static public int KillAllWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			self.KillAllWin();
@@ -371,7 +371,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int updateAllWinTfhAW37872(System.IntPtr l) {
+	static public int updateAllWin(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			string a1;
@@ -387,7 +387,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int UpdateOneWinsSlTVp55886(System.IntPtr l) {
+	static public int UpdateOneWins(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			int a1;
@@ -407,7 +407,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int CheckDisposegudPB36074(System.IntPtr l) {
+	static public int CheckDispose(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			self.CheckDispose();
@@ -419,7 +419,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int CheckHasViewShowZIuPd266575(System.IntPtr l) {
+	static public int CheckHasViewShow(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			System.String[] a1;
@@ -435,7 +435,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int CheckCameraDoftZ70345(System.IntPtr l) {
+	static public int CheckCamera(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			self.CheckCamera();
@@ -447,7 +447,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int UpdateChifO357952(System.IntPtr l) {
+	static public int Update(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			self.Update();
@@ -459,7 +459,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int get_instancekDJiE48781(System.IntPtr l) {
+	static public int get_instance(System.IntPtr l) {
 		try {
 			// The static instance getter reads no self, so it works from the type table without an
 			// object. It registers with a null setter, which leaves it read-only to scripts.
@@ -472,7 +472,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int get_closeCameraUHOro186926(System.IntPtr l) {
+	static public int get_closeCamera(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			pushValue(l,true);
@@ -484,7 +484,7 @@ public class Lua_WinsManager : SLua.LuaObject {
 		}
 	}
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static public int set_closeCameraUJgOp269825(System.IntPtr l) {
+	static public int set_closeCamera(System.IntPtr l) {
 		try {
 			WinsManager self=(WinsManager)checkSelf(l);
 			bool v;
@@ -503,33 +503,33 @@ public class Lua_WinsManager : SLua.LuaObject {
 	/// </summary>
 	static public void reg(System.IntPtr l) {
 		getTypeTable(l,"WinsManager");
-		addMember(l,OpenWinGPZcp184116,"OpenWin");
-		addMember(l,RealyOpenWindKMlM29321,"RealyOpenWin");
-		addMember(l,HideWinJMoVB490229,"HideWin");
-		addMember(l,ShowWinUMZNc193628,"ShowWin");
-		addMember(l,CloseWinYQYGa111907,"CloseWin");
-		addMember(l,RealyCloseWingYIAv167619,"RealyCloseWin");
-		addMember(l,HasWinOpenInLayernybOj204870,"HasWinOpenInLayer");
-		addMember(l,WinIsTopInLayermiISE86177,"WinIsTopInLayer");
-		addMember(l,CloseWinTyperoGIE247181,"CloseWinType");
-		addMember(l,GetWindowsByLayerTfnbH299464,"GetWindowsByLayer");
-		addMember(l,GetWinIKSOR321329,"GetWin");
-		addMember(l,HasInstanceVdWke340511,"HasInstance");
-		addMember(l,isWindowShowingRTrVF306196,"isWindowShowing");
-		addMember(l,KillWinZvkNS32745,"KillWin");
-		addMember(l,KillAllWinCsHIs236461,"KillAllWin");
-		addMember(l,updateAllWinTfhAW37872,"updateAllWin");
-		addMember(l,UpdateOneWinsSlTVp55886,"UpdateOneWins");
-		addMember(l,CheckDisposegudPB36074,"CheckDispose");
-		addMember(l,CheckHasViewShowZIuPd266575,"CheckHasViewShow");
-		addMember(l,CheckCameraDoftZ70345,"CheckCamera");
-		addMember(l,UpdateChifO357952,"Update");
+		addMember(l,OpenWin,"OpenWin");
+		addMember(l,RealyOpenWin,"RealyOpenWin");
+		addMember(l,HideWin,"HideWin");
+		addMember(l,ShowWin,"ShowWin");
+		addMember(l,CloseWin,"CloseWin");
+		addMember(l,RealyCloseWin,"RealyCloseWin");
+		addMember(l,HasWinOpenInLayer,"HasWinOpenInLayer");
+		addMember(l,WinIsTopInLayer,"WinIsTopInLayer");
+		addMember(l,CloseWinType,"CloseWinType");
+		addMember(l,GetWindowsByLayer,"GetWindowsByLayer");
+		addMember(l,GetWin,"GetWin");
+		addMember(l,HasInstance,"HasInstance");
+		addMember(l,isWindowShowing,"isWindowShowing");
+		addMember(l,KillWin,"KillWin");
+		addMember(l,KillAllWin,"KillAllWin");
+		addMember(l,updateAllWin,"updateAllWin");
+		addMember(l,UpdateOneWins,"UpdateOneWins");
+		addMember(l,CheckDispose,"CheckDispose");
+		addMember(l,CheckHasViewShow,"CheckHasViewShow");
+		addMember(l,CheckCamera,"CheckCamera");
+		addMember(l,Update,"Update");
 		// The last argument marks whether the property belongs to an instance. It is false for the
 		// static instance and true for closeCamera.
-		addMember(l,"instance",get_instancekDJiE48781,null,false);
-		addMember(l,"closeCamera",get_closeCameraUHOro186926,set_closeCameraUJgOp269825,true);
+		addMember(l,"instance",get_instance,null,false);
+		addMember(l,"closeCamera",get_closeCamera,set_closeCamera,true);
 		// The metatable is created last, after every member is added, and the constructor wrapper
 		// is attached so scripts can call WinsManager() to get a new object.
-		createTypeMetatable(l,constructordHSTW229725, typeof(WinsManager));
+		createTypeMetatable(l,constructor, typeof(WinsManager));
 	}
 }
