@@ -15,7 +15,7 @@ public class Lua_Windows : LuaObject {
 	/// code under ahead-of-time compilation. Removing it can break calls on platforms without JIT.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int RefreshPanelList_s(IntPtr l) {
+	static public int RefreshPanelList(IntPtr l) {
 		try {
 			// checkSelf reads the instance from stack slot 1, the receiver of a colon call in Lua.
 			// Explicit arguments therefore start at slot 2.
@@ -30,7 +30,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int getChild_s(IntPtr l) {
+	static public int getChild(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.String a1;
@@ -48,7 +48,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int InitWins_s(IntPtr l) {
+	static public int InitWins(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.InitWins();
@@ -61,7 +61,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int SetAliveTrue_s(IntPtr l) {
+	static public int SetAliveTrue(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.SetAliveTrue();
@@ -74,7 +74,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int OpenWins_s(IntPtr l) {
+	static public int OpenWins(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			// Both arguments are read as System.Object, so any Lua value gets through the type
@@ -93,7 +93,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int OpenWinsEffectComplete_s(IntPtr l) {
+	static public int OpenWinsEffectComplete(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.OpenWinsEffectComplete();
@@ -106,7 +106,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int GUpdateWins_s(IntPtr l) {
+	static public int GUpdateWins(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			// The argument order is string then object. This differs from UpdateWins, which takes
@@ -125,7 +125,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int UpdateWins_s(IntPtr l) {
+	static public int UpdateWins(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			// A Lua number bound to an Int32 slot goes through checkType. A value that does not
@@ -146,7 +146,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int RealShowWin_s(IntPtr l) {
+	static public int RealShowWin(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.RealShowWin();
@@ -159,7 +159,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int RealHideWin_s(IntPtr l) {
+	static public int RealHideWin(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.RealHideWin();
@@ -172,7 +172,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int ShowWin_s(IntPtr l) {
+	static public int ShowWin(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.Object a1;
@@ -187,7 +187,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int HideWin_s(IntPtr l) {
+	static public int HideWin(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.Object a1;
@@ -202,7 +202,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int AddEvent_s(IntPtr l) {
+	static public int AddEvent(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.AddEvent();
@@ -215,7 +215,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int Recall_s(IntPtr l) {
+	static public int Recall(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.Recall();
@@ -228,7 +228,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int RemoveEvent_s(IntPtr l) {
+	static public int RemoveEvent(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.RemoveEvent();
@@ -241,7 +241,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int DelayRemove_s(IntPtr l) {
+	static public int DelayRemove(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			// DelayRemove and DelayRemoveComplete each take one object argument. These are
@@ -259,7 +259,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int DelayRemoveComplete_s(IntPtr l) {
+	static public int DelayRemoveComplete(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.Object a1;
@@ -274,7 +274,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int Remove_s(IntPtr l) {
+	static public int Remove(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.Object a1;
@@ -289,7 +289,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int Dispose_s(IntPtr l) {
+	static public int Dispose(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			self.Dispose();
@@ -302,7 +302,7 @@ public class Lua_Windows : LuaObject {
 	}
 	
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static public int SortWin_s(IntPtr l) {
+	static public int SortWin(IntPtr l) {
 		try {
 			Windows self=(Windows)checkSelf(l);
 			System.Int32 a1;
@@ -711,26 +711,26 @@ public class Lua_Windows : LuaObject {
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"Windows");
-		addMember(l,RefreshPanelList_s,"RefreshPanelList");
-		addMember(l,getChild_s,"getChild");
-		addMember(l,InitWins_s,"InitWins");
-		addMember(l,SetAliveTrue_s,"SetAliveTrue");
-		addMember(l,OpenWins_s,"OpenWins");
-		addMember(l,OpenWinsEffectComplete_s,"OpenWinsEffectComplete");
-		addMember(l,GUpdateWins_s,"GUpdateWins");
-		addMember(l,UpdateWins_s,"UpdateWins");
-		addMember(l,RealShowWin_s,"RealShowWin");
-		addMember(l,RealHideWin_s,"RealHideWin");
-		addMember(l,ShowWin_s,"ShowWin");
-		addMember(l,HideWin_s,"HideWin");
-		addMember(l,AddEvent_s,"AddEvent");
-		addMember(l,Recall_s,"Recall");
-		addMember(l,RemoveEvent_s,"RemoveEvent");
-		addMember(l,DelayRemove_s,"DelayRemove");
-		addMember(l,DelayRemoveComplete_s,"DelayRemoveComplete");
-		addMember(l,Remove_s,"Remove");
-		addMember(l,Dispose_s,"Dispose");
-		addMember(l,SortWin_s,"SortWin");
+		addMember(l,RefreshPanelList,"RefreshPanelList");
+		addMember(l,getChild,"getChild");
+		addMember(l,InitWins,"InitWins");
+		addMember(l,SetAliveTrue,"SetAliveTrue");
+		addMember(l,OpenWins,"OpenWins");
+		addMember(l,OpenWinsEffectComplete,"OpenWinsEffectComplete");
+		addMember(l,GUpdateWins,"GUpdateWins");
+		addMember(l,UpdateWins,"UpdateWins");
+		addMember(l,RealShowWin,"RealShowWin");
+		addMember(l,RealHideWin,"RealHideWin");
+		addMember(l,ShowWin,"ShowWin");
+		addMember(l,HideWin,"HideWin");
+		addMember(l,AddEvent,"AddEvent");
+		addMember(l,Recall,"Recall");
+		addMember(l,RemoveEvent,"RemoveEvent");
+		addMember(l,DelayRemove,"DelayRemove");
+		addMember(l,DelayRemoveComplete,"DelayRemoveComplete");
+		addMember(l,Remove,"Remove");
+		addMember(l,Dispose,"Dispose");
+		addMember(l,SortWin,"SortWin");
 		// The trailing true registers each property as an instance member, not a static one.
 		addMember(l,"hash",get_hash,set_hash,true);
 		addMember(l,"panelList",get_panelList,set_panelList,true);
