@@ -17,7 +17,7 @@ public class Lua_SolreMex_MelneVel_SocketStream : SLua.LuaObject {
             // of this flag, so callers check the first return before reading any value that
             // follows.
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)stream);
+            SLua.LuaObject.pushValue(l, stream);
             // Two results: the success flag and the new stream object.
             return 2;
         } catch (System.Exception e) {
@@ -58,9 +58,7 @@ public class Lua_SolreMex_MelneVel_SocketStream : SLua.LuaObject {
             SLua.LuaObject.checkType(l, 3, out count);
             byte[] data = stream.GetData(start, count);
             SLua.LuaObject.pushValue(l, true);
-            // The cast to System.Array picks the pushValue overload for arrays, so the bytes reach
-            // Lua as an array object rather than a generic object.
-            SLua.LuaObject.pushValue(l, (System.Array)data);
+            SLua.LuaObject.pushValue(l, data);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -310,7 +308,7 @@ public class Lua_SolreMex_MelneVel_SocketStream : SLua.LuaObject {
             SLua.LuaObject.pushValue(l, true);
             // Pushes the stream's own srcBuf field rather than a snapshot taken by GetData, so its
             // contents reflect whatever the stream holds at the moment of each read.
-            SLua.LuaObject.pushValue(l, (System.Array)stream.srcBuf);
+            SLua.LuaObject.pushValue(l, stream.srcBuf);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -358,36 +356,36 @@ public class Lua_SolreMex_MelneVel_SocketStream : SLua.LuaObject {
         // refer to SolreMex.SocketStream; renaming either side breaks the lookup that
         // createTypeMetatable at the end of reg binds to this table.
         SLua.LuaObject.getTypeTable(l, "SolreMex.SocketStream");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)InitStream, "InitStream");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)GetData, "GetData");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)CopyIn, "CopyIn");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadShort, "ReadShort");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadFloat, "ReadFloat");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadInt, "ReadInt");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadLong, "ReadLong");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadDoubld, "ReadDoubld");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadSByte, "ReadSByte");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadByte, "ReadByte");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadBoolean, "ReadBoolean");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)ReadString, "ReadString");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteShort, "WriteShort");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteFloat, "WriteFloat");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteInt, "WriteInt");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteLong, "WriteLong");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteDouble, "WriteDouble");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteByte, "WriteByte");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteBoolean, "WriteBoolean");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)WriteString, "WriteString");
+        SLua.LuaObject.addMember(l, InitStream, "InitStream");
+        SLua.LuaObject.addMember(l, GetData, "GetData");
+        SLua.LuaObject.addMember(l, CopyIn, "CopyIn");
+        SLua.LuaObject.addMember(l, ReadShort, "ReadShort");
+        SLua.LuaObject.addMember(l, ReadFloat, "ReadFloat");
+        SLua.LuaObject.addMember(l, ReadInt, "ReadInt");
+        SLua.LuaObject.addMember(l, ReadLong, "ReadLong");
+        SLua.LuaObject.addMember(l, ReadDoubld, "ReadDoubld");
+        SLua.LuaObject.addMember(l, ReadSByte, "ReadSByte");
+        SLua.LuaObject.addMember(l, ReadByte, "ReadByte");
+        SLua.LuaObject.addMember(l, ReadBoolean, "ReadBoolean");
+        SLua.LuaObject.addMember(l, ReadString, "ReadString");
+        SLua.LuaObject.addMember(l, WriteShort, "WriteShort");
+        SLua.LuaObject.addMember(l, WriteFloat, "WriteFloat");
+        SLua.LuaObject.addMember(l, WriteInt, "WriteInt");
+        SLua.LuaObject.addMember(l, WriteLong, "WriteLong");
+        SLua.LuaObject.addMember(l, WriteDouble, "WriteDouble");
+        SLua.LuaObject.addMember(l, WriteByte, "WriteByte");
+        SLua.LuaObject.addMember(l, WriteBoolean, "WriteBoolean");
+        SLua.LuaObject.addMember(l, WriteString, "WriteString");
         // The null setter makes srcBuf read-only from Lua; the final true marks it as an instance
         // member.
-        SLua.LuaObject.addMember(l, "srcBuf", (LuaInterface.LuaCSFunction)get_srcBuf, (LuaInterface.LuaCSFunction)null, true);
+        SLua.LuaObject.addMember(l, "srcBuf", get_srcBuf, null, true);
         // Length is likewise read-only to scripts; only the stream itself changes it.
-        SLua.LuaObject.addMember(l, "Length", (LuaInterface.LuaCSFunction)get_Length, (LuaInterface.LuaCSFunction)null, true);
+        SLua.LuaObject.addMember(l, "Length", get_Length, null, true);
         // position is the only property with both getter and setter, so it is the one way scripts
         // can rewind or skip within the buffer.
-        SLua.LuaObject.addMember(l, "position", (LuaInterface.LuaCSFunction)get_position, (LuaInterface.LuaCSFunction)set_position, true);
+        SLua.LuaObject.addMember(l, "position", get_position, set_position, true);
         // Registering the constructor here is what lets Lua create new streams; it must come after
         // all addMember calls, since it finishes the type table they fill.
-        SLua.LuaObject.createTypeMetatable(l, (LuaInterface.LuaCSFunction)constructor, typeof(SolreMex.MelneVel.SocketStream));
+        SLua.LuaObject.createTypeMetatable(l, constructor, typeof(SolreMex.MelneVel.SocketStream));
     }
 }

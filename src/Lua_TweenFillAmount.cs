@@ -138,16 +138,16 @@ public class Lua_TweenFillAmount : SLua.LuaObject {
 
     public static void reg(System.IntPtr l) {
         SLua.LuaObject.getTypeTable(l, "TweenFillAmount");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)SetStartToCurrentValue, "SetStartToCurrentValue");
-        SLua.LuaObject.addMember(l, (LuaInterface.LuaCSFunction)SetEndToCurrentValue, "SetEndToCurrentValue");
+        SLua.LuaObject.addMember(l, SetStartToCurrentValue, "SetStartToCurrentValue");
+        SLua.LuaObject.addMember(l, SetEndToCurrentValue, "SetEndToCurrentValue");
         // The trailing true registers from as an instance property backed by the getter/setter
         // pair, not as a static one.
-        SLua.LuaObject.addMember(l, "from", (LuaInterface.LuaCSFunction)get_from, (LuaInterface.LuaCSFunction)set_from, true);
-        SLua.LuaObject.addMember(l, "to", (LuaInterface.LuaCSFunction)get_to, (LuaInterface.LuaCSFunction)set_to, true);
-        SLua.LuaObject.addMember(l, "value", (LuaInterface.LuaCSFunction)get_value, (LuaInterface.LuaCSFunction)set_value, true);
+        SLua.LuaObject.addMember(l, "from", get_from, set_from, true);
+        SLua.LuaObject.addMember(l, "to", get_to, set_to, true);
+        SLua.LuaObject.addMember(l, "value", get_value, set_value, true);
         // Registers the constructor and metatable last, after every member is added to the type
         // table opened above. UITweener is given as the parent type, so members not listed here
         // are looked up on the base tweener.
-        SLua.LuaObject.createTypeMetatable(l, (LuaInterface.LuaCSFunction)constructor, typeof(TweenFillAmount), typeof(UITweener));
+        SLua.LuaObject.createTypeMetatable(l, constructor, typeof(TweenFillAmount), typeof(UITweener));
     }
 }
