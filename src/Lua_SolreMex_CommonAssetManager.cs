@@ -18,11 +18,10 @@ public class Lua_SolreMex_CommonAssetManager : SLua.LuaObject
 		int result;
 		try
 		{
-			// The cast to object selects the object overload of pushValue. The constructor returns
-			// 2: the flag, then the instance.
+			// The constructor returns 2: the flag, then the instance.
 			CommonAssetManager commonAssetManager = new CommonAssetManager();
 			SLua.LuaObject.pushValue(l, true);
-			SLua.LuaObject.pushValue(l, (object)commonAssetManager);
+			SLua.LuaObject.pushValue(l, commonAssetManager);
 			result = 2;
 		}
 		catch (Exception exception)

@@ -431,9 +431,9 @@ public class Lua_SolreMex_CustomGrid : SLua.LuaObject
 		try {
 			SolreMex.CustomGrid self=(SolreMex.CustomGrid)checkSelf(l);
 			pushValue(l,true);
-			// The cast to object makes the list go back as an opaque reference, so Lua edits act
-			// on the grid's own list rather than a converted table.
-			pushValue(l,(object)self.dataList);
+			// The list goes back as an opaque reference, so Lua edits act on the grid's own list
+			// rather than a converted table.
+			pushValue(l,self.dataList);
 			return 2;
 		}
 		catch(Exception e) {

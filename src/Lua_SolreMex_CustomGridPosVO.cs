@@ -15,7 +15,7 @@ public class Lua_SolreMex_CustomGridPosVO : LuaObject
             // This constructor always makes a new instance and does not take one from a pool.
             SolreMex.CustomGridPosVO o = new SolreMex.CustomGridPosVO();
             pushValue(l, true);
-            pushValue(l, (object)o);
+            pushValue(l, o);
             return 2;
         }
         catch (Exception e)

@@ -212,9 +212,8 @@ public static int RegisterMethod(IntPtr L) {
 			HorizonGrid self=(HorizonGrid)checkSelf(L);
 			SolreMex.CustomGridPosVO[] ret=self.GetPosListByLua();
 			pushValue(L,true);
-			// The cast to System.Array selects the array overload of pushValue, so Lua receives
-			// the array of position objects.
-			pushValue(L,(System.Array)ret);
+			// Lua receives the array of position objects as one value.
+			pushValue(L,ret);
 			return 2;
 		}
 		catch(Exception e) {

@@ -14,7 +14,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager o = new SolreMex.LogManager();
 			pushValue(l, true);
-			pushValue(l, (object)o);
+			pushValue(l, o);
 			// Two values are returned: the success flag and the new object.
 			return 2;
 		}
@@ -47,7 +47,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 			checkType(l, 2, out key);
 			List<SolreMex.LogVO> ret = self.CheckString(key);
 			pushValue(l, true);
-			pushValue(l, (object)ret);
+			pushValue(l, ret);
 			return 2;
 		}
 		catch(Exception e) {
@@ -166,7 +166,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_instance(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LogManager.instance);
+			pushValue(l, SolreMex.LogManager.instance);
 			return 2;
 		}
 		catch(Exception e) {
@@ -224,7 +224,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager self = (SolreMex.LogManager)checkSelf(l);
 			pushValue(l, true);
-			pushValue(l, (object)self._logDataList);
+			pushValue(l, self._logDataList);
 			return 2;
 		}
 		catch(Exception e) {
@@ -304,7 +304,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager self = (SolreMex.LogManager)checkSelf(l);
 			pushValue(l, true);
-			pushValue(l, (object)self.logDataList);
+			pushValue(l, self.logDataList);
 			return 2;
 		}
 		catch(Exception e) {

@@ -26,7 +26,7 @@ public class Lua_SolreMex_LuaEventDelegate : LuaObject
                 checkType<object>(l, 3, out param);
                 o = new SolreMex.LuaEventDelegate(action, param);
                 pushValue(l, true);
-                pushValue(l, (object)o);
+                pushValue(l, o);
                 return 2;
             }
             // Four slots add the event list at index 2, so the action and param move to 3 and 4.
@@ -40,7 +40,7 @@ public class Lua_SolreMex_LuaEventDelegate : LuaObject
                 checkType<object>(l, 4, out param);
                 o = new SolreMex.LuaEventDelegate(list, action, param);
                 pushValue(l, true);
-                pushValue(l, (object)o);
+                pushValue(l, o);
                 return 2;
             }
             // Any other argument count fails rather than falling back to a default.
@@ -87,7 +87,7 @@ public class Lua_SolreMex_LuaEventDelegate : LuaObject
             checkType<object>(l, 3, out param);
             SolreMex.LuaEventDelegate ret = SolreMex.LuaEventDelegate.Add(list, action, param);
             pushValue(l, true);
-            pushValue(l, (object)ret);
+            pushValue(l, ret);
             return 2;
         }
         catch (Exception e)
@@ -104,7 +104,7 @@ public class Lua_SolreMex_LuaEventDelegate : LuaObject
             // Instance accessors take self from the first stack slot.
             SolreMex.LuaEventDelegate self = (SolreMex.LuaEventDelegate)checkSelf(l);
             pushValue(l, true);
-            pushValue(l, (object)self.evt);
+            pushValue(l, self.evt);
             return 2;
         }
         catch (Exception e)

@@ -24,9 +24,8 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 		try {
 			SolreMex.LuaManager manager = new SolreMex.LuaManager();
 			pushValue(l, true);
-			// The cast to object selects the generic pushValue overload, so the instance is pushed
-			// as a managed object reference.
-			pushValue(l, (object)manager);
+			// The instance is pushed as a managed object reference.
+			pushValue(l, manager);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -181,8 +180,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 			// returned function itself.
 			LuaFunction ret = SolreMex.LuaManager.GetParseJsonByCJson();
 			pushValue(l, true);
-			// Casting the LuaFunction to object routes it through the generic pushValue overload.
-			pushValue(l, (object)ret);
+			pushValue(l, ret);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -226,7 +224,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 			// reference rather than a native Lua table.
 			ArrayList ret = SolreMex.LuaManager.StringSplit(str, splitter);
 			pushValue(l, true);
-			pushValue(l, (object)ret);
+			pushValue(l, ret);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -257,9 +255,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 			checkType<ArrayList>(l, 1, out ary);
 			Vector3[] ret = SolreMex.LuaManager.GetVectorArray(ary);
 			pushValue(l, true);
-			// The cast to System.Array selects the array overload of pushValue for the Vector3[]
-			// result.
-			pushValue(l, (System.Array)ret);
+			pushValue(l, ret);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -560,7 +556,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 			checkType<GameObject>(l, 1, out go);
 			Component[] ret = SolreMex.LuaManager.Test1(go);
 			pushValue(l, true);
-			pushValue(l, (System.Array)ret);
+			pushValue(l, ret);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -569,10 +565,10 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	public static int GetFileData_s(IntPtr l) {
 		try {
-			// This takes no arguments and returns a string[], pushed through the array overload.
+			// This takes no arguments and returns a string[].
 			string[] ret = SolreMex.LuaManager.GetFileData();
 			pushValue(l, true);
-			pushValue(l, (System.Array)ret);
+			pushValue(l, ret);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -822,7 +818,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_luaSvr(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.luaSvr);
+			pushValue(l, SolreMex.LuaManager.luaSvr);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -844,9 +840,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get__luaGameObj(IntPtr l) {
 		try {
 			pushValue(l, true);
-			// The cast to UnityEngine.Object makes the GameObject use the Unity object overload of
-			// pushValue.
-			pushValue(l, (UnityEngine.Object)SolreMex.LuaManager._luaGameObj);
+			pushValue(l, SolreMex.LuaManager._luaGameObj);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -912,7 +906,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_addLuaUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.addLuaUpdate);
+			pushValue(l, SolreMex.LuaManager.addLuaUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -934,7 +928,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_removeLuaUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.removeLuaUpdate);
+			pushValue(l, SolreMex.LuaManager.removeLuaUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -956,7 +950,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_addLuaFixedUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.addLuaFixedUpdate);
+			pushValue(l, SolreMex.LuaManager.addLuaFixedUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -978,7 +972,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_removeLuaFixedUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.removeLuaFixedUpdate);
+			pushValue(l, SolreMex.LuaManager.removeLuaFixedUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -1000,7 +994,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_mainUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.mainUpdate);
+			pushValue(l, SolreMex.LuaManager.mainUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -1022,7 +1016,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_mainFixUpdate(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.mainFixUpdate);
+			pushValue(l, SolreMex.LuaManager.mainFixUpdate);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);
@@ -1044,7 +1038,7 @@ public class Lua_SolreMex_LuaManager : LuaObject {
 	public static int get_destoryCommonRes(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LuaManager.destoryCommonRes);
+			pushValue(l, SolreMex.LuaManager.destoryCommonRes);
 			return 2;
 		} catch (Exception e) {
 			return error(l, e);

@@ -28,7 +28,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
             // The true flag must come before the object. Script-side callers read the first value
             // as success and the second as the result.
             pushValue(l, true);
-            pushValue(l, (object)o);
+            pushValue(l, o);
             return 2;
         }
         catch(Exception e)
@@ -102,8 +102,8 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
         {
             SolreMex.MelneVel.ProtocolEvent self = (SolreMex.MelneVel.ProtocolEvent)checkSelf(l);
             pushValue(l, true);
-            // Boxed as object so the generic push path wraps the Response for Lua.
-            pushValue(l, (object)self.response);
+            // The generic push path wraps the Response for Lua.
+            pushValue(l, self.response);
             return 2;
         }
         catch(Exception e)

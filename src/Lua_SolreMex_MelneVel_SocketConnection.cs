@@ -18,7 +18,7 @@ public class Lua_SolreMex_MelneVel_SocketConnection : LuaObject {
 			// the shared connection should read instance instead.
 			var o=new SocketConnection();
 			LuaDLL.lua_pushboolean(l,true);
-			pushValue(l,(object)o);
+			pushValue(l,o);
 			return 2;
 		}
 		catch(Exception e) {
@@ -232,7 +232,7 @@ public class Lua_SolreMex_MelneVel_SocketConnection : LuaObject {
 	static public int get_instance(IntPtr l) {
 		try {
 			LuaDLL.lua_pushboolean(l,true);
-			pushValue(l,(object)SocketConnection.instance);
+			pushValue(l,SocketConnection.instance);
 			return 2;
 		}
 		catch(Exception e) {
@@ -282,7 +282,7 @@ public class Lua_SolreMex_MelneVel_SocketConnection : LuaObject {
 		try {
 			SocketConnection self=(SocketConnection)checkSelf(l);
 			LuaDLL.lua_pushboolean(l,true);
-			pushValue(l,(object)self.socket);
+			pushValue(l,self.socket);
 			return 2;
 		}
 		catch(Exception e) {
@@ -308,7 +308,7 @@ public class Lua_SolreMex_MelneVel_SocketConnection : LuaObject {
 		try {
 			SocketConnection self=(SocketConnection)checkSelf(l);
 			LuaDLL.lua_pushboolean(l,true);
-			pushValue(l,(object)self.responese);
+			pushValue(l,self.responese);
 			return 2;
 		}
 		catch(Exception e) {

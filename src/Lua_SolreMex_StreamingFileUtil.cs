@@ -14,7 +14,7 @@ public class Lua_SolreMex_StreamingFileUtil : LuaObject
             SolreMex.StreamingFileUtil o;
             o = new SolreMex.StreamingFileUtil();
             pushValue(l, true);
-            pushValue(l, (object)o);
+            pushValue(l, o);
             return 2;
         }
         catch(Exception e)

@@ -14,7 +14,7 @@ public class Lua_SolreMex_UnityObjectUtil : LuaObject
             // own to call.
             SolreMex.UnityObjectUtil o = new SolreMex.UnityObjectUtil();
             pushValue(l, true);
-            pushValue(l, (object)o);
+            pushValue(l, o);
             return 2;
         }
         catch (Exception e)
@@ -35,7 +35,7 @@ public class Lua_SolreMex_UnityObjectUtil : LuaObject
             pushValue(l, true);
             // The Hashtable is pushed as one object, so name lookups go through the binding for
             // that type.
-            pushValue(l, (object)ret);
+            pushValue(l, ret);
             return 2;
         }
         catch (Exception e)
