@@ -177,9 +177,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_NORMAL(IntPtr l) {
 		try {
 			pushValue(l, true);
-			// The level names are pushed as literals rather than read from LogManager. If the C#
-			// values change, these getters must be edited to match.
-			pushValue(l, "NORMAL");
+			pushValue(l, SolreMex.LogManager.NORMAL);
 			return 2;
 		}
 		catch(Exception e) {
@@ -190,7 +188,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_WARNING(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "WARNING");
+			pushValue(l, SolreMex.LogManager.WARNING);
 			return 2;
 		}
 		catch(Exception e) {
@@ -201,7 +199,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_ERROR(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "ERROR");
+			pushValue(l, SolreMex.LogManager.ERROR);
 			return 2;
 		}
 		catch(Exception e) {
@@ -212,7 +210,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_INFO(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "INFO");
+			pushValue(l, SolreMex.LogManager.INFO);
 			return 2;
 		}
 		catch(Exception e) {

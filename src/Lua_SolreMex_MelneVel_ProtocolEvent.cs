@@ -45,7 +45,7 @@ public class Lua_SolreMex_MelneVel_ProtocolEvent : LuaObject
         try
         {
             pushValue(l, true);
-            pushValue(l, "PROTOCOL_STATE_ERROR");
+            pushValue(l, SolreMex.MelneVel.ProtocolEvent.PROTOCOL_STATE_ERROR);
             return 2;
         }
         catch(Exception e)
