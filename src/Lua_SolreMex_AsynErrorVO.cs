@@ -10,9 +10,9 @@ public class Lua_SolreMex_AsynErrorVO : LuaObject {
 	static public int constructor(IntPtr l) {
 		try {
 			{
-				var self = new SolreMex.AsynErrorVO();
+				var o = new SolreMex.AsynErrorVO();
 				pushValue(l,true);
-				pushValue(l,self);
+				pushValue(l,o);
 				return 2;
 			}
 		}

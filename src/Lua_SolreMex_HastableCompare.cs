@@ -10,9 +10,9 @@ public class Lua_SolreMex_HastableCompare : LuaObject {
 	static public int constructor(IntPtr l) {
 		try {
 			{
-				var self = new SolreMex.HastableCompare();
+				var o = new SolreMex.HastableCompare();
 				pushValue(l,true);
-				pushValue(l,self);
+				pushValue(l,o);
 				return 2;
 			}
 		}

@@ -10,11 +10,10 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 		try {
 			SolreMex.SamePropertyObjectUtil o;
 			{
-				var ret=new SolreMex.SamePropertyObjectUtil();
-				o=ret;
+				o=new SolreMex.SamePropertyObjectUtil();
 				// Two values come back to Lua: the flag, then the new instance.
 				pushValue(l,true);
-				pushValue(l,ret);
+				pushValue(l,o);
 			}
 			return 2;
 		}
