@@ -23,8 +23,7 @@ public class Lua_SolreMex_PingManager : LuaObject {
 	static LuaCSFunction get_updateTimeFunction;
 	static LuaCSFunction set_updateTimeFunction;
 	/// <summary>
-	/// These delegate fields are never assigned in the shown code; registration in reg passes the
-	/// methods directly.
+	/// These delegate fields are never assigned; registration in reg passes the methods directly.
 	/// </summary>
 	static LuaCSFunction get_TIMEOUTFunction;
 	static LuaCSFunction set_TIMEOUTFunction;
@@ -95,10 +94,10 @@ public class Lua_SolreMex_PingManager : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	public static int set_instance(IntPtr l) {
 		try {
-			SolreMex.PingManager arg0;
-			checkType<SolreMex.PingManager>(l,2,out arg0);
+			SolreMex.PingManager v;
+			checkType<SolreMex.PingManager>(l,2,out v);
 			// Replaces the static singleton for every caller, not just this Lua object.
-			SolreMex.PingManager.instance=arg0;
+			SolreMex.PingManager.instance=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -180,11 +179,11 @@ public class Lua_SolreMex_PingManager : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	public static int set_TIMEOUT(IntPtr l) {
 		try {
-			System.Double arg0;
-			checkType(l,2,out arg0);
+			System.Double v;
+			checkType(l,2,out v);
 			// Static field: changing it from Lua changes the timeout for all PingManager users at
 			// once.
-			SolreMex.PingManager.TIMEOUT=arg0;
+			SolreMex.PingManager.TIMEOUT=v;
 			pushValue(l,true);
 			return 1;
 		}

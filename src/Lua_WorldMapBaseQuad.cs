@@ -60,11 +60,11 @@ public class Lua_WorldMapBaseQuad : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	public static int set_configTable(IntPtr l) {
 		try {
-			System.Collections.Hashtable arg0;
-			checkType(l,2,out arg0);
+			System.Collections.Hashtable v;
+			checkType(l,2,out v);
 			// Assigning this static Hashtable replaces the configuration for every
 			// WorldMapBaseQuad at once.
-			WorldMapBaseQuad.configTable=arg0;
+			WorldMapBaseQuad.configTable=v;
 			pushValue(l,true);
 			return 1;
 		}
