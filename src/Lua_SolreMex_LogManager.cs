@@ -14,7 +14,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager o = new SolreMex.LogManager();
 			pushValue(l, true);
-			pushValue(l, (object)o);
+			pushValue(l, o);
 			// Two values are returned: the success flag and the new object.
 			return 2;
 		}
@@ -47,7 +47,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 			checkType(l, 2, out key);
 			List<SolreMex.LogVO> ret = self.CheckString(key);
 			pushValue(l, true);
-			pushValue(l, (object)ret);
+			pushValue(l, ret);
 			return 2;
 		}
 		catch(Exception e) {
@@ -166,7 +166,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_instance(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, (object)SolreMex.LogManager.instance);
+			pushValue(l, SolreMex.LogManager.instance);
 			return 2;
 		}
 		catch(Exception e) {
@@ -177,9 +177,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_NORMAL(IntPtr l) {
 		try {
 			pushValue(l, true);
-			// The level names are pushed as literals rather than read from LogManager. If the C#
-			// values change, these getters must be edited to match.
-			pushValue(l, "NORMAL");
+			pushValue(l, SolreMex.LogManager.NORMAL);
 			return 2;
 		}
 		catch(Exception e) {
@@ -190,7 +188,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_WARNING(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "WARNING");
+			pushValue(l, SolreMex.LogManager.WARNING);
 			return 2;
 		}
 		catch(Exception e) {
@@ -201,7 +199,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_ERROR(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "ERROR");
+			pushValue(l, SolreMex.LogManager.ERROR);
 			return 2;
 		}
 		catch(Exception e) {
@@ -212,7 +210,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 	static public int get_INFO(IntPtr l) {
 		try {
 			pushValue(l, true);
-			pushValue(l, "INFO");
+			pushValue(l, SolreMex.LogManager.INFO);
 			return 2;
 		}
 		catch(Exception e) {
@@ -224,7 +222,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager self = (SolreMex.LogManager)checkSelf(l);
 			pushValue(l, true);
-			pushValue(l, (object)self._logDataList);
+			pushValue(l, self._logDataList);
 			return 2;
 		}
 		catch(Exception e) {
@@ -304,7 +302,7 @@ public class Lua_SolreMex_LogManager : LuaObject {
 		try {
 			SolreMex.LogManager self = (SolreMex.LogManager)checkSelf(l);
 			pushValue(l, true);
-			pushValue(l, (object)self.logDataList);
+			pushValue(l, self.logDataList);
 			return 2;
 		}
 		catch(Exception e) {
