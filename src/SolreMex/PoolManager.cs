@@ -83,19 +83,19 @@ namespace SolreMex
 		/// </summary>
 		public object GetData<T>()
 		{
-			Type temp=typeof(T);
-			string temp2=temp.ToString();
+			Type type=typeof(T);
+			string key=type.ToString();
 
 			PoolData returnItem;
 			List<PoolData> list;
-			if(_dataDic.ContainsKey(temp2))
+			if(_dataDic.ContainsKey(key))
 			{
-				list=_dataDic[temp2];
+				list=_dataDic[key];
 			}
 			else
 			{
 				list=new List<PoolData>();
-				_dataDic.Add(temp2,list);
+				_dataDic.Add(key,list);
 			}
 				
 			if(list!=null && list.Count>0)
@@ -105,7 +105,7 @@ namespace SolreMex
 			}
 			else
 			{
-				returnItem=Activator.CreateInstance(temp) as PoolData;
+				returnItem=Activator.CreateInstance(type) as PoolData;
 			}
 			returnItem.Init();
 			return returnItem;
