@@ -95,8 +95,7 @@ namespace SolreMex
         {
             // Add only wraps the list-binding constructor; the returned wrapper exposes evt for
             // later use.
-            LuaEventDelegate le = new LuaEventDelegate(list, action, param);
-            return le;
+            return new LuaEventDelegate(list, action, param);
         }
     }
 }
