@@ -73,7 +73,7 @@ public class Lua_SolreMex_SamePropertyObjectUtil : SLua.LuaObject {
 			checkType(l,1,out a1);
 			var ret=SolreMex.SamePropertyObjectUtil.CopyObjToJson(a1);
 			pushValue(l,true);
-			// The cast selects the string overload of pushValue, so Lua receives a plain string.
+			// The cast turns the node into its string, so Lua receives a plain string.
 			pushValue(l,(string)ret);
 			return 2;
 		}
